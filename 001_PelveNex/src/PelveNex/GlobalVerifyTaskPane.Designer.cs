@@ -1,0 +1,7 @@
+namespace PelveNex
+{
+    partial class GlobalVerifyTaskPane
+    {
+        private System.Windows.Forms.ListBox lbOptPasses;
+    }
+}

@@ -1,0 +1,195 @@
+using QuadeVik;
+
+namespace PelveNex
+{
+    public partial class ReverseGeoTaskPane
+    {
+        private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.Windows.Forms.TabControl tcReverseGeo;
+        private System.Windows.Forms.TabPage tpWelcome;
+        private System.Windows.Forms.TableLayoutPanel pnWelText;
+        private System.Windows.Forms.Label stWelIntroduction4;
+        private System.Windows.Forms.Label stWelIntroduction3;
+        private System.Windows.Forms.Label stWelIntroduction2;
+        private System.Windows.Forms.Button bnWelIntroduction;
+        private System.Windows.Forms.Label stWelIntroduction1;
+        private System.Windows.Forms.CheckBox cbWelDontShow;
+        private System.Windows.Forms.LinkLabel llWelFeedback;
+        private System.Windows.Forms.Panel pnWelButtons;
+        private System.Windows.Forms.Button bnWelNext;
+        private System.Windows.Forms.Button bnWelHelp;
+        private System.Windows.Forms.TabPage tpRange;
+        private System.Windows.Forms.TableLayoutPanel pnRgText;
+        private System.Windows.Forms.Label stRgRange2;
+        private System.Windows.Forms.Button bnRgRange;
+        private System.Windows.Forms.Label stRgRange1;
+        private System.Windows.Forms.Label stRgWorksheet2;
+        private System.Windows.Forms.Label stRgInstructions2;
+        private System.Windows.Forms.Label stRgWorkbook2;
+        private System.Windows.Forms.Label stRgWorksheet1;
+        private System.Windows.Forms.Label stRgInstructions1;
+        private System.Windows.Forms.Label stRgWorkBook1;
+        private System.Windows.Forms.TableLayoutPanel pnRgError;
+        private System.Windows.Forms.PictureBox pbRgError;
+        private System.Windows.Forms.Label stRgError;
+        private System.Windows.Forms.Panel pnRgButtons;
+        private System.Windows.Forms.Button bnRgHelp;
+        private System.Windows.Forms.Button bnRgNext;
+        private System.Windows.Forms.TabPage tpOption;
+        private System.Windows.Forms.TableLayoutPanel pnOptText;
+        private System.Windows.Forms.LinkLabel llOptCreditBalance;
+        private System.Windows.Forms.LinkLabel llOptCreditUsage;
+        private System.Windows.Forms.Button bnOptRefresh;
+        private System.Windows.Forms.Label stOptCreditApproximation;
+        private System.Windows.Forms.Label stOptCreditBalance;
+        private System.Windows.Forms.Label stOptCreditUsage;
+        private System.Windows.Forms.Label stOptOperation3;
+        private System.Windows.Forms.Label stOptOperation1;
+        private System.Windows.Forms.TableLayoutPanel pnOptCreditError;
+        private System.Windows.Forms.PictureBox pbOptCreditError;
+        private System.Windows.Forms.Label stOptCreditError;
+        private System.Windows.Forms.Panel pnOptButtons;
+        private System.Windows.Forms.Button bnOptHelp;
+        private System.Windows.Forms.Button bnOptPrevious;
+        private System.Windows.Forms.Button bnOptNext;
+        private System.Windows.Forms.TabPage tpInput;
+        private System.Windows.Forms.TableLayoutPanel pnInText;
+        private System.Windows.Forms.Label stInInput2;
+        private System.Windows.Forms.Label stInInput1;
+        private ExcelFieldCombobox cbInLongitude;
+        private System.Windows.Forms.Label stInLocation;
+        private System.Windows.Forms.Label stInLongitude;
+        private System.Windows.Forms.Label stInLatitude;
+        private ExcelFieldCombobox cbInLatitude;
+        private System.Windows.Forms.TableLayoutPanel pnInError;
+        private System.Windows.Forms.PictureBox pbInError;
+        private System.Windows.Forms.Label stInError;
+        private System.Windows.Forms.Panel pnInButtons;
+        private System.Windows.Forms.Button bnInHelp;
+        private System.Windows.Forms.Button bnInPrevious;
+        private System.Windows.Forms.Button bnInNext;
+        private System.Windows.Forms.TabPage tpOutput;
+        private System.Windows.Forms.TableLayoutPanel pnOutText;
+        private System.Windows.Forms.Label stOutXAddress;
+        private System.Windows.Forms.CheckBox cbOutAddressKey;
+        private System.Windows.Forms.CheckBox cbOutGeoLocation;
+        private System.Windows.Forms.Label stOutGeoLocation;
+        private System.Windows.Forms.Label stOutOutput2;
+        private System.Windows.Forms.Label stOutOutput1;
+        private System.Windows.Forms.CheckBox cbOutZipCode;
+        private System.Windows.Forms.CheckBox cbOutState;
+        private System.Windows.Forms.CheckBox cbOutCity;
+        private System.Windows.Forms.CheckBox cbOutAddress1;
+        private System.Windows.Forms.Label stOutAddress;
+        private System.Windows.Forms.TableLayoutPanel pnOutError;
+        private System.Windows.Forms.PictureBox pbOutError;
+        private System.Windows.Forms.Label stOutError;
+        private System.Windows.Forms.Panel pnOutButtons;
+        private System.Windows.Forms.Button bnOutHelp;
+        private System.Windows.Forms.Button bnOutPrevious;
+        private System.Windows.Forms.Button bnOutNext;
+        private System.Windows.Forms.TabPage tpReport;
+        private System.Windows.Forms.TableLayoutPanel pnRptText;
+        private System.Windows.Forms.CheckBox cbRptCreditConsumption;
+        private System.Windows.Forms.RadioButton rbRptInsertNew;
+        private System.Windows.Forms.Label stRptOverwrite;
+        private System.Windows.Forms.CheckBox cbRptResultCodes;
+        private System.Windows.Forms.CheckBox cbRptDistributionMap;
+        private System.Windows.Forms.CheckBox cbRptPieCharts;
+        private System.Windows.Forms.CheckBox cbRptProcessingStatistics;
+        private System.Windows.Forms.CheckBox cbRptInputOutputFields;
+        private System.Windows.Forms.CheckBox cbRptSettings;
+        private System.Windows.Forms.CheckBox cbRptCreateReport;
+        private System.Windows.Forms.Label stRptReporting2;
+        private System.Windows.Forms.Label stRptReporting1;
+        private System.Windows.Forms.Label stRptContents;
+        private System.Windows.Forms.RadioButton rbRptOverwriteExisting;
+        private System.Windows.Forms.CheckBox cbRptSuppressZeros;
+        private System.Windows.Forms.Panel pnRptButtons;
+        private System.Windows.Forms.Button bnRptHelp;
+        private System.Windows.Forms.Button bnRptPrevious;
+        private System.Windows.Forms.Button bnRptNext;
+        private System.Windows.Forms.TabPage tpReview;
+        private System.Windows.Forms.TableLayoutPanel pnRvText;
+        private System.Windows.Forms.LinkLabel llRvCreditApproximation;
+        private System.Windows.Forms.LinkLabel llRvMaxUsage;
+        private System.Windows.Forms.Label stRvMaxUsage;
+        private System.Windows.Forms.Label stRvReports2;
+        private System.Windows.Forms.Label stRvReports1;
+        private System.Windows.Forms.Label stRvRange1;
+        private System.Windows.Forms.Label stRvWorksheet1;
+        private System.Windows.Forms.Label stRvWorksheet2;
+        private System.Windows.Forms.Label stRvWorkbook1;
+        private System.Windows.Forms.Label stRvWorkbook2;
+        private System.Windows.Forms.Label stRvRangeReview;
+        private System.Windows.Forms.Label stRvCredits1;
+        private System.Windows.Forms.Label stRvCreditUsage;
+        private System.Windows.Forms.Label stRvCreditBalance;
+        private System.Windows.Forms.Label stRvOptions2;
+        private System.Windows.Forms.LinkLabel llRvOptions;
+        private System.Windows.Forms.Label stRvOptions1;
+        private System.Windows.Forms.Label stRvExecute2;
+        private System.Windows.Forms.Label stRvExecute1;
+        private System.Windows.Forms.LinkLabel llRvCredits;
+        private System.Windows.Forms.LinkLabel llRvCreditBalance;
+        private System.Windows.Forms.LinkLabel llRvCreditUsage;
+        private System.Windows.Forms.Label stRvCreditApproximation;
+        private System.Windows.Forms.LinkLabel llRvRange;
+        private System.Windows.Forms.Label stRvRange2;
+        private System.Windows.Forms.Label stRvWarning1;
+        private System.Windows.Forms.Label stRvWarning2;
+        private System.Windows.Forms.Button bnRvRefresh;
+        private System.Windows.Forms.TableLayoutPanel pnRvError;
+        private System.Windows.Forms.PictureBox pbRvError;
+        private System.Windows.Forms.Label stRvError;
+        private System.Windows.Forms.Panel pnRvButtons;
+        private System.Windows.Forms.Button bnRvProcess;
+        private System.Windows.Forms.Button bnRvHelp;
+        private System.Windows.Forms.Button bnRvPrevious;
+        private System.Windows.Forms.TabPage tpProcess;
+        private System.Windows.Forms.TableLayoutPanel pnPrText;
+        private System.Windows.Forms.Button bnPrRestart;
+        private System.Windows.Forms.Label stPrRestart;
+        private System.Windows.Forms.Label stPrAction;
+        private System.Windows.Forms.PictureBox pbPrProgress;
+        private System.Windows.Forms.ProgressBar pbPrProcess;
+        private System.Windows.Forms.DataGridView dgPrStatistics;
+        private System.Windows.Forms.Label stPrError;
+        private System.Windows.Forms.Label stPrProcess;
+        private System.Windows.Forms.Panel pnPrButtons;
+        private System.Windows.Forms.Button bnPrCancel;
+        private System.Windows.Forms.Button bnPrClose;
+        private System.Windows.Forms.Label stOutXIdentifiers;
+        private System.Windows.Forms.Label stOutIdentifiers;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dcProcess;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dcAddress;
+        private System.Windows.Forms.CheckBox cbOutGeoLink;
+        private System.Windows.Forms.ComboBox cbOutGeoLinkType;
+        private System.Windows.Forms.Label stPrMap;
+        private System.Windows.Forms.Button bnPrMap;
+        private System.Windows.Forms.LinkLabel lnkResultCodes;
+        private System.Windows.Forms.CheckBox cbOutDistance;
+        private System.Windows.Forms.LinkLabel llOpCreditApproximation;
+        private System.Windows.Forms.CheckBox cbOptIncludeEmptyLots;
+        private System.Windows.Forms.CheckBox cbOptIncludeUndeliverable;
+        private System.Windows.Forms.CheckBox cbOptIncludeApartment;
+        private System.Windows.Forms.ComboBox cbDistance;
+        private System.Windows.Forms.Label stDistance;
+        private System.Windows.Forms.Label stOutXGeoLocation;
+        private System.Windows.Forms.CheckBox cbOutSuiteName;
+        private System.Windows.Forms.CheckBox cbOutSuiteCount;
+    }
+}

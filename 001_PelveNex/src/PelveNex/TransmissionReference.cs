@@ -1,0 +1,22 @@
+using System;
+using System.Reflection;
+
+namespace PelveNex
+{
+    class TransmissionReference
+    {
+        private const string product = "LW4E";
+
+        public static string GetString(){
+            return "{product:" + product + ";version:" + GetVersionInfo() + "}";
+        }
+        private static string GetVersionInfo()
+        {
+            string ver = string.Empty;
+            ver = ((AssemblyFileVersionAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyFileVersionAttribute))).Version;
+            return ver;
+
+        }
+
+    }
+}
