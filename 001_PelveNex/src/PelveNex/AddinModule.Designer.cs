@@ -506,6 +506,7 @@ namespace PelveNex
             this.bcReverseGeo.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.bcReverseGeo.Style = AddinExpress.MSO.ADXMsoButtonStyle.adxMsoButtonIconAndCaption;
             this.bcReverseGeo.UpdateCounter = 8;
+            this.bcReverseGeo.Click += new AddinExpress.MSO.ADXClick_EventHandler(this.bcReverseGeo_Click);
             // 
             // bcMailingLists
             // 

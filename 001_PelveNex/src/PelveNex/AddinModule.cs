@@ -87,7 +87,7 @@ namespace PelveNex
       finally
       {
         if (xlWkb != null)
-          Marshal.ReleaseComObject(xlWkb);
+          QuadeVik.ExcelDataStore.ReleaseComObject(xlWkb);
       }
 
       return false;
@@ -108,7 +108,7 @@ namespace PelveNex
       finally
       {
         if (xlWkb != null)
-          Marshal.ReleaseComObject(xlWkb);
+          QuadeVik.ExcelDataStore.ReleaseComObject(xlWkb);
       }
     }
 
@@ -127,7 +127,7 @@ namespace PelveNex
       finally
       {
         if (xlWkb != null)
-          Marshal.ReleaseComObject(xlWkb);
+          QuadeVik.ExcelDataStore.ReleaseComObject(xlWkb);
       }
     }
 
@@ -255,7 +255,7 @@ namespace PelveNex
       this.bnRegionGlobal.ScreenTip = PelveNex.Resources.ListWare.ribTcaRegion;
       this.bnRegionGlobal.SuperTip = PelveNex.Resources.ListWare.ribTcoRegionGlobal;
 
-      bool isUSRegion = ListWareSettings.Region == (int)ListWareSettings.eRegion.USCanada;
+      bool isUSRegion = ListWareSettings.Region == (int)ListWareSettings.eRegion.US;
       this.bnPersonator.Visible = isUSRegion;
       this.bcPersonator.Visible = isUSRegion;
       this.bnSmartMover.Visible = isUSRegion;
@@ -324,7 +324,7 @@ namespace PelveNex
         ADXCommandBarButton bcExpressEntry = (ADXCommandBarButton)cmdBar.Controls.GetControlByControlTag("bcExpressEntry", true);
         ADXCommandBarButton bcReverseGeo = (ADXCommandBarButton)cmdBar.Controls.GetControlByControlTag("bcReverseGeo", true);
 
-        bool USVisible = ListWareSettings.Region == (int)ListWareSettings.eRegion.USCanada;
+        bool USVisible = ListWareSettings.Region == (int)ListWareSettings.eRegion.US;
         bnPersonator.Visible = USVisible;
         bcPersonator.Visible = USVisible;
         bnSmartMover.Visible = USVisible;
@@ -508,7 +508,7 @@ namespace PelveNex
     // Region control actions
     private void bnRegionGlobal_OnClick(object sender, AddinExpress.MSO.IRibbonControl control, bool pressed)
     {
-      ListWareSettings.Region = (int)ListWareSettings.eRegion.World;
+      ListWareSettings.Region = (int)ListWareSettings.eRegion.Global;
       ListWareSettings.Save();
 
       ChangeRegion();
@@ -517,7 +517,7 @@ namespace PelveNex
 
     private void bnRegionUS_OnClick(object sender, AddinExpress.MSO.IRibbonControl control, bool pressed)
     {
-      ListWareSettings.Region = (int)ListWareSettings.eRegion.USCanada;
+      ListWareSettings.Region = (int)ListWareSettings.eRegion.US;
       ListWareSettings.Save();
 
       ChangeRegion();
@@ -740,7 +740,7 @@ namespace PelveNex
     {
       if (e.Message == WM_PUTRANGE)
       {
-        PutRangeData prd = (PutRangeData)Marshal.PtrToStructure(e.LParam, typeof(PutRangeData));
+        PutRangeData prd = (PutRangeData)GCHandle.FromIntPtr(e.LParam).Target;
 
         for (int tries = 3; tries >= 1 ; tries--) try
         {
@@ -757,8 +757,8 @@ namespace PelveNex
               Microsoft.Office.Interop.Excel.Range cell = ((Microsoft.Office.Interop.Excel._Worksheet)sh)[ExcelDataStore.CellString(prd.top, prd.left), Type.Missing];
               Microsoft.Office.Interop.Excel.Range range = cell.get_Resize(prd.data.GetLength(0), prd.data.GetLength(1));
               QuadeVik.ExcelDataStore.SetRangeValue(range, prd.data);
-              Marshal.ReleaseComObject(range);
-              Marshal.ReleaseComObject(cell);
+              QuadeVik.ExcelDataStore.ReleaseComObject(range);
+              QuadeVik.ExcelDataStore.ReleaseComObject(cell);
             }
 
             if (ReportProgress(prd.worker, PelveNex.Resources.ListWare.lwProgWriteAnnotations))
@@ -785,11 +785,11 @@ namespace PelveNex
             SetExcelScreenUpdates((Microsoft.Office.Interop.Excel._Application)this.HostApplication, sh, prd.taskPane, true);
 
             ReportProgress(prd.worker, PelveNex.Resources.ListWare.lwProgWaitRange);
-            Marshal.ReleaseComObject(sh);
-            Marshal.ReleaseComObject(shs);
-            Marshal.ReleaseComObject(wkb);
-            Marshal.ReleaseComObject(wkbs);
-            Marshal.FreeHGlobal(e.LParam);
+            QuadeVik.ExcelDataStore.ReleaseComObject(sh);
+            QuadeVik.ExcelDataStore.ReleaseComObject(shs);
+            QuadeVik.ExcelDataStore.ReleaseComObject(wkb);
+            QuadeVik.ExcelDataStore.ReleaseComObject(wkbs);
+            GCHandle.FromIntPtr(e.LParam).Free();
             break;
           }
         }

@@ -723,7 +723,7 @@ namespace PelveNex
 			finally
 			{
 				if (sheet != null) 
-					Marshal.ReleaseComObject(sheet);
+					QuadeVik.ExcelDataStore.ReleaseComObject(sheet);
 			}
 			return false;
 		}
@@ -785,7 +785,7 @@ namespace PelveNex
             if (ProcessData(parameters.token, parameters.queryResponse))
 			{
 				// restore re-enable screen updating and autosize the processed range
-				ExcelDataStore.SetExcelScreenUpdates(excelApp, inputSheet, clientForm, false);
+				SetExcelScreenUpdates(excelApp, inputSheet, clientForm, false);
 				AutoSizeOutputColumns();
 
 				// trim precision on outputted coordinate columns
@@ -793,7 +793,7 @@ namespace PelveNex
 					ExcelDataStore.SetNumericPrecision(inputSheet, inputRange.Column + ExcelDataStore.ColumnCount(inputRange) - 1 + OutputFields[(int)eOutputFields.Latitude].Position, 6, EW.Culture);
 				if (OutputFields[(int)eOutputFields.Longitude].Position >= 0)
 					ExcelDataStore.SetNumericPrecision(inputSheet, inputRange.Column + ExcelDataStore.ColumnCount(inputRange) - 1 + OutputFields[(int)eOutputFields.Longitude].Position, 6, EW.Culture);
-				ExcelDataStore.SetExcelScreenUpdates(excelApp, inputSheet, clientForm, true);
+				SetExcelScreenUpdates(excelApp, inputSheet, clientForm, true);
 
                 // go consume credits
                 TokenServer tokenRequest = new TokenServer();
@@ -850,7 +850,7 @@ namespace PelveNex
 			int offset = 0;
 
 			// restore disable screen updating while we process
-			ExcelDataStore.SetExcelScreenUpdates(app, inputSheet, form, false);
+			SetExcelScreenUpdates(app, inputSheet, form, false);
 
 			// determine whether the single and many response output fields are set
 			OutputFields[(int)eOutputFields.Results].Output = (ListWareSettings.MultipleResultFields == ListWareSettings.eResultFieldType.Single || 
@@ -863,7 +863,7 @@ namespace PelveNex
 			foreach (OutputField field in OutputFields)
 				success &= CreateOutputColumn(field, insertColumn, ref offset, this.HeadingMode, inputSheet, null, inputRange, cellStyle, ListWareSettings.FormatAddedCells);
             
-			ExcelDataStore.SetExcelScreenUpdates(app, inputSheet, form, true);
+			SetExcelScreenUpdates(app, inputSheet, form, true);
 			return success;
 		}
 		#endregion
@@ -927,7 +927,7 @@ namespace PelveNex
 			}
 
 			// done, restore re-enable screen updating
-			ExcelDataStore.SetExcelScreenUpdates(excelApp, inputSheet, clientForm, true);
+			SetExcelScreenUpdates(excelApp, inputSheet, clientForm, true);
 
 			// rethrow exception, if any
 			if (webServiceException != null)
@@ -1038,7 +1038,7 @@ namespace PelveNex
 				{
 					Range rangeData = inputSheet.get_Range(String.Format("{0}:{1}", topLeft, bottomRight));
 					data = GetRangeValue(rangeData);
-					Marshal.ReleaseComObject(rangeData);
+					QuadeVik.ExcelDataStore.ReleaseComObject(rangeData);
 					return ReportProgress();
 				}
 				return false;
@@ -1284,7 +1284,7 @@ namespace PelveNex
 				int NUMBUF = 4;
 				for (int i=0;i<NUMBUF;++i)
 				{
-					if (EditWarningForm.CheckForCellEditing(excelApp, true,true))
+					if (EditWarningForm.CheckForCellEditing(excelApp, true))
 						Thread.Sleep(500);
 					else
 						break;
@@ -1292,9 +1292,7 @@ namespace PelveNex
 
 				// sending results to listener thread, including arrays of colors for annotation
 				AddinModule.PutRangeData rangeData = new AddinModule.PutRangeData(bookName, sheetIndex, row, column, data, annotations.ToArray(), annotationColors, clientForm, worker);
-				int pSize = Marshal.SizeOf<AddinModule.PutRangeData>(rangeData);
-				IntPtr pResults = Marshal.AllocHGlobal(pSize);
-				Marshal.StructureToPtr(rangeData, pResults, false);
+				IntPtr pResults = GCHandle.ToIntPtr(GCHandle.Alloc(rangeData));
 
 				ADXAddinModule.CurrentInstance.SendMessage(3025, IntPtr.Zero, pResults);                
 			}
@@ -1587,7 +1585,7 @@ namespace PelveNex
             {
                 // Lat/Long requested and returned
                 if (responseRecord.Results.Contains("FS01"))
-                    creditStatistics[(int)eProcessingModes.GeoPointStreetLevel].count++;
+                    creditStatistics[(int)TokenServer.eCustomerInfoPackages.BusinessCoder_Geopoint].count++;
 
                 // MatchCode was requested and returned
                 if (responseRecord.Results.Contains("FE01") || responseRecord.Results.Contains("FE03"))   // FE01: Match code included, FE03: Match code not included - not enough info
@@ -1596,7 +1594,7 @@ namespace PelveNex
                     {
                         // When the input records are matched to a large business listing, we return one FIPS and one MatchCode
                         // for each location in the listing
-                        creditStatistics[(int)eProcessingModes.BusinessCoderMatch].count++;
+                        creditStatistics[(int)TokenServer.eCustomerInfoPackages.BusinessCoder_Listware].count++;
                     }
                 }
             }
@@ -1613,7 +1611,7 @@ namespace PelveNex
                     !String.IsNullOrEmpty(responseRecord.PlaceCode) && this.OutputFields[(int)eOutputFields.PlaceCode].Output ||
                     !String.IsNullOrEmpty(responseRecord.PlaceName) && this.OutputFields[(int)eOutputFields.PlaceName].Output)
                 {
-                    this.creditStatistics[(int)eProcessingModes.BusinessCoderGeoPoint].count++;
+                    this.creditStatistics[(int)TokenServer.eCustomerInfoPackages.BusinessCoder_Geopoint].count++;
                 }
             }
 
@@ -1635,7 +1633,7 @@ namespace PelveNex
                     !String.IsNullOrEmpty(responseRecord.EmployeesEstimate) && this.OutputFields[(int)eOutputFields.Employees].Output ||
                     !String.IsNullOrEmpty(responseRecord.SalesEstimate) && this.OutputFields[(int)eOutputFields.Sales].Output)
                 {
-                    this.creditStatistics[(int)eProcessingModes.BusinessCoderAppend].count++;
+                    this.creditStatistics[(int)TokenServer.eCustomerInfoPackages.BusinessCoder_FirmgraphicsAppend].count++;
                 }
             }
         } // AccumulateCreditStatistics
@@ -1817,7 +1815,7 @@ namespace PelveNex
 			try
 			{
 				// restore disable screen updating while we process
-				ExcelDataStore.SetExcelScreenUpdates(excelApp, inputSheet, clientForm, false);
+				SetExcelScreenUpdates(excelApp, inputSheet, clientForm, false);
 
 				// Delete existing reports associated with this sheet if the user has chosen to overwrite existing reports
 				if ((this.ReportingOptions & eReportingOptions.OverwriteExisting) != 0)
@@ -1845,7 +1843,7 @@ namespace PelveNex
 					finally
 					{
 						if (reportSheet != null)
-							Marshal.ReleaseComObject(reportSheet);
+							QuadeVik.ExcelDataStore.ReleaseComObject(reportSheet);
 					}
 				}
 
@@ -1906,9 +1904,9 @@ namespace PelveNex
 			finally
 			{
 				if (resultSheet != null)
-					System.Runtime.InteropServices.Marshal.FinalReleaseComObject(resultSheet);
+					QuadeVik.ExcelDataStore.ReleaseComObject(resultSheet, true);
 
-				ExcelDataStore.SetExcelScreenUpdates(excelApp, inputSheet, clientForm, true);
+				SetExcelScreenUpdates(excelApp, inputSheet, clientForm, true);
 				inputSheet.Activate();
 			}
 			return false;
@@ -2116,9 +2114,9 @@ namespace PelveNex
 									finally
 									{
 										if (item != null)
-											Marshal.ReleaseComObject(item);
+											QuadeVik.ExcelDataStore.ReleaseComObject(item);
 										if (fill != null)
-											Marshal.ReleaseComObject(fill);
+											QuadeVik.ExcelDataStore.ReleaseComObject(fill);
 									}
 								}
 							}
@@ -2135,13 +2133,13 @@ namespace PelveNex
 				{
 					// clean up now
 					if (subGroup != null)
-						Marshal.ReleaseComObject(subGroup);
+						QuadeVik.ExcelDataStore.ReleaseComObject(subGroup);
 					if (group != null)
-						Marshal.ReleaseComObject(group);
+						QuadeVik.ExcelDataStore.ReleaseComObject(group);
 					if (shape != null)
-						Marshal.ReleaseComObject(shape);
+						QuadeVik.ExcelDataStore.ReleaseComObject(shape);
 					if (shapes != null)
-						Marshal.ReleaseComObject(shapes);
+						QuadeVik.ExcelDataStore.ReleaseComObject(shapes);
 				}
 
 				// create a legend

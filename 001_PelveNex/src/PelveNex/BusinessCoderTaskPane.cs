@@ -622,7 +622,7 @@ namespace PelveNex
 			else if (range != null)
 			{
 				// Check for changes to header row
-				if ((this.bcData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstWorksheetRow && ((Microsoft.Office.Interop.Excel.Range)range).Row == 1) ||
+				if ((this.bcData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRow && ((Microsoft.Office.Interop.Excel.Range)range).Row == 1) ||
 					(this.bcData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRangeRow && ((Microsoft.Office.Interop.Excel.Range)range).Row == this.inputRange.Row))
 				{
 					this.bcData.RefreshChangedHeadings(this.inputSheet, this.inputRange);

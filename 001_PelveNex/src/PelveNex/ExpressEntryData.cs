@@ -57,7 +57,7 @@ namespace PelveNex
 				ListWareSettings.Personator.FieldGuessRegexes,
 				ListWareSettings.Personator.RecentFieldNames) == ExcelDataStore.eFieldHeaderModes.ExcelNotation)
 			{
-				System.Runtime.InteropServices.Marshal.ReleaseComObject(ur);
+				QuadeVik.ExcelDataStore.ReleaseComObject(ur);
 				return false;
 			}
 			bool gotAddress = false;
@@ -77,9 +77,9 @@ namespace PelveNex
 					EntryFields.Add(ef);
 					gotAddress |= ef.DataType == eDataTypes.Address;
 				}
-				System.Runtime.InteropServices.Marshal.ReleaseComObject(crng);
+				QuadeVik.ExcelDataStore.ReleaseComObject(crng);
 			}
-			System.Runtime.InteropServices.Marshal.ReleaseComObject(ur);
+			QuadeVik.ExcelDataStore.ReleaseComObject(ur);
 			return true;
 		}
 

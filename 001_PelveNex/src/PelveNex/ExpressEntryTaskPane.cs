@@ -267,15 +267,15 @@ namespace PelveNex
                     {
                         if (selection != null)
                         {
-                            Marshal.ReleaseComObject(selection);
+                            QuadeVik.ExcelDataStore.ReleaseComObject(selection);
                         }
                         if (editingControl != null)
                         {
-                            Marshal.ReleaseComObject(editingControl);
+                            QuadeVik.ExcelDataStore.ReleaseComObject(editingControl);
                         }
                         if (commandBar != null)
                         {
-                            Marshal.ReleaseComObject(commandBar);
+                            QuadeVik.ExcelDataStore.ReleaseComObject(commandBar);
                         }
                     }
                 }
@@ -379,13 +379,13 @@ namespace PelveNex
             TaskPaneHidden = true;
             if (inputSheet != null)
             {
-                Marshal.FinalReleaseComObject(inputSheet);
+                QuadeVik.ExcelDataStore.ReleaseComObject(inputSheet, true);
             }
             inputSheet = null;
 
             if (inputBook != null)
             {
-                Marshal.ReleaseComObject(inputBook);
+                QuadeVik.ExcelDataStore.ReleaseComObject(inputBook);
             }
             inputBook = null;   
         }
@@ -496,11 +496,11 @@ namespace PelveNex
             {
                 if (activeSheet != null)
                 {
-                    Marshal.ReleaseComObject(activeSheet);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(activeSheet);
                 }
                 if (activeWorkbook != null)
                 {
-                    Marshal.ReleaseComObject(activeWorkbook);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(activeWorkbook);
                 }
             }
             if (!bookAndSheetAreSame)
@@ -536,11 +536,11 @@ namespace PelveNex
             {
                 if (activeSheet != null)
                 {
-                    Marshal.ReleaseComObject(activeSheet);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(activeSheet);
                 }
                 if (activeWorkbook != null)
                 {
-                    Marshal.ReleaseComObject(activeWorkbook);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(activeWorkbook);
                 }
             }
             if (!bookAndSheetAreSame)
@@ -573,7 +573,7 @@ namespace PelveNex
             {
                 if (workbooks != null)
                 {
-                    Marshal.ReleaseComObject(workbooks);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(workbooks);
                 }
             }
         }
@@ -602,9 +602,9 @@ namespace PelveNex
                 }
                 finally
                 {
-                    Marshal.ReleaseComObject(wholeRows);
-                    Marshal.ReleaseComObject(wholeColumns);
-                    Marshal.ReleaseComObject(usedCells);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(wholeRows);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(wholeColumns);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(usedCells);
                 }
 
                 // check to see if the sheet has changed
@@ -671,11 +671,11 @@ namespace PelveNex
                 {
                     if (selection != null)
                     {
-                        Marshal.ReleaseComObject(selection);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(selection);
                     }
                     if (cell != null)
                     {
-                        Marshal.ReleaseComObject(cell);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(cell);
                     }
                 }
             }
@@ -826,11 +826,11 @@ namespace PelveNex
         {
             if (inputSheet != null)
             {
-                Marshal.FinalReleaseComObject(inputSheet);
+                QuadeVik.ExcelDataStore.ReleaseComObject(inputSheet, true);
             }
             if (inputBook != null)
             {
-                Marshal.ReleaseComObject(inputBook);
+                QuadeVik.ExcelDataStore.ReleaseComObject(inputBook);
             }
 
             inputBook = excelApp.ActiveWorkbook;
@@ -853,7 +853,7 @@ namespace PelveNex
                 {
                     if (usedRange != null)
                     {
-                        Marshal.ReleaseComObject(usedRange);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(usedRange);
                     }
                 }
                 currentColumn = 0;
@@ -954,7 +954,7 @@ namespace PelveNex
                 {
                     if (selection != null)
                     {
-                        Marshal.ReleaseComObject(selection);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(selection);
                     }
                 }
 
@@ -998,7 +998,7 @@ namespace PelveNex
             {
                 if (cell != null)
                 {
-                    Marshal.ReleaseComObject(cell);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(cell);
                 }
             }
         }
@@ -1130,7 +1130,7 @@ namespace PelveNex
                 {
                     if (cell != null)
                     {
-                        Marshal.ReleaseComObject(cell);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(cell);
                     }
                 }
                 // simply update normal cell
@@ -1221,7 +1221,7 @@ namespace PelveNex
                 {
                     if (cell != null)
                     {
-                        Marshal.ReleaseComObject(cell);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(cell);
                     }
                 }
                 Thread.Sleep(EXCEL_COM_SLEEP_RETRY);
@@ -1248,7 +1248,7 @@ namespace PelveNex
                 {
                     if (cell != null)
                     {
-                        Marshal.ReleaseComObject(cell);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(cell);
                     }
                 }
                 Thread.Sleep(EXCEL_COM_SLEEP_RETRY);

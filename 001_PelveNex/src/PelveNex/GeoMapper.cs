@@ -88,7 +88,7 @@ namespace PelveNex
 			{
 				TokenServer ts = new TokenServer();
 				QueryCustomerInfo.QueryCustomerInfoResp resp;
-				if (ts.QueryCustomerInfo(ListWareSettings.License, TokenServer.eProcessingModes.USCheck, out resp) == TokenServer.eResults.Success)
+				if (ts.QueryCustomerInfo(ListWareSettings.License, TokenServer.eProcessingModes.USCheck, out resp) == TokenServer.eTokenServerResult.NoError)
 					custid = resp.CustomerId;
 			}
 			catch

@@ -413,14 +413,14 @@ namespace PelveNex
       finally
       {
         if (reportSheet != null)
-          Marshal.ReleaseComObject(reportSheet);
+          QuadeVik.ExcelDataStore.ReleaseComObject(reportSheet);
       }
       return (false);
     }
 
     private void SetColorPalette()
     {
-      if (QuadeVik.ExcelDataStore.ExcelVersion() >= QuadeVik.ExcelDataStore.eExcelVersions.Excel_12)
+      if (QuadeVik.ExcelDataStore.ExcelVersion() >= QuadeVik.ExcelDataStore.eExcelVersions.Excel2007)
       {
         annotationColors = new System.Drawing.Color[]
         {
@@ -464,9 +464,9 @@ namespace PelveNex
         SetExcelScreenUpdates(this.excelApp, this.inputSheet, this.clientForm, false);
         AutoSizeOutputColumns();
         if (this.OutputFields[(int)eOutputFields.Latitude].Position >= 0)
-          PelveNex.QuadeVik.ExcelDataStore.SetNumericPrecision(this.inputSheet, this.inputRange.Column + ColumnCount(this.inputRange) - 1 + this.OutputFields[(int)eOutputFields.Latitude].Position, 6, Resources.ListWare.Culture);
+          QuadeVik.ExcelDataStore.SetNumericPrecision(this.inputSheet, this.inputRange.Column + ColumnCount(this.inputRange) - 1 + this.OutputFields[(int)eOutputFields.Latitude].Position, 6, Resources.ListWare.Culture);
         if (this.OutputFields[(int)eOutputFields.Longitude].Position >= 0)
-          PelveNex.QuadeVik.ExcelDataStore.SetNumericPrecision(this.inputSheet, this.inputRange.Column + ColumnCount(this.inputRange) - 1 + this.OutputFields[(int)eOutputFields.Longitude].Position, 6, Resources.ListWare.Culture);
+          QuadeVik.ExcelDataStore.SetNumericPrecision(this.inputSheet, this.inputRange.Column + ColumnCount(this.inputRange) - 1 + this.OutputFields[(int)eOutputFields.Longitude].Position, 6, Resources.ListWare.Culture);
         SetExcelScreenUpdates(this.excelApp, this.inputSheet, this.clientForm, true);
 
         TokenServer ts = new TokenServer();
@@ -716,7 +716,7 @@ namespace PelveNex
         {
           Microsoft.Office.Interop.Excel.Range instance = this.inputSheet.Range[string.Format("{0}:{1}", (object)topCell, (object)bottomCell)];
           data = GetRangeValue(instance);
-          System.Runtime.InteropServices.Marshal.ReleaseComObject((object)instance);
+          QuadeVik.ExcelDataStore.ReleaseComObject((object)instance);
           return ReportProgress();
         }
         return false;
@@ -956,17 +956,16 @@ namespace PelveNex
       }
 
       AddinModule.PutRangeData putRange;
-      putRange.bookName = this.bookName;
-      putRange.sheetIndex = this.sheetIndex;
-      putRange.row = row;
-      putRange.column = column;
+      putRange.workBook = this.bookName;
+      putRange.workSheet = this.sheetIndex;
+      putRange.top = row;
+      putRange.left = column;
       putRange.data = data;
-      putRange.cellAnnotations = annotations.ToArray();
+      putRange.annotations = annotations.ToArray();
       putRange.annotationColors = annotationColors;
-      putRange.form = this.clientForm;
+      putRange.taskPane = this.clientForm;
       putRange.worker = this.worker;
-      IntPtr pStruct = Marshal.AllocHGlobal(Marshal.SizeOf(putRange));
-      Marshal.StructureToPtr(putRange, pStruct, false);
+      IntPtr pStruct = GCHandle.ToIntPtr(GCHandle.Alloc(putRange));
       AddinModule.CurrentInstance.SendMessage(3025, IntPtr.Zero, pStruct);
 
       return (ReportProgress());
@@ -1448,7 +1447,7 @@ namespace PelveNex
           finally
           {
             if (worksheet != null)
-              Marshal.ReleaseComObject(worksheet);
+              QuadeVik.ExcelDataStore.ReleaseComObject(worksheet);
           }
         }
 
@@ -1496,7 +1495,7 @@ namespace PelveNex
       finally
       {
         if (rptSheet != null)
-          Marshal.FinalReleaseComObject(rptSheet);
+          QuadeVik.ExcelDataStore.ReleaseComObject(rptSheet, true);
         SetExcelScreenUpdates(this.excelApp, this.inputSheet, this.clientForm, true);
         this.inputSheet.Activate();
       }
@@ -1541,8 +1540,8 @@ namespace PelveNex
         {
           if ((this.creditStatistics[i].processingMode & ProcessingMode) != 0)
           {
-            QuadeVik.ExcelReporting.PutSettingValues(sheet, row++, 1, TokenServer.ProcessDescription(this.creditStatistics[i].processingMode, true), new long[3] { this.creditStatistics[i].count, this.creditStatistics[i].cost, this.creditStatistics[i].cost * this.creditStatistics[i].count }, "#,##0");
-            creditsCalculated += this.creditStatistics[i].cost * this.creditStatistics[i].count;
+            QuadeVik.ExcelReporting.PutSettingValues(sheet, row++, 1, TokenServer.ProcessDescription(this.creditStatistics[i].processingMode, true), new long[3] { this.creditStatistics[i].count, (long)this.creditStatistics[i].cost, (long)this.creditStatistics[i].cost * this.creditStatistics[i].count }, "#,##0");
+            creditsCalculated += (long)this.creditStatistics[i].cost * this.creditStatistics[i].count;
           }
         }
         QuadeVik.ExcelDataStore.DrawBorders(sheet, 2, firstRow + 1, 4, firstRow + 1, XlBorderWeight.xlMedium, XlBorderWeight.xlThin);

@@ -24,7 +24,7 @@ namespace PelveNex
             }
         }
 
-        private enum eBalanceLinks { NoLicense, InvalidLicense, NotSignedUp, NoBalance }
+        private enum eBalanceLinks { NoLicense, InvalidLicense, NotSignedUp, NoBalance, MissingCustomerId, Unknown }
 
         private enum eProcessingGridColumns { Statistic, Address }
         private static string[] processingGridColLabels =
@@ -189,7 +189,7 @@ namespace PelveNex
             PutResultCell(inputSheet, record.Row, outCol, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.PostBox], record.PostBox);
             PutResultCell(inputSheet, record.Row, outCol, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Latitude], record.Latitude, false);
             PutResultCell(inputSheet, record.Row, outCol, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Longitude], record.Longitude, false);
-            PutResultCell(inputSheet, record.Row, outCol, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.AllResults], record.AllResults, false);
+            PutResultCell(inputSheet, record.Row, outCol, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Results], record.AllResults, false);
             savingEdit = false;
 
             foreach (QuadeVik.ExcelDataStore.CellAnnotation note in record.Annotations)

@@ -13,7 +13,6 @@ using AddinExpress.XL;
 using AddinExpress.MSO;
 using Microsoft.Office.Interop.Excel;
 using QuadeVik;
-using WebAPIClients;
 using PelveNex.Resources;
 using PelveNex.Properties;
 using System.Net;
@@ -224,7 +223,7 @@ namespace PelveNex
             {
                 if (range != null)
                 {
-                    if (gvData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstWorksheetRow && ((Range)range).Row == 1 ||           //single rows only count
+                    if (gvData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRow && ((Range)range).Row == 1 ||           //single rows only count
                         gvData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRangeRow && ((Range)range).Row == inputRange.Row)
                     {
                         gvData.RefreshChangedHeadings(inputSheet, inputRange);

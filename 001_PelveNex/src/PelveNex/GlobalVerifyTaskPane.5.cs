@@ -616,10 +616,10 @@ namespace PelveNex
         {
             Color[,] bkColor = new Color[,]
             {
-                { GlobalVerifyData.annotationColors[(int)eGreenCell.HighGreen], GlobalVerifyData.annotationColors[(int)eGreenCell.HighGreen] },
-                { GlobalVerifyData.annotationColors[(int)eGreenCell.HighGreen], GlobalVerifyData.annotationColors[(int)eGreenCell.MiddleGreen] },
-                { GlobalVerifyData.annotationColors[(int)eGreenCell.HighGreen], GlobalVerifyData.annotationColors[(int)eGreenCell.LowGreen] },
-                { GlobalVerifyData.annotationColors[(int)eGreenCell.HighGreen], GlobalVerifyData.annotationColors[(int)eGreenCell.HighGreen] }
+                { GlobalVerifyData.annotationColors[(int)GlobalVerifyData.eAnnotationColors.NoColor], GlobalVerifyData.annotationColors[(int)GlobalVerifyData.eAnnotationColors.NoColor] },
+                { GlobalVerifyData.annotationColors[(int)GlobalVerifyData.eAnnotationColors.NoColor], GlobalVerifyData.annotationColors[(int)GlobalVerifyData.eAnnotationColors.AddressPartiallyVerified] },
+                { GlobalVerifyData.annotationColors[(int)GlobalVerifyData.eAnnotationColors.NoColor], GlobalVerifyData.annotationColors[(int)GlobalVerifyData.eAnnotationColors.AddressError] },
+                { GlobalVerifyData.annotationColors[(int)GlobalVerifyData.eAnnotationColors.NoColor], GlobalVerifyData.annotationColors[(int)GlobalVerifyData.eAnnotationColors.NoColor] }
             };
 
             GlobalVerifyData.eProcessingTypes inputTypes = gvData.SpecifiedInputFields();

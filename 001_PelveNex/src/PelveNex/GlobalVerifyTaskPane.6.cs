@@ -12,7 +12,6 @@ using Microsoft.Office.Interop.Excel;
 
 using AddinExpress.MSO;
 
-using ListWareServices;
 using QuadeVik;
 
 using Action = System.Action;
@@ -28,22 +27,22 @@ namespace PelveNex
 
             if (DisplayFullyVerifiedStatistic(column, gvData.ProcessingMode, specifiedFields))
             {
-                grid.Rows[(int)eProcessingGridRows.FullyVerified].Cells[(int)column].Value = ProcessingValue(gvData.ProcessingStatistics[(int)operation][(int)GlobalVerifyData.eProcessingIndexes.FullyVerified], totalProcessed);
+                grid.Rows[(int)eProcessingGridRows.FullyVerified].Cells[(int)column].Value = ProcessingValue(gvData.ProcessingStatistics[(int)operation][(int)GlobalVerifyData.eStatNumbers.FullyVerified], totalProcessed);
             }
 
             if (DisplayPartiallyVerifiedStatistic(column, gvData.ProcessingMode, specifiedFields))
             {
-                grid.Rows[(int)eProcessingGridRows.PartiallyVerified].Cells[(int)column].Value = ProcessingValue(gvData.ProcessingStatistics[(int)operation][(int)GlobalVerifyData.eProcessingIndexes.PartiallyVerified], totalProcessed);
+                grid.Rows[(int)eProcessingGridRows.PartiallyVerified].Cells[(int)column].Value = ProcessingValue(gvData.ProcessingStatistics[(int)operation][(int)GlobalVerifyData.eStatNumbers.PartiallyVerified], totalProcessed);
             }
 
             if (DisplayBadStatistic(column, gvData.ProcessingMode, specifiedFields))
             {
-                grid.Rows[(int)eProcessingGridRows.Bad].Cells[(int)column].Value = ProcessingValue(gvData.ProcessingStatistics[(int)operation][(int)GlobalVerifyData.eProcessingIndexes.Bad], totalProcessed);
+                grid.Rows[(int)eProcessingGridRows.Bad].Cells[(int)column].Value = ProcessingValue(gvData.ProcessingStatistics[(int)operation][(int)GlobalVerifyData.eStatNumbers.Bad], totalProcessed);
             }
 
             if (DisplayEmptyStatistic(column, gvData.ProcessingMode, specifiedFields))
             {
-                grid.Rows[(int)eProcessingGridRows.Empty].Cells[(int)column].Value = ProcessingValue(gvData.ProcessingStatistics[(int)operation][(int)GlobalVerifyData.eProcessingIndexes.Empty], totalProcessed);
+                grid.Rows[(int)eProcessingGridRows.Empty].Cells[(int)column].Value = ProcessingValue(gvData.ProcessingStatistics[(int)operation][(int)GlobalVerifyData.eStatNumbers.Empty], totalProcessed);
             }
         }
 
@@ -228,45 +227,45 @@ namespace PelveNex
                 return;
             }
 
-            stAnOrganization.Visible      = gvData.OutputFields[GlobalVerifyData.inOrganization].Output;
-            tbAnOrganization.Visible      = gvData.OutputFields[GlobalVerifyData.inOrganization].Output;
+            stAnOrganization.Visible      = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Organization].Output;
+            tbAnOrganization.Visible      = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Organization].Output;
 
-            stAnFormattedAddress.Visible  = gvData.OutputFields[GlobalVerifyData.inFormattedAddress].Output;
-            tbAnFormattedAddress.Visible  = gvData.OutputFields[GlobalVerifyData.inFormattedAddress].Output;
+            stAnFormattedAddress.Visible  = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.FormattedAddress].Output;
+            tbAnFormattedAddress.Visible  = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.FormattedAddress].Output;
 
-            stAnAddress.Visible           = gvData.OutputFields[GlobalVerifyData.inAddress1].Output || gvData.OutputFields[GlobalVerifyData.inAddress2].Output || gvData.OutputFields[GlobalVerifyData.inAddress3].Output || gvData.OutputFields[GlobalVerifyData.inAddress4].Output ||
-                                            gvData.OutputFields[GlobalVerifyData.inAddress5].Output || gvData.OutputFields[GlobalVerifyData.inAddress6].Output || gvData.OutputFields[GlobalVerifyData.inAddress6].Output || gvData.OutputFields[GlobalVerifyData.inAddress7].Output ||
-                                            gvData.OutputFields[GlobalVerifyData.inAddress8].Output;
-            tbAnAddress1.Visible          = gvData.OutputFields[GlobalVerifyData.inAddress1].Output;
-            tbAnAddress2.Visible          = gvData.OutputFields[GlobalVerifyData.inAddress2].Output;
-            tbAnAddress3.Visible          = gvData.OutputFields[GlobalVerifyData.inAddress3].Output;
-            tbAnAddress4.Visible          = gvData.OutputFields[GlobalVerifyData.inAddress4].Output;
-            tbAnAddress5.Visible          = gvData.OutputFields[GlobalVerifyData.inAddress5].Output;
-            tbAnAddress6.Visible          = gvData.OutputFields[GlobalVerifyData.inAddress6].Output;
-            tbAnAddress7.Visible          = gvData.OutputFields[GlobalVerifyData.inAddress7].Output;
-            tbAnAddress8.Visible          = gvData.OutputFields[GlobalVerifyData.inAddress8].Output;
+            stAnAddress.Visible           = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address1].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address2].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address3].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address4].Output ||
+                                            gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address5].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address6].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address6].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address7].Output ||
+                                            gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address8].Output;
+            tbAnAddress1.Visible          = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address1].Output;
+            tbAnAddress2.Visible          = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address2].Output;
+            tbAnAddress3.Visible          = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address3].Output;
+            tbAnAddress4.Visible          = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address4].Output;
+            tbAnAddress5.Visible          = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address5].Output;
+            tbAnAddress6.Visible          = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address6].Output;
+            tbAnAddress7.Visible          = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address7].Output;
+            tbAnAddress8.Visible          = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address8].Output;
 
-            stAnRegionLevels.Visible      = gvData.OutputFields[GlobalVerifyData.inDoubleDependentLocality].Output || gvData.OutputFields[GlobalVerifyData.inDependentLocality].Output || gvData.OutputFields[GlobalVerifyData.inLocality].Output ||
-                                            gvData.OutputFields[GlobalVerifyData.inSubAdministrativeArea].Output || gvData.OutputFields[GlobalVerifyData.inAdministrativeArea].Output || gvData.OutputFields[GlobalVerifyData.inPostalCode].Output || gvData.OutputFields[GlobalVerifyData.inSubNationalArea].Output;
-            stAnDoubleDependentLocality.Visible = gvData.OutputFields[GlobalVerifyData.inDoubleDependentLocality].Output;
-            tbAnDoubleDependentLocality.Visible = gvData.OutputFields[GlobalVerifyData.inDoubleDependentLocality].Output;
-            stAnDependentLocality.Visible       = gvData.OutputFields[GlobalVerifyData.inDependentLocality].Output;
-            tbAnDependentLocality.Visible       = gvData.OutputFields[GlobalVerifyData.inDependentLocality].Output;
-            stAnLocality.Visible                = gvData.OutputFields[GlobalVerifyData.inLocality].Output;
-            tbAnLocality.Visible                = gvData.OutputFields[GlobalVerifyData.inLocality].Output;
-            stAnSubAdministrativeArea.Visible   = gvData.OutputFields[GlobalVerifyData.inSubAdministrativeArea].Output;
-            tbAnSubAdministrativeArea.Visible   = gvData.OutputFields[GlobalVerifyData.inSubAdministrativeArea].Output;
-            stAnAdministrativeArea.Visible      = gvData.OutputFields[GlobalVerifyData.inAdministrativeArea].Output;
-            tbAnAdministrativeArea.Visible      = gvData.OutputFields[GlobalVerifyData.inAdministrativeArea].Output;
-            stAnPostalCode.Visible              = gvData.OutputFields[GlobalVerifyData.inPostalCode].Output;
-            tbAnPostalCode.Visible              = gvData.OutputFields[GlobalVerifyData.inPostalCode].Output;
-            stAnSubNationalArea.Visible         = gvData.OutputFields[GlobalVerifyData.inSubNationalArea].Output;
-            tbAnSubNationalArea.Visible         = gvData.OutputFields[GlobalVerifyData.inSubNationalArea].Output;
+            stAnRegionLevels.Visible      = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DoubleDependentLocality].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DependentLocality].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Locality].Output ||
+                                            gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubAdministrativeArea].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.AdministrativeArea].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.PostalCode].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubNationalArea].Output;
+            stAnDoubleDependentLocality.Visible = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DoubleDependentLocality].Output;
+            tbAnDoubleDependentLocality.Visible = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DoubleDependentLocality].Output;
+            stAnDependentLocality.Visible       = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DependentLocality].Output;
+            tbAnDependentLocality.Visible       = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DependentLocality].Output;
+            stAnLocality.Visible                = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Locality].Output;
+            tbAnLocality.Visible                = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Locality].Output;
+            stAnSubAdministrativeArea.Visible   = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubAdministrativeArea].Output;
+            tbAnSubAdministrativeArea.Visible   = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubAdministrativeArea].Output;
+            stAnAdministrativeArea.Visible      = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.AdministrativeArea].Output;
+            tbAnAdministrativeArea.Visible      = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.AdministrativeArea].Output;
+            stAnPostalCode.Visible              = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.PostalCode].Output;
+            tbAnPostalCode.Visible              = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.PostalCode].Output;
+            stAnSubNationalArea.Visible         = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubNationalArea].Output;
+            tbAnSubNationalArea.Visible         = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubNationalArea].Output;
 
-            stAnCountry.Visible           = gvData.OutputFields[GlobalVerifyData.inCountry].Output || gvData.OutputFields[GlobalVerifyData.inCountryCode].Output;
-            tbAnCountry.Visible           = gvData.OutputFields[GlobalVerifyData.inCountry].Output;
-            stAnCountryCode.Visible       = gvData.OutputFields[GlobalVerifyData.inCountryCode].Output;
-            tbAnCountryCode.Visible       = gvData.OutputFields[GlobalVerifyData.inCountryCode].Output;
+            stAnCountry.Visible           = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Country].Output || gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.CountryCode].Output;
+            tbAnCountry.Visible           = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Country].Output;
+            stAnCountryCode.Visible       = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.CountryCode].Output;
+            tbAnCountryCode.Visible       = gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.CountryCode].Output;
 
             stAnGeoLocation.Visible       = false;
             stAnLatitude.Visible          = false;
@@ -288,7 +287,7 @@ namespace PelveNex
 
             tpAnalyze_SheetSelectionChange(null, null, null);
 
-            if (excelApp.ActiveSheet == inputSheet && (gvData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstSheetRow && ((Range)excelApp.Selection).Row == 1 || gvData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRangeRow && ((Range)excelApp.Selection).Row == inputRange.Row))
+            if (excelApp.ActiveSheet == inputSheet && (gvData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRow && ((Range)excelApp.Selection).Row == 1 || gvData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRangeRow && ((Range)excelApp.Selection).Row == inputRange.Row))
             {
                 ((Range)inputSheet.Cells[((Range)excelApp.Selection).Row + 1, ((Range)excelApp.Selection).Column]).Select();
             }

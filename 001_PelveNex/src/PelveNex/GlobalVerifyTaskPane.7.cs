@@ -24,7 +24,7 @@ namespace PelveNex
             int iInputRowStart = inputRange.Row;
             int iInputColFirst = inputRange.Column + inputRange.Columns.Count;
             int iInputColLast = inputRange.Column + inputRange.Columns.Count - 1 + gvData.DetermineOutputRangeSize();
-            iInputColLast -= ((gvData.OutputFields[(int)ListWareField.fError]).Output ? 1 : 0); // skip the error column but handle the case in which it's not an output
+            iInputColLast -= ((gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Results]).Output ? 1 : 0); // skip the error column but handle the case in which it's not an output
             int iInputCol = iInputColLast;
             int iSelRow;
             try { iSelRow = Math.Min(((Excel.Range)(excelApp.Selection)).Row, inputRange.Row + inputRange.Rows.Count) - 1; } catch { return; } // cell address error when closing
@@ -43,7 +43,7 @@ namespace PelveNex
             if (excelApp.ActiveSheet != inputSheet) return;
             int iInputColFirst = inputRange.Column + inputRange.Columns.Count;
             int iInputColLast = inputRange.Column + inputRange.Columns.Count - 1 + gvData.DetermineOutputRangeSize();
-            iInputColLast -= ((gvData.OutputFields[(int)ListWareField.fError]).Output ? 1 : 0); // skip the error column but handle the case in which it's not an output
+            iInputColLast -= ((gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Results]).Output ? 1 : 0); // skip the error column but handle the case in which it's not an output
             int iInputCol = iInputColFirst;
             int iSelRow = 0;
             try { iSelRow = Math.Max(((Excel.Range)(excelApp.Selection)).Row, inputRange.Row) + 1; } catch { return; } // cell address error when closing
@@ -64,29 +64,29 @@ namespace PelveNex
                 int r = ((Excel.Range)(excelApp.Selection)).Row;
                 int c = inputRange.Column + inputRange.Columns.Count - 1;
                 savingEdit = true;
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fOrganization], tbAnOrganization.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fFormattedAddress], CRLFtoLF(tbAnFormattedAddress.Text), false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fAddress1], tbAnAddress1.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fAddress2], tbAnAddress2.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fAddress3], tbAnAddress3.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fAddress4], tbAnAddress4.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fAddress5], tbAnAddress5.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fAddress6], tbAnAddress6.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fAddress7], tbAnAddress7.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fAddress8], tbAnAddress8.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fDoubleDependentLocality], tbAnDoubleDependentLocality.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fDependentLocality], tbAnDependentLocality.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fLocality], tbAnLocality.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fSubAdministrativeArea], tbAnSubAdministrativeArea.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fAdministrativeArea], tbAnAdministrativeArea.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fPostalCode], tbAnPostalCode.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fSubNationalArea], tbAnSubNationalArea.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fCountry], tbAnCountry.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fCountryCode], tbAnCountryCode.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fLatitude], tbAnLatitude.Text, false);
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fLongitude], tbAnLongitude.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Organization], tbAnOrganization.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.FormattedAddress], CRLFtoLF(tbAnFormattedAddress.Text), false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address1], tbAnAddress1.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address2], tbAnAddress2.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address3], tbAnAddress3.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address4], tbAnAddress4.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address5], tbAnAddress5.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address6], tbAnAddress6.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address7], tbAnAddress7.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address8], tbAnAddress8.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DoubleDependentLocality], tbAnDoubleDependentLocality.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DependentLocality], tbAnDependentLocality.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Locality], tbAnLocality.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubAdministrativeArea], tbAnSubAdministrativeArea.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.AdministrativeArea], tbAnAdministrativeArea.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.PostalCode], tbAnPostalCode.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubNationalArea], tbAnSubNationalArea.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Country], tbAnCountry.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.CountryCode], tbAnCountryCode.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Latitude], tbAnLatitude.Text, false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Longitude], tbAnLongitude.Text, false);
                 // Clear this edit error
-                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)ListWareField.fError], "", false);
+                PutResultCell(inputSheet, r, c, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Results], "", false);
 
                 savingEdit = false;
                 DisplayError(inputSheet, r);

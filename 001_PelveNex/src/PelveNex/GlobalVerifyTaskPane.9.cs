@@ -102,7 +102,7 @@ namespace PelveNex
 
         }
 
-        void PutResultCell(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int leftColumn, ExcelDataStore.OutputField outputField, string value, bool stringify)
+        void PutResultCell(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int leftColumn, ExcelDataStore.OutputField outputField, string value, bool stringify = false)
         {
             if (outputField.Output && (outputField.Position >= 0))
                 for (int retry = 0; retry < 5; retry++)

@@ -41,16 +41,6 @@ namespace PelveNex
         private bool cbOptOperation_Checking = false;
         private bool inputTabEntered = false;
 
-        // Control information
-        private struct ControlInfo
-        {
-            public string Name;          // Control Name
-            public PictureBox CheckIcon; // CheckMark PictureBox, null if no CheckMark
-            public CheckBox Box;         // Control CheckBox, null if no CheckBox
-            public TextBox Field;        // Control FieldName TextBox, null if no TextBox
-            public TextBox Entry;        // Control Entry TextBox - always defined
-            public bool Edited;          // Control Edited?
-        }
 
         // Outer task pane control list
         private ControlInfo[] outputControls;
@@ -74,13 +64,6 @@ namespace PelveNex
         // Edit box support
         private bool savingEdit = false;
 
-        // Review tips              
-        private struct ReviewTip
-        {
-            public Control Box;     // The review tip's checkbox box
-            public Control Field;   // The review tip's entry field
-            public ToolTip Tip;     // Tooltip to give details
-        }
 
         ReviewTip[] reviewTips;     // Array of review tips
 

@@ -1,18 +1,14 @@
 #region Using Directives
 
-using GlobalSearch;
 
 using QuadeVik;
 
-using ml_lib;
 
 using System;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 
-using TokenServer;
-using TokenServer.Completion;
-using TokenServer.Validation;
+using static PelveNex.TokenServer;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
@@ -626,8 +622,8 @@ namespace PelveNex
             gvData.OutputFields[ 41 ].Output = templateData.IsOutputColumn( "GeoLocation" ) && cbOutGeoLocation.Checked;
             gvData.OutputFields[ 42 ].Output = templateData.IsOutputColumn( "GeoLink" ) && cbOutGeoLocation.Checked && cbOutGeoLink.Checked;
             gvData.GeoLinkType = (cbOutGeoLinkType.SelectedItem as TagItem<GlobalVerifyData.eGeoLinkTypes>).Value();
-            gvData.ProcessingMode &= ~( eProcessingModes.GeoLocation | eProcessingModes.GeoLink );
-            gvData.ProcessingMode |= ( cbOutGeoLocation.Checked ? eProcessingModes.GeoLocation | eProcessingModes.GeoLink : 0 );
+            gvData.ProcessingMode &= ~( eProcessingModes.IntGeoCode | eProcessingModes.IntGeoPoint );
+            gvData.ProcessingMode |= ( cbOutGeoLocation.Checked ? eProcessingModes.IntGeoCode | eProcessingModes.IntGeoPoint : 0 );
             if ( templateData.Options.Find( s => string.Compare( s, "DeliveryAddress", true ) == 0 ) != null )
             {
                gvData.AddressStyle = GlobalVerifyData.eAddressStyles.Delivery;

@@ -138,8 +138,8 @@ namespace PelveNex
             // the activation-success path below.
             switch (xForm.GetResult())
             {
-                case TokenServer.eTokenServerResult.BadLicense:
-                case TokenServer.eTokenServerResult.LicenseExpired:
+                case TokenServer.eTokenServerResult.InvalidCustomerId:
+                case TokenServer.eTokenServerResult.CustomerNotFound:
                 case TokenServer.eTokenServerResult.LicenseTooMany:
                     {
                         IntroductionMessageForm msB = new IntroductionMessageForm(IntroductionMessageForm.eIntroductionMessages.BadLicense);

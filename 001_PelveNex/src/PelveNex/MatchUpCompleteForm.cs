@@ -15,7 +15,7 @@ using System.Linq;
 using QuadeVik;
 
 using PelveNex.Resources;
-using TokenServer;
+using static PelveNex.TokenServer;
 
 namespace PelveNex
 {

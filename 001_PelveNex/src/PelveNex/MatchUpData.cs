@@ -16,7 +16,7 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 using QuadeVik;
 
-using MatchUp = PelveNex.zalviRel.zalviRel;
+using MatchUp = zalviRel.zalviRel;
 using ListWare = PelveNex.Resources.ListWare;
 
 namespace PelveNex
@@ -124,7 +124,7 @@ namespace PelveNex
     /// </summary>
     private void SetColorPalette()
     {
-      if (ExcelVersion() >= ExcelVersions.Office2007) {
+      if (ExcelVersion() >= eExcelVersions.Excel2007) {
         annotationColors = new Color[] {
           Color.Transparent,
           Color.Thistle,
@@ -668,7 +668,7 @@ namespace PelveNex
           // Obtain the rows as from the spreadsheet as an object[x,y] array
           Range excelData = (inputSheet as _Worksheet)[string.Format("{0}:{1}", startPos, endPos), Type.Missing] as Range;
           data = GetRangeValue(excelData);
-          Marshal.ReleaseComObject(excelData);
+          QuadeVik.ExcelDataStore.ReleaseComObject(excelData);
 
           // Conditionally show progress to the user
           return ReportProgress();
@@ -1012,11 +1012,11 @@ namespace PelveNex
     private void AccumulateCreditStatistics(string results)
     {
       // Count the total charged requests
-      this.creditStatistics[(int)TokenServer.eProcessingIndices.MatchUpTotals].count++;
+      this.creditStatistics[(int)TokenServer.eCustomerInfoPackages.MatchUpCheck].count++;
 
       // Count the MS03 returns as well if detected
       if (results != null && results.Contains("MS03")) {
-        this.creditStatistics[(int)TokenServer.eProcessingIndices.MsMs03].count++;
+        this.creditStatistics[(int)TokenServer.eCustomerInfoPackages.MatchUpDedupe].count++;
       }
     }
 
@@ -1045,7 +1045,7 @@ namespace PelveNex
     /// <param name="sortCol">Sort column indicator</param>
     /// <param name="ascending">Sort column direction</param>
     /// <param name="removeDupes">Remove specified dupes</param>
-    public void SortResultList(ref List<MatchUpRecord> results, eAnalyzeColumns sortCol, bool ascending, bool removeDupes)
+    public void SortResultList(ref List<MatchUpRecord> results, eAnalyzeColumns sortCol, bool ascending, bool removeDupes = false)
     {
       // Prepare a sorting function for the requested column
       Func<MatchUpRecord, Object> sortFunc = null;
@@ -1136,9 +1136,9 @@ namespace PelveNex
       // If an output worksheet exists then use it for the Output Column creation
       if (outputSheet != null) {
         // If required, first create headings on the output worksheet to match
-        if ((HeadingMode == eFieldHeaderModes.FirstRangeRow) || (HeadingMode == eFieldHeaderModes.NoHeadersInRange)) {
+        if ((HeadingMode == eFieldHeaderModes.FirstRangeRow) || (HeadingMode == eFieldHeaderModes.ExcelNotation)) {
           HeaderCellStyle styles = DetermineHeaderCellStyle(app, inputSheet, inputRange, HeadingMode);
-          int fromColumn = (HeadingMode == eFieldHeaderModes.NoHeadersInRange) ? 1 : inputRange.Row;
+          int fromColumn = (HeadingMode == eFieldHeaderModes.ExcelNotation) ? 1 : inputRange.Row;
 
           for (int i = 0; i < inputRange.Columns.Count; i++) {
             string header = GetCellValue(inputSheet, fromColumn, inputRange.Column + i);
@@ -1202,13 +1202,13 @@ namespace PelveNex
           int outputRow = (UseNewWorksheet ? 1 : inputRange.Row) +
                           ((HeadingMode == eFieldHeaderModes.FirstRangeRow) ? 1 : 0);
           int dataRow = outputRow +
-                               ((HeadingMode == eFieldHeaderModes.NoHeadersInRange && UseNewWorksheet) ? 1 : 0);
+                               ((HeadingMode == eFieldHeaderModes.ExcelNotation && UseNewWorksheet) ? 1 : 0);
           string outputRange = string.Format("{0}:{1}",
                                              CellString(dataRow, 0),
                                              CellString(dataRow + processedData.GetLength(0) - 1, ColumnCount(inputRange) - 1));
           Range range = (outputSheet as _Worksheet)[outputRange] as Range;
           SetRangeValue(range, processedData);
-          Marshal.ReleaseComObject(range);
+          QuadeVik.ExcelDataStore.ReleaseComObject(range);
 
           result = true;
         }
@@ -1234,7 +1234,7 @@ namespace PelveNex
       int outputRowOffset = (UseNewWorksheet ? 1 : inputRange.Row) +
                             ((HeadingMode == QuadeVik.ExcelDataStore.eFieldHeaderModes.FirstRangeRow) ? 1 : 0);
       int outputRow = outputRowOffset +
-                           ((HeadingMode == eFieldHeaderModes.NoHeadersInRange && UseNewWorksheet) ? 1 : 0);
+                           ((HeadingMode == eFieldHeaderModes.ExcelNotation && UseNewWorksheet) ? 1 : 0);
       int outputCol = UseNewWorksheet ? ColumnCount(inputRange) + 1 : inputRange.Column + ColumnCount(inputRange);
 
       // Alert state change
@@ -1268,7 +1268,7 @@ namespace PelveNex
 
       Range outRange = (outSheet as _Worksheet)[wbRange] as Range;
       SetRangeValue(outRange, outputArray);
-      Marshal.ReleaseComObject(outRange);
+      QuadeVik.ExcelDataStore.ReleaseComObject(outRange);
 
       // Alert state change
       clientForm.Invoke(new Action(
@@ -1282,8 +1282,8 @@ namespace PelveNex
         string formulaOdd = "";
         string formulaEven = "";
         // Use a special formula metric for older Excel versions
-        if (ExcelVersion() <= ExcelVersions.Office2007 && UseNewWorksheet) {
-          if ((HeadingMode == eFieldHeaderModes.NoHeadersInRange) || (HeadingMode == eFieldHeaderModes.FirstRangeRow)) {
+        if (ExcelVersion() <= eExcelVersions.Excel2007 && UseNewWorksheet) {
+          if ((HeadingMode == eFieldHeaderModes.ExcelNotation) || (HeadingMode == eFieldHeaderModes.FirstRangeRow)) {
             formulaOdd = string.Format("=AND(MOD(${0}{1},2)=0,OR(${2}{1}=\"MS02\",${2}{1}=\"MS03\"))",
                                        resultColumnTag, outputRow - 1, inputClassColumnTag); // Subtract 1 to refer to the data row
             formulaEven = string.Format("=AND(MOD(${0}{1},2)=1,OR(${2}{1}=\"MS02\",${2}{1}=\"MS03\"))",
@@ -1425,7 +1425,7 @@ namespace PelveNex
           }
           finally {
             if (existingReport != null)
-              Marshal.ReleaseComObject(existingReport);
+              QuadeVik.ExcelDataStore.ReleaseComObject(existingReport);
           }
         }
 
@@ -1487,7 +1487,7 @@ namespace PelveNex
       finally {
         // Release the worksheet Com object
         if (reportSheet != null)
-          Marshal.FinalReleaseComObject(reportSheet);
+          QuadeVik.ExcelDataStore.ReleaseComObject(reportSheet, true);
 
         SetExcelScreenUpdates(excelApp, inputSheet, clientForm, true);
         inputSheet.Activate();
@@ -1747,7 +1747,7 @@ namespace PelveNex
     [Flags]
     public enum eReportingOptions : int {
       CreateReport = 0x0001, OverwriteExisting = 0x0002, ProcessingSettings = 0x0004, InputOutputFields = 0x0008, ProcessingResults = 0x0010,
-      ProcessingResultCharts = 0x0020, ResultCodeCounts = 0x0080, SuppressZeroResultCounts = 0x0100, CreditConsumption = 0x0200
+      ProcessingResultCharts = 0x0020, ResultCodeCounts = 0x0080, SuppressZeroResultCounts = 0x0100, CreditConsumption = 0x0200, None = 0
     }
     public eReportingOptions ReportingOptions =
       (eReportingOptions.CreateReport | eReportingOptions.ProcessingSettings | eReportingOptions.InputOutputFields |

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using QuadeVik;
 namespace PelveNex
 {
-    using static devUtils.Debug;
     partial class MatchUpResultsForm
     {
         /// <summary>

@@ -22,8 +22,6 @@ using PelveNex.Resources;
 #pragma warning disable RECS0091
 namespace PelveNex
 {
-    using static devUtils.Debug;
-    using static QuadeVik.WinForms;
 
     public partial class MatchUpResultsForm : ExcelForm
     {
@@ -97,9 +95,9 @@ namespace PelveNex
             if (ListWareSettings.MatchUp.CanOutputMatchKey) AddColumn(MatchUpData.eAnalyzeColumns.MatchKey, ListWare.muLblRvMatchKey);
             for (int i = 0; i < inputMappings.Count; i++)
             {
-                // Tags run Input, Input+1 and so on, so the third mapping gets Input+2 and
+                // Tags run Data, Data+1 and so on, so the third mapping gets Data+2 and
                 // CellValueNeeded shows input[2] for it.
-                AddColumn(MatchUpData.eAnalyzeColumns.Input + i, GetResourceString(typeof(ListWare), "muLblRv" + Enum.GetName(typeof(MatchUpData.eInputFields), inputMappings[i])));
+                AddColumn(MatchUpData.eAnalyzeColumns.Data + i, GetResourceString(typeof(ListWare), "muLblRv" + Enum.GetName(typeof(MatchUpData.eInputFields), inputMappings[i])));
             }
             if (ListWareSettings.MatchUp.CanOutputMatchKey) AddColumn(MatchUpData.eAnalyzeColumns.Results, ListWare.muLblRvResults);
             dgResults.Columns[ColumnWithTag(muData.SortColumn)].HeaderCell.SortGlyphDirection = sortAscending ? System.Windows.Forms.SortOrder.Ascending : System.Windows.Forms.SortOrder.Descending;
@@ -266,7 +264,7 @@ namespace PelveNex
                     default:
                         // Input columns map their tag back to an index in the record's input
                         // array.
-                        e.Value = resultList[i].input[(int) dgResults.Columns[e.ColumnIndex].Tag - (int) MatchUpData.eAnalyzeColumns.Input];
+                        e.Value = resultList[i].input[(int) dgResults.Columns[e.ColumnIndex].Tag - (int) MatchUpData.eAnalyzeColumns.Data];
                         break;
                 }
             }

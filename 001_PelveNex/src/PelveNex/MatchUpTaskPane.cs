@@ -498,7 +498,7 @@ namespace PelveNex
                 try
                 {
                     // Make sure cbOptMatchcode.SelectedIndex is not being referenced when we update the items.
-                    this.Invoke(new Action(() => (cbOptMatchcode.SelectedIndex = 0)));
+                    this.Invoke(new Action(() => cbOptMatchcode.SelectedIndex = 0));
 
                     // Get the Matchcode list - if we haven't already.
                     if (matchcodeList == null)
@@ -860,7 +860,7 @@ namespace PelveNex
             else
             {
                 // If field title mode is based on the range, check for changes.
-                if (range != null && ((muData.HeadingMode == ExcelDataStore.eFieldHeaderModes.Excel && ((_Excel.Range)range).Row == 1) ||
+                if (range != null && ((muData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRow && ((_Excel.Range)range).Row == 1) ||
                                        muData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRangeRow && ((_Excel.Range)range).Row == inputRange.Row))
                 {
                     // Make sure the text in the combobox matches the actual headings exactly.
@@ -2793,10 +2793,10 @@ namespace PelveNex
         {
             long procRecords = muData.ProcessedRecords();
 
-            grid.Rows[(int)eProcessingGridRows.Unique].Cells[(int)eProcessingGridColumns.Records].Value = ProcessingValue(muData.ProcessingStatistics[(int)MatchUpData.eProcessingStatistics.UniqueRecords], procRecords);
-            grid.Rows[(int)eProcessingGridRows.HasDupes].Cells[(int)eProcessingGridColumns.Records].Value = ProcessingValue(muData.ProcessingStatistics[(int)MatchUpData.eProcessingStatistics.HasDupeRecords], procRecords);
-            grid.Rows[(int)eProcessingGridRows.IsDupe].Cells[(int)eProcessingGridColumns.Records].Value = ProcessingValue(muData.ProcessingStatistics[(int)MatchUpData.eProcessingStatistics.IsDupeRecords], procRecords);
-            grid.Rows[(int)eProcessingGridRows.Empty].Cells[(int)eProcessingGridColumns.Records].Value = ProcessingValue(muData.ProcessingStatistics[(int)MatchUpData.eProcessingStatistics.EmptyRecords], procRecords);
+            grid.Rows[(int)eProcessingGridRows.Unique].Cells[(int)eProcessingGridColumns.Records].Value = ProcessingValue(muData.ProcessingStatistics[(int)MatchUpData.eStatNumbers.Unique], procRecords);
+            grid.Rows[(int)eProcessingGridRows.HasDupes].Cells[(int)eProcessingGridColumns.Records].Value = ProcessingValue(muData.ProcessingStatistics[(int)MatchUpData.eStatNumbers.HasDupes], procRecords);
+            grid.Rows[(int)eProcessingGridRows.IsDupe].Cells[(int)eProcessingGridColumns.Records].Value = ProcessingValue(muData.ProcessingStatistics[(int)MatchUpData.eStatNumbers.IsDupe], procRecords);
+            grid.Rows[(int)eProcessingGridRows.Empty].Cells[(int)eProcessingGridColumns.Records].Value = ProcessingValue(muData.ProcessingStatistics[(int)MatchUpData.eStatNumbers.Empty], procRecords);
         }
 
         private string ProcessingValue(long value, long total)

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using TokenServer;
+using static PelveNex.TokenServer;
 using PelveNex.Resources;
 using QuadeVik;
 

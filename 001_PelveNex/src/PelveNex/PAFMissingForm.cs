@@ -11,7 +11,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using QuadeVik;
 using PelveNex.Resources;
-using TokenServer;
+using static PelveNex.TokenServer;
 
 namespace PelveNex
 {

@@ -178,7 +178,7 @@ namespace PelveNex
       }
       else if (range != null) {
         // Cells changed, or columns changed places - refresh control if header changed.
-        if (persData.HeadingMode == QuadeVik.ExcelDataStore.eFieldHeaderModes.Generic && ((Excel.Range) range).Row == 1
+        if (persData.HeadingMode == QuadeVik.ExcelDataStore.eFieldHeaderModes.FirstRow && ((Excel.Range) range).Row == 1
           || persData.HeadingMode == QuadeVik.ExcelDataStore.eFieldHeaderModes.FirstRangeRow && ((Excel.Range) range).Row == inputRange.Row) {
           persData.RefreshChangedHeadings(inputSheet, inputRange);
           if (tcPersonator.SelectedTab == tpInput) {

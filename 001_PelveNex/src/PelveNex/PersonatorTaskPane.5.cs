@@ -4,7 +4,7 @@ using System;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.Excel;
 using QuadeVik;
-using QueryCustomerInfo;
+using static PelveNex.QueryCustomerInfo;
 using PelveNex.Resources;
 using _Excel = Microsoft.Office.Interop.Excel;
 

@@ -12,11 +12,7 @@ using AddinExpress.MSO;
 using AddinExpress.XL;
 
 using QuadeVik;
-using MDICClasses;
-using MDToolsClasses;
 
-using RemoteLibrary;
-using PersonatorJSON;
 
 using PelveNex.Resources;
 

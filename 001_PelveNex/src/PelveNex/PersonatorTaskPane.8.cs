@@ -1,6 +1,4 @@
-using ListWareCommon;
 using PelveNex.Resources;
-using PelveNex.LW;
 using QuadeVik;
 using System;
 using System.ComponentModel;

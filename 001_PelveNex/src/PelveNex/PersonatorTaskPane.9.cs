@@ -112,7 +112,7 @@ reviewTips=new ReviewTip[]
 tpAnalyze_SheetSelectionChange(null,null,null);
 if(excelApp.ActiveSheet==inputSheet)
 {
-if(persData.HeadingMode==QuadeVik.ExcelDataStore.eFieldHeaderModes.None&&((Excel.Range)excelApp.Selection).Row==1||persData.HeadingMode==QuadeVik.ExcelDataStore.eFieldHeaderModes.FirstRangeRow&&((Excel.Range)excelApp.Selection).Row==inputRange.Row)
+if(persData.HeadingMode==QuadeVik.ExcelDataStore.eFieldHeaderModes.FirstRow&&((Excel.Range)excelApp.Selection).Row==1||persData.HeadingMode==QuadeVik.ExcelDataStore.eFieldHeaderModes.FirstRangeRow&&((Excel.Range)excelApp.Selection).Row==inputRange.Row)
 {
 Excel.Range cell=inputSheet.Cells[((Excel.Range)excelApp.Selection).Row+1,((Excel.Range)excelApp.Selection).Column];
 cell.Select();

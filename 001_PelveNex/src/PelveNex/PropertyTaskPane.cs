@@ -6,8 +6,6 @@ namespace PelveNex
     using System.Diagnostics;
     using System.Windows.Forms;
 
-    using Extensions;
-    using DataTransfer;
     using AddinExpress.XL;
 
     public partial class PropertyTaskPane : QuadeVik.ExcelTaskPane

@@ -655,7 +655,7 @@ namespace PelveNex
             {
                 if (reportSheet != null)
                 {
-                    Marshal.ReleaseComObject(reportSheet);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(reportSheet);
                 }
             }
             return false;
@@ -667,7 +667,7 @@ namespace PelveNex
         /// </summary>
         private void SetColorPalette()
         {
-            if (ExcelVersion() >= 12) // Excel 2007+
+            if ((int)ExcelVersion() >= 12) // Excel 2007+
             {
                 annotationColors = new Color[]
                     {
@@ -1084,7 +1084,7 @@ namespace PelveNex
                 {
                     Range readRange = ((Worksheet)inputSheet).get_Range(string.Format("{0}:{1}", corner, far));
                     data = GetRangeValue(readRange);
-                    Marshal.ReleaseComObject(readRange);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(readRange);
                     return ReportProgress();
                 }
             }
@@ -1386,10 +1386,9 @@ namespace PelveNex
                         this.clientForm,
                         this.worker);
 
-                    IntPtr ptrBuffer = Marshal.AllocHGlobal(Marshal.SizeOf(thisData));
-                    Marshal.StructureToPtr(thisData, ptrBuffer, false);
+                    IntPtr ptrBuffer = GCHandle.ToIntPtr(GCHandle.Alloc(thisData));
 
-                    ADXAddinModule.CurrentInstance.SendMessage(AddinModule.WM.PUTRANGEDATA, IntPtr.Zero, ptrBuffer);
+                    ADXAddinModule.CurrentInstance.SendMessage(AddinModule.WM_PUTRANGE, IntPtr.Zero, ptrBuffer);
                 }
             }
             return ReportProgress();
@@ -1724,7 +1723,7 @@ namespace PelveNex
                     {
                         if (existingReportSheet != null)
                         {
-                            Marshal.ReleaseComObject(existingReportSheet);
+                            QuadeVik.ExcelDataStore.ReleaseComObject(existingReportSheet);
                         }
                     }
                 }
@@ -1793,7 +1792,7 @@ namespace PelveNex
             {
                 if (workSheet != null)
                 {
-                    Marshal.FinalReleaseComObject(workSheet);
+                    QuadeVik.ExcelDataStore.ReleaseComObject(workSheet, true);
                 }
                 SetExcelScreenUpdates(excelApp, inputSheet, clientForm, true);
                 inputSheet.Activate();
@@ -1850,7 +1849,7 @@ namespace PelveNex
                     {
                         ExcelReporting.PutSettingValues(sheet, row++, 1,
                             TokenServer.ProcessDescription(creditStatistics[i].processingMode, true),
-                            new long[] { creditStatistics[i].count, creditStatistics[i].cost, creditStatistics[i].cost * creditStatistics[i].count}, "#,##0");
+                            new long[] { creditStatistics[i].count,(long)creditStatistics[i].cost,(long)creditStatistics[i].cost * creditStatistics[i].count}, "#,##0");
                         total += ((long)(creditStatistics[i].cost)) * creditStatistics[i].count;
                     }
                 }
@@ -2033,11 +2032,11 @@ namespace PelveNex
                                 {
                                     if (shape != null)
                                     {
-                                        Marshal.ReleaseComObject(shape);
+                                        QuadeVik.ExcelDataStore.ReleaseComObject(shape);
                                     }
                                     if (shapeFormat != null)
                                     {
-                                        Marshal.ReleaseComObject(shapeFormat);
+                                        QuadeVik.ExcelDataStore.ReleaseComObject(shapeFormat);
                                     }
                                 }
                             }
@@ -2054,19 +2053,19 @@ namespace PelveNex
                 {
                     if (innerShapes != null)
                     {
-                        Marshal.ReleaseComObject(innerShapes);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(innerShapes);
                     }
                     if (ungroupedShapes != null)
                     {
-                        Marshal.ReleaseComObject(ungroupedShapes);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(ungroupedShapes);
                     }
                     if (newShape != null)
                     {
-                        Marshal.ReleaseComObject(newShape);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(newShape);
                     }
                     if (shapes != null)
                     {
-                        Marshal.ReleaseComObject(shapes);
+                        QuadeVik.ExcelDataStore.ReleaseComObject(shapes);
                     }
                 }
 

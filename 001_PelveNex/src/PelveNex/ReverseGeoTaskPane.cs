@@ -537,7 +537,7 @@ namespace PelveNex
             // name mappings if it's selected.
             //
             else if (range != null && 
-                        (rgData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstSheetRow 
+                        (rgData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRow 
                                 && ((Excel.Range) range).Row == 1 
                             || rgData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRangeRow 
                                 && ((Excel.Range) range).Row == inputRange.Row)) {

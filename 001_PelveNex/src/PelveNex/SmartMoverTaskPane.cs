@@ -638,7 +638,7 @@ namespace PelveNex
       else if (range != null)
       {
         // Updating must be done immediately, so it is not sufficient to examine the change count counter because all changes would be lumped together.
-        if ((smData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstWorksheetRow && ((Range)range).Row == 1) ||
+        if ((smData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRow && ((Range)range).Row == 1) ||
             (smData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRangeRow && ((Range)range).Row == inputRange.Row))
         {
           smData.RefreshChangedHeadings(inputSheet, inputRange);
@@ -2311,7 +2311,7 @@ namespace PelveNex
       Object[,] values;
       Range block = inputSheet.get_Range(startCell + ":" + endCell, Type.Missing);
       values = ExcelDataStore.GetRangeValue(block);
-      System.Runtime.InteropServices.Marshal.ReleaseComObject(block);
+      QuadeVik.ExcelDataStore.ReleaseComObject(block);
 
       for (Int32 i = 0; i < values.GetLength(0); i++)
       {

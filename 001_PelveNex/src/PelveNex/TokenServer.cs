@@ -131,7 +131,12 @@ namespace PelveNex
 
             UsingFullService,
             UsingCredits,
-            Unknown
+            Unknown,
+            LicenseTooMany,
+            Failed,
+            Theft,
+            DataError,
+            FormatError
         };
 
         private const string sourceId = "2600";

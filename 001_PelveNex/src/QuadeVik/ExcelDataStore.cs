@@ -177,7 +177,7 @@ namespace QuadeVik
 			finally
 			{
 				if (sheets != null)
-					Marshal.ReleaseComObject(sheets);
+					ReleaseComObject(sheets);
 			}
 
 			return ret;
@@ -216,7 +216,7 @@ namespace QuadeVik
 					finally
 					{
 						if (workSheet != null)
-							Marshal.ReleaseComObject(workSheet);
+							ReleaseComObject(workSheet);
 					}
 				}
 			}
@@ -228,7 +228,7 @@ namespace QuadeVik
 			finally
 			{
 				if (worksheets != null)
-					Marshal.ReleaseComObject(worksheets);
+					ReleaseComObject(worksheets);
 			}
 
 			return rootName + (largestIndex + 1).ToString();
@@ -297,7 +297,7 @@ namespace QuadeVik
 			finally
 			{
 				if (resRange != null)
-					Marshal.ReleaseComObject(resRange);
+					ReleaseComObject(resRange);
 			}
 
 			return ret;
@@ -434,7 +434,7 @@ namespace QuadeVik
 			finally
 			{
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 			}
 
 			return ret;
@@ -459,7 +459,7 @@ namespace QuadeVik
 			finally
 			{
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 			}
 
 			return false;
@@ -486,9 +486,9 @@ namespace QuadeVik
 			finally
 			{
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 				if (hLink != null)
-					Marshal.ReleaseComObject(hLink);
+					ReleaseComObject(hLink);
 			}
 
 			return false;
@@ -518,9 +518,9 @@ namespace QuadeVik
 				finally
 				{
 					if (cRange2 != null)
-						Marshal.ReleaseComObject(cRange2);
+						ReleaseComObject(cRange2);
 					if (cRange1 != null)
-						Marshal.ReleaseComObject(cRange1);
+						ReleaseComObject(cRange1);
 				}
 			}
 
@@ -546,9 +546,9 @@ namespace QuadeVik
 			finally
 			{
 				if (cRange2 != null)
-					Marshal.ReleaseComObject(cRange2);
+					ReleaseComObject(cRange2);
 				if (cRange1 != null)
-					Marshal.ReleaseComObject(cRange1);
+					ReleaseComObject(cRange1);
 			}
 
 			return false;
@@ -571,7 +571,7 @@ namespace QuadeVik
 			finally
 			{
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 			}
 
 			return false;
@@ -599,15 +599,15 @@ namespace QuadeVik
 			finally
 			{
 				if (font != null)
-					Marshal.ReleaseComObject(font);
+					ReleaseComObject(font);
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 			}
 
 			return false;
 		}
 
-		public static bool SetCellBold(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int column, bool bold)
+		public static bool SetCellBold(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int column, bool bold = true)
 		{
 			Microsoft.Office.Interop.Excel.Range cRange = null;
 			Microsoft.Office.Interop.Excel.Font font = null;
@@ -626,9 +626,9 @@ namespace QuadeVik
 			finally
 			{
 				if (font != null)
-					Marshal.ReleaseComObject(font);
+					ReleaseComObject(font);
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 			}
 
 			return false;
@@ -656,11 +656,11 @@ namespace QuadeVik
 			finally
 			{
 				if (borders != null)
-					Marshal.ReleaseComObject(borders);
+					ReleaseComObject(borders);
 				if (interior != null)
-					Marshal.ReleaseComObject(interior);
+					ReleaseComObject(interior);
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 			}
 
 			return false;
@@ -684,7 +684,7 @@ namespace QuadeVik
 			finally
 			{
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 			}
 
 			return false;
@@ -708,7 +708,7 @@ namespace QuadeVik
 			finally
 			{
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 			}
 
 			return false;
@@ -738,13 +738,13 @@ namespace QuadeVik
 			finally
 			{
 				if (interior != null)
-					Marshal.ReleaseComObject(interior);
+					ReleaseComObject(interior);
 				if (format != null)
-					Marshal.ReleaseComObject(format);
+					ReleaseComObject(format);
 				if (formats != null)
-					Marshal.ReleaseComObject(formats);
+					ReleaseComObject(formats);
 				if (range != null)
-					Marshal.ReleaseComObject(range);
+					ReleaseComObject(range);
 			}
 
 			return false;
@@ -791,9 +791,9 @@ namespace QuadeVik
 			finally
 			{
 				if (borders != null)
-					Marshal.ReleaseComObject(borders);
+					ReleaseComObject(borders);
 				if (range != null)
-					Marshal.ReleaseComObject(range);
+					ReleaseComObject(range);
 			}
 
 			return true;
@@ -830,9 +830,9 @@ namespace QuadeVik
 			finally
 			{
 				if (borders != null)
-					Marshal.ReleaseComObject(borders);
+					ReleaseComObject(borders);
 				if (range != null)
-					Marshal.ReleaseComObject(range);
+					ReleaseComObject(range);
 			}
 
 			return true;
@@ -854,7 +854,7 @@ namespace QuadeVik
 			finally
 			{
 				if (range != null)
-					Marshal.ReleaseComObject(range);
+					ReleaseComObject(range);
 			}
 
 			return 0;
@@ -876,7 +876,7 @@ namespace QuadeVik
 			finally
 			{
 				if (range != null)
-					Marshal.ReleaseComObject(range);
+					ReleaseComObject(range);
 			}
 
 			return 0;
@@ -898,7 +898,7 @@ namespace QuadeVik
 			finally
 			{
 				if (range != null)
-					Marshal.ReleaseComObject(range);
+					ReleaseComObject(range);
 			}
 
 			return 0;
@@ -921,7 +921,7 @@ namespace QuadeVik
 			finally
 			{
 				if (range != null)
-					Marshal.ReleaseComObject(range);
+					ReleaseComObject(range);
 			}
 
 			return false;
@@ -944,7 +944,7 @@ namespace QuadeVik
 			finally
 			{
 				if (range != null)
-					Marshal.ReleaseComObject(range);
+					ReleaseComObject(range);
 			}
 
 			return false;
@@ -997,9 +997,9 @@ namespace QuadeVik
 							finally
 							{
 								if (mFont != null)
-									Marshal.ReleaseComObject(mFont);
+									ReleaseComObject(mFont);
 								if (mChars != null)
-									Marshal.ReleaseComObject(mChars);
+									ReleaseComObject(mChars);
 							}
 						}
 						mBold = mBold.NextMatch();
@@ -1016,17 +1016,17 @@ namespace QuadeVik
 			finally
 			{
 				if (nFont != null)
-					Marshal.ReleaseComObject(nFont);
+					ReleaseComObject(nFont);
 				if (cChars != null)
-					Marshal.ReleaseComObject(cChars);
+					ReleaseComObject(cChars);
 				if (cFrame != null)
-					Marshal.ReleaseComObject(cFrame);
+					ReleaseComObject(cFrame);
 				if (cShape != null)
-					Marshal.ReleaseComObject(cShape);
+					ReleaseComObject(cShape);
 				if (cCom != null)
-					Marshal.ReleaseComObject(cCom);
+					ReleaseComObject(cCom);
 				if (cRange != null)
-					Marshal.ReleaseComObject(cRange);
+					ReleaseComObject(cRange);
 			}
 
 			return false;
@@ -1066,6 +1066,18 @@ namespace QuadeVik
 				Try(() => { form.Invoke(new Action(() => { form.Cursor = priorUpdateState.formCursor; })); }, 3);
             }
         }
+
+		// Releases an Excel object. Only a COM object is released: Marshal throws for any other object (as Excel's objects are under Mono).
+		public static void ReleaseComObject(object o, bool final = false)
+		{
+			if (o != null && Marshal.IsComObject(o))
+			{
+				if (final)
+					Marshal.FinalReleaseComObject(o);
+				else
+					Marshal.ReleaseComObject(o);
+			}
+		}
 
 		public delegate void tryFunc();
 		public static bool Try(tryFunc func, int retries)
@@ -1139,13 +1151,13 @@ namespace QuadeVik
 					finally
 					{
 						if (entireCol != null)
-							Marshal.ReleaseComObject(entireCol);
+							ReleaseComObject(entireCol);
 						if (range != null)
-							Marshal.ReleaseComObject(range);
+							ReleaseComObject(range);
 						if (cols != null)
-							Marshal.ReleaseComObject(cols);
+							ReleaseComObject(cols);
 						if (usedRange != null)
-							Marshal.ReleaseComObject(usedRange);
+							ReleaseComObject(usedRange);
 					}
 
 					// Apply column format?
@@ -1193,11 +1205,11 @@ namespace QuadeVik
 									finally
 									{
 										if (borders1 != null)
-											Marshal.ReleaseComObject(borders1);
+											ReleaseComObject(borders1);
 										if (interior1 != null)
-											Marshal.ReleaseComObject(interior1);
+											ReleaseComObject(interior1);
 										if (range1 != null)
-											Marshal.ReleaseComObject(range1);
+											ReleaseComObject(range1);
 									}
 								}
 							}
@@ -1211,15 +1223,15 @@ namespace QuadeVik
 					finally
 					{
 						if (borders != null)
-							Marshal.ReleaseComObject(borders);
+							ReleaseComObject(borders);
 						if (interior != null)
-							Marshal.ReleaseComObject(interior);
+							ReleaseComObject(interior);
 						if (newRange != null)
-							Marshal.ReleaseComObject(newRange);
+							ReleaseComObject(newRange);
 						if (cols1 != null)
-							Marshal.ReleaseComObject(cols1);
+							ReleaseComObject(cols1);
 						if (usedRange1 != null)
-							Marshal.ReleaseComObject(usedRange1);
+							ReleaseComObject(usedRange1);
 					}
 				}
 
@@ -1263,7 +1275,7 @@ namespace QuadeVik
 				finally
 				{
 					if (cRange != null)
-						Marshal.ReleaseComObject(cRange);
+						ReleaseComObject(cRange);
 				}
 
 				// Determine output column position and advance the output column pointer
@@ -1335,11 +1347,11 @@ namespace QuadeVik
 				finally
 				{
 					if (range2 != null)
-						Marshal.ReleaseComObject(range2);
+						ReleaseComObject(range2);
 					if (usedRange != null)
-						Marshal.ReleaseComObject(usedRange);
+						ReleaseComObject(usedRange);
 					if (releaseRange && searchRange != null)
-						Marshal.ReleaseComObject(searchRange);
+						ReleaseComObject(searchRange);
 				}
 			}
 
@@ -1431,7 +1443,7 @@ namespace QuadeVik
 			finally
 			{
 				if (columns1 != null)
-					Marshal.ReleaseComObject(columns1);
+					ReleaseComObject(columns1);
 			}			
 
 			// Failed to find a column for the given input field type
@@ -1474,7 +1486,7 @@ namespace QuadeVik
 					finally
 					{
 						if (cRange != null)
-							Marshal.ReleaseComObject(cRange);
+							ReleaseComObject(cRange);
 					}
 				}
 			}
@@ -1483,7 +1495,7 @@ namespace QuadeVik
 			finally
 			{
 				if (range1 != null)
-					Marshal.ReleaseComObject(range1);
+					ReleaseComObject(range1);
 			}
 
 			return ret;
@@ -1556,7 +1568,7 @@ namespace QuadeVik
 			finally
 			{
 				if (releaseRange && searchRange != null)
-					Marshal.ReleaseComObject(searchRange);
+					ReleaseComObject(searchRange);
 			}
 		}
 
@@ -1599,7 +1611,7 @@ namespace QuadeVik
 			finally
 			{
 				if (columns1 != null)
-					Marshal.ReleaseComObject(columns1);
+					ReleaseComObject(columns1);
 			}
 
 			// Failed to find a column for the given input field type
@@ -1649,7 +1661,7 @@ namespace QuadeVik
 			finally
 			{
                 if (columns1 != null)
-                    Marshal.ReleaseComObject(columns1); 
+                    ReleaseComObject(columns1); 
 			}
 
 			// Failed to find a column for the given input field type
@@ -1672,7 +1684,7 @@ namespace QuadeVik
 			finally
 			{
 				if (row1 != null)
-					Marshal.ReleaseComObject(row1);
+					ReleaseComObject(row1);
 			}
 
 			return null;
@@ -1707,7 +1719,7 @@ namespace QuadeVik
 						finally
 						{
 							if (column != null)
-								Marshal.ReleaseComObject(column);
+								ReleaseComObject(column);
 						}
 					}
 				}
@@ -1751,7 +1763,7 @@ namespace QuadeVik
 						finally
 						{
 							if (column != null)
-								Marshal.ReleaseComObject(column);
+								ReleaseComObject(column);
 						}
 					}
 				}
@@ -1860,7 +1872,7 @@ namespace QuadeVik
 		#endregion Common
 
 		#region Output
-		protected void PutOutputData(object[,] output, int row, OutputField outputField, object value, bool stringify)
+		protected void PutOutputData(object[,] output, int row, OutputField outputField, object value, bool stringify = false)
 		{
 			if (outputField.Position >= 0)
 			{
@@ -1940,7 +1952,7 @@ namespace QuadeVik
 							finally
 							{
 								if (cRange != null)
-									Marshal.ReleaseComObject(cRange);
+									ReleaseComObject(cRange);
 							}
 						}
 
@@ -1955,11 +1967,11 @@ namespace QuadeVik
 			finally
 			{
 				if (entireCol != null)
-					Marshal.ReleaseComObject(entireCol);
+					ReleaseComObject(entireCol);
 				if (usedRange != null)
-					Marshal.ReleaseComObject(usedRange);
+					ReleaseComObject(usedRange);
 				if (headerRange != null && releaseRange)
-					Marshal.ReleaseComObject(headerRange);
+					ReleaseComObject(headerRange);
 			}
 
 			return ret;
@@ -2066,11 +2078,11 @@ namespace QuadeVik
 				finally
 				{
 					if (interior != null)
-						Marshal.ReleaseComObject(interior);
+						ReleaseComObject(interior);
 					if (borders != null)
-						Marshal.ReleaseComObject(borders);
+						ReleaseComObject(borders);
 					if (font != null)
-						Marshal.ReleaseComObject(font);
+						ReleaseComObject(font);
 				}
 			}
 
@@ -2163,11 +2175,11 @@ namespace QuadeVik
 				finally
 				{
 					if (interior != null)
-						Marshal.ReleaseComObject(interior);
+						ReleaseComObject(interior);
 					if (borders != null)
-						Marshal.ReleaseComObject(borders);
+						ReleaseComObject(borders);
 					if (font != null)
-						Marshal.ReleaseComObject(font);
+						ReleaseComObject(font);
 				}
 			}
 		}

@@ -5,7 +5,6 @@ using System.Text;
 using System.Diagnostics;
 using System.Globalization;
 using System.Threading;
-using ExcelDNS;
 
 namespace QuadeVik
 {

@@ -10,6 +10,10 @@ namespace QuadeVik
         public delegate bool ExceptionHandlerFunction(Exception ex);
         private static ExceptionHandlerFunction exceptionHandler;
 
+        // Heading levels of PutSettingTitle and separator styles of DrawStatisticBorders.
+        public enum eSettingStyles { SubSection = 1, Intermediate = 2, Title = 3 }
+        public enum eStatisticStyles { Plain = 0 }
+
         /// <summary>
         /// Set the exception handling function
         /// </summary>
@@ -318,31 +322,31 @@ namespace QuadeVik
                 // release the COM objects
                 if (series != null)
                 {
-                    Marshal.ReleaseComObject(series);
+                    ExcelDataStore.ReleaseComObject(series);
                 }
                 if (seriesCollection != null)
                 {
-                    Marshal.ReleaseComObject(seriesCollection);
+                    ExcelDataStore.ReleaseComObject(seriesCollection);
                 }
                 if (legend != null)
                 {
-                    Marshal.ReleaseComObject(legend);
+                    ExcelDataStore.ReleaseComObject(legend);
                 }
                 if (chart != null)
                 {
-                    Marshal.ReleaseComObject(chart);
+                    ExcelDataStore.ReleaseComObject(chart);
                 }
                 if (chartObject != null)
                 {
-                    Marshal.ReleaseComObject(chartObject);
+                    ExcelDataStore.ReleaseComObject(chartObject);
                 }
                 if (chartObjects != null)
                 {
-                    Marshal.ReleaseComObject(chartObjects);
+                    ExcelDataStore.ReleaseComObject(chartObjects);
                 }
                 if (dataRange != null)
                 {
-                    Marshal.ReleaseComObject(dataRange);
+                    ExcelDataStore.ReleaseComObject(dataRange);
                 }
             }
             return (false);
@@ -439,7 +443,7 @@ namespace QuadeVik
             {
                 if (usedRange != null)
                 {
-                    Marshal.ReleaseComObject(usedRange);
+                    ExcelDataStore.ReleaseComObject(usedRange);
                 }
             }
             return (false);

@@ -341,7 +341,7 @@ namespace QuadeVik
                 public Control[] children;
                 public bool[] activeChildren;
 
-                public sExpando(int tpRow, int btRow, Label hdg, Label stat, Control[] chld)
+                public sExpando(int tpRow, int btRow, Label hdg, Label stat, params Control[] chld)
                 {
                     topRow = tpRow;
                     bottomRow = btRow;

@@ -2,6 +2,8 @@ using System.Windows.Forms;
 
 namespace QuadeVik
 {
+    public delegate void DeActivateEventHandler();
+
     internal class MessageTool : NativeWindow
     {
         public event DeActivateEventHandler DeActivate;

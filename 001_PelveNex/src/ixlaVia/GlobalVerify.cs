@@ -1038,4 +1038,27 @@ namespace ixlaVia {
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    public delegate void doGlobalAddressCompletedEventHandler(object sender, doGlobalAddressCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class doGlobalAddressCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal doGlobalAddressCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public Response Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((Response)(this.results[0]));
+            }
+        }
+    }
 }

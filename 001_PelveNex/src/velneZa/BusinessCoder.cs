@@ -35,4 +35,46 @@ namespace velneZa
         public string TotalRecords { get; set; }
         public ResponseRecord[] Records { get; set; }
     }
+
+    public class ResponseRecord
+    {
+        public string AddressLine1 { get; set; }
+        public string Suite { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        public string PostalCode { get; set; }
+        public string Plus4 { get; set; }
+        public string CompanyName { get; set; }
+        public string DeliveryIndicator { get; set; }
+        public string Phone { get; set; }
+        public string WebAddress { get; set; }
+        public string StockTicker { get; set; }
+        public string LocationType { get; set; }
+        public string EmployeesEstimate { get; set; }
+        public string SalesEstimate { get; set; }
+        public string SICCode1 { get; set; }
+        public string SICCode2 { get; set; }
+        public string SICCode3 { get; set; }
+        public string SICDescription1 { get; set; }
+        public string SICDescription2 { get; set; }
+        public string SICDescription3 { get; set; }
+        public string NAICSCode1 { get; set; }
+        public string NAICSCode2 { get; set; }
+        public string NAICSCode3 { get; set; }
+        public string NAICSDescription1 { get; set; }
+        public string NAICSDescription2 { get; set; }
+        public string NAICSDescription3 { get; set; }
+        public string Latitude { get; set; }
+        public string Longitude { get; set; }
+        public string CountyName { get; set; }
+        public string CountyFIPS { get; set; }
+        public string CensusBlock { get; set; }
+        public string CensusTract { get; set; }
+        public string PlaceName { get; set; }
+        public string PlaceCode { get; set; }
+        public string NorviraAddressKey { get; set; }
+        public string NorviraAddressKeyBase { get; set; }
+        public string NorviraEnterpriseKey { get; set; }
+        public string Results { get; set; }
+    }
 }

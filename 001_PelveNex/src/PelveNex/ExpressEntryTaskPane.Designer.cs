@@ -1,0 +1,8 @@
+namespace PelveNex
+{
+  // SCAFFOLD (compile only): replaced by the job's designer code.
+  partial class ExpressEntryTaskPane
+  {
+    private void InitializeComponent() { }
+  }
+}
