@@ -17,11 +17,13 @@ namespace AddinExpress.XL
         public event ADXAfterTaskPaneShowEventHandler ADXAfterTaskPaneShow;
         public event ADXAfterTaskPaneHideEventHandler ADXAfterTaskPaneHide;
 
-        /// <summary>Showing raises ADXBeforeTaskPaneShow (a handler may hide the pane again) then ADXAfterTaskPaneShow; hiding raises ADXAfterTaskPaneHide.</summary>
+        /// <summary>Showing raises ADXBeforeTaskPaneShow (a handler may hide the pane again) then ADXAfterTaskPaneShow; hiding raises
+        /// ADXAfterTaskPaneHide. A pane placed in the host's window shows the region that holds it.</summary>
         protected override void SetVisibleCore(bool value)
         {
             bool change = value != shown;
             shown = value;
+            if (value && Parent != null) Parent.Visible = true;
             base.SetVisibleCore(value);
             if (!change || raising) return;
             raising = true;
