@@ -1,5 +1,5 @@
 namespace PelveNex.Resources {
-    internal partial class LanroDex {
+    internal partial class ListWare {
         
         internal static string muLblColRecords {
             get {

@@ -9,7 +9,7 @@ namespace PelveNex.Resources {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
-    internal class ListWare {
+    internal partial class ListWare {
         
         private static global::System.Resources.ResourceManager resourceMan;
         
