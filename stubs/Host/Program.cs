@@ -76,6 +76,7 @@ namespace ExcelHost
             grid.CellBeginEdit += (s, e) => app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = false;
             grid.CellEndEdit += (s, e) => app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = true;
             grid.SelectionChanged += (s, e) => SelectFromGrid();
+            grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= EditKeyDown; e.Control.KeyDown += EditKeyDown; };
             Resize += (s, e) => app.WindowState = WindowState == FormWindowState.Minimized ? XlWindowState.xlMinimized : XlWindowState.xlNormal;
 
             app.Changed += (s, e) => Later(ref viewPending, RefreshView);
@@ -98,6 +99,7 @@ namespace ExcelHost
             base.OnFormClosing(e);
             if (closing || e.Cancel) return;
             closing = true;
+            grid.EndEdit();
             e.Cancel = !app.Close(book, () =>
             {
                 module?.Disconnect();
@@ -105,6 +107,19 @@ namespace ExcelHost
                 catch (Exception ex) { MessageBox.Show(this, ex.Message, "Save failed"); }
             });
             closing = !e.Cancel;
+        }
+
+        // Enter commits a cell edit and moves down, as in Excel (Mono's grid keeps editing on Enter).
+        private void EditKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Enter) return;
+            e.Handled = true;
+            BeginInvoke(new Action(() =>
+            {
+                var cell = grid.CurrentCell;
+                grid.EndEdit();
+                if (cell != null && cell.RowIndex + 1 < grid.RowCount) grid.CurrentCell = grid[cell.ColumnIndex, cell.RowIndex + 1];
+            }));
         }
 
         // F1 anywhere in the window (task panes included) goes to the module's OnKeyDown, as in Excel.
