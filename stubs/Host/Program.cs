@@ -26,7 +26,7 @@ namespace ExcelHost
             System.Windows.Forms.Application.EnableVisualStyles();
             var app = new ApplicationClass();
             var book = app.OpenCsv(args[0]);
-            System.Windows.Forms.Application.Run(new HostWindow(app, book, () => (ADXAddinModule)Activator.CreateInstance(Type.GetType("PelveNex.AddinModule, PelveNex", true))));
+            System.Windows.Forms.Application.Run(new HostWindow(app, book, () => new PelveNex.AddinModule()));
             return 0;
         }
     }
