@@ -12,11 +12,11 @@ using Xunit;
 namespace PelveNex.Tests
 {
     // Test helper: plays Excel's part as the start program does. One UI thread with a message loop holds the
-    // Excel stand-in application and the connected AddinModule; the stand-in services run in-process on a local
+    // Excel stand-in application and the connected AddinModule; the stand-in services run in-process on a free local
     // port, and Listware.config (the add-in's own settings file) points at them.
     public static class AddinHost
     {
-        public const int Port = 18765;
+        public static readonly int Port = FreePort();
         public static readonly string ConfigDir = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "/Norvira DATA/Listware for Excel";
         private static Control ui;
         private static ServiceStandIn.Server server;
@@ -52,6 +52,15 @@ namespace PelveNex.Tests
             thread.Start();
             ready.WaitOne();
             if (failure != null) throw failure;
+        }
+
+        private static int FreePort()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         /// <summary>The shipped Listware.config with the test port, today's introduction date (no first-run prompt) and no news dialog.</summary>

@@ -67,9 +67,10 @@ namespace PelveNex.Tests
             try
             {
                 var data = new object[,] { { "ANN", "AS01" } };
-                var notes = new[] { new ExcelDataStore.CellAnnotation(0, 1, 1, "Address verified") };
+                // Row 2, after column B: annotation columns count from 1 within the output block.
+                var notes = new[] { new ExcelDataStore.CellAnnotation(0, 2, 1, "Address verified") };
                 Form pane = AddinHost.OnUi(() => { var f = new Form(); f.CreateControl(); return f; });
-                var prd = new AddinModule.PutRangeData(book.Name, 1, 2, 3, data, notes, new[] { Color.Empty, Color.LightPink }, pane, new BackgroundWorker { WorkerReportsProgress = true });
+                var prd = new AddinModule.PutRangeData(book.Name, 1, 2, 2, data, notes, new[] { Color.Empty, Color.LightPink }, pane, new BackgroundWorker { WorkerReportsProgress = true });
                 AddinHost.Module.SendMessage(AddinModule.WM_PUTRANGE, System.IntPtr.Zero, GCHandle.ToIntPtr(GCHandle.Alloc(prd)));
 
                 Assert.True(AddinHost.WaitFor(() => ExcelDataStore.GetCellValue(sheet, 2, 4) == "AS01"));
