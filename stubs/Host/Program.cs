@@ -37,8 +37,8 @@ namespace ExcelHost
         private readonly Workbook book;
         private readonly Func<ADXAddinModule> createModule;
         private ADXAddinModule module;
-        private readonly ToolStrip ribbon = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
-        private readonly ToolStrip commandBar = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden };
+        private readonly ToolStrip ribbon = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, LayoutStyle = ToolStripLayoutStyle.Flow };
+        private readonly ToolStrip commandBar = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, LayoutStyle = ToolStripLayoutStyle.Flow };
         private readonly ToolStrip sheetTabs = new ToolStrip { Dock = DockStyle.Bottom, GripStyle = ToolStripGripStyle.Hidden };
         private readonly DataGridView grid = new DataGridView { Dock = DockStyle.Fill, VirtualMode = true, AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersWidth = 60 };
         private readonly Panel topPanes = new Panel { Dock = DockStyle.Top, Visible = false };
@@ -223,7 +223,7 @@ namespace ExcelHost
             commandBar.Items.Clear();
             foreach (var bar in module.Items<ADXCommandBar>().Where(b => b.Visible))
                 foreach (var button in bar.Controls.OfType<ADXCommandBarButton>().Where(b => b.Visible))
-                    commandBar.Items.Add(new ToolStripButton(button.Caption, null, (s, e) => button.PerformClick()) { ToolTipText = button.DescriptionText });
+                    commandBar.Items.Add(new ToolStripButton(button.Caption, null, (s, e) => Run(button.PerformClick)) { ToolTipText = button.DescriptionText });
         }
 
         private ToolStripItem RibbonItem(ADXRibbonItem item, bool inMenu)
@@ -236,9 +236,20 @@ namespace ExcelHost
                 return dropDown;
             }
             var button = (ADXRibbonButton)item;
-            EventHandler click = (s, e) => button.PerformClick();
+            EventHandler click = (s, e) => Run(button.PerformClick);
             return inMenu ? (ToolStripItem)new ToolStripMenuItem(button.Caption, null, click) { ToolTipText = button.Description }
                 : new ToolStripButton(button.Caption, null, click) { Checked = button.ToggleButton && button.Pressed, ToolTipText = button.ScreenTip };
+        }
+
+        /// <summary>Runs a button's handler; an error shows in a message box, as the add-in framework does.</summary>
+        private void Run(Action click)
+        {
+            try { click(); }
+            catch (Exception ex)
+            {
+                Console.Error.WriteLine(ex);
+                MessageBox.Show(this, ex.GetBaseException().Message, "Add-in error");
+            }
         }
 
         /// <summary>Task panes live in the window: Express Entry (position Top) above the sheet, the others at the right under a header with a close button.</summary>
