@@ -24,6 +24,8 @@ namespace ExcelHost
                 return 1;
             }
             System.Windows.Forms.Application.EnableVisualStyles();
+            // An error escaping an add-in's event handler (a timer, a control) is reported and the host goes on, as Excel does.
+            System.Windows.Forms.Application.ThreadException += (s, e) => Console.Error.WriteLine(e.Exception);
             var app = new ApplicationClass();
             var book = app.OpenCsv(args[0]);
             System.Windows.Forms.Application.Run(new HostWindow(app, book, () => new PelveNex.AddinModule()));
