@@ -1136,9 +1136,9 @@ namespace PelveNex
       // If an output worksheet exists then use it for the Output Column creation
       if (outputSheet != null) {
         // If required, first create headings on the output worksheet to match
-        if ((HeadingMode == eFieldHeaderModes.FirstRangeRow) || (HeadingMode == eFieldHeaderModes.ExcelNotation)) {
+        if ((HeadingMode == eFieldHeaderModes.FirstRangeRow) || (HeadingMode == eFieldHeaderModes.FirstRow)) {
           HeaderCellStyle styles = DetermineHeaderCellStyle(app, inputSheet, inputRange, HeadingMode);
-          int fromColumn = (HeadingMode == eFieldHeaderModes.ExcelNotation) ? 1 : inputRange.Row;
+          int fromColumn = (HeadingMode == eFieldHeaderModes.FirstRow) ? 1 : inputRange.Row;
 
           for (int i = 0; i < inputRange.Columns.Count; i++) {
             string header = GetCellValue(inputSheet, fromColumn, inputRange.Column + i);
@@ -1202,7 +1202,7 @@ namespace PelveNex
           int outputRow = (UseNewWorksheet ? 1 : inputRange.Row) +
                           ((HeadingMode == eFieldHeaderModes.FirstRangeRow) ? 1 : 0);
           int dataRow = outputRow +
-                               ((HeadingMode == eFieldHeaderModes.ExcelNotation && UseNewWorksheet) ? 1 : 0);
+                               ((HeadingMode == eFieldHeaderModes.FirstRow && UseNewWorksheet) ? 1 : 0);
           string outputRange = string.Format("{0}:{1}",
                                              CellString(dataRow, 0),
                                              CellString(dataRow + processedData.GetLength(0) - 1, ColumnCount(inputRange) - 1));
@@ -1234,7 +1234,7 @@ namespace PelveNex
       int outputRowOffset = (UseNewWorksheet ? 1 : inputRange.Row) +
                             ((HeadingMode == QuadeVik.ExcelDataStore.eFieldHeaderModes.FirstRangeRow) ? 1 : 0);
       int outputRow = outputRowOffset +
-                           ((HeadingMode == eFieldHeaderModes.ExcelNotation && UseNewWorksheet) ? 1 : 0);
+                           ((HeadingMode == eFieldHeaderModes.FirstRow && UseNewWorksheet) ? 1 : 0);
       int outputCol = UseNewWorksheet ? ColumnCount(inputRange) + 1 : inputRange.Column + ColumnCount(inputRange);
 
       // Alert state change
@@ -1283,7 +1283,7 @@ namespace PelveNex
         string formulaEven = "";
         // Use a special formula metric for older Excel versions
         if (ExcelVersion() <= eExcelVersions.Excel2007 && UseNewWorksheet) {
-          if ((HeadingMode == eFieldHeaderModes.ExcelNotation) || (HeadingMode == eFieldHeaderModes.FirstRangeRow)) {
+          if ((HeadingMode == eFieldHeaderModes.FirstRow) || (HeadingMode == eFieldHeaderModes.FirstRangeRow)) {
             formulaOdd = string.Format("=AND(MOD(${0}{1},2)=0,OR(${2}{1}=\"MS02\",${2}{1}=\"MS03\"))",
                                        resultColumnTag, outputRow - 1, inputClassColumnTag); // Subtract 1 to refer to the data row
             formulaEven = string.Format("=AND(MOD(${0}{1},2)=1,OR(${2}{1}=\"MS02\",${2}{1}=\"MS03\"))",

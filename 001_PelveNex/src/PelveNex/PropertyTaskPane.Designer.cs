@@ -169,7 +169,7 @@ namespace PelveNex
             this.rbRptOverwriteExisting.Size = new System.Drawing.Size(195, 22);
             this.rbRptOverwriteExisting.TabIndex = 4;
             this.rbRptOverwriteExisting.TabStop = true;
-            this.rbRptOverwriteExisting.Text = "Overwrite the existing Report";
+            this.rbRptOverwriteExisting.Text = "Overwrite existing Report";
             this.rbRptOverwriteExisting.UseVisualStyleBackColor = true;
             // 
             // cbRptSuppressZeros
