@@ -17,6 +17,13 @@ namespace AddinExpress.XL
         public event ADXAfterTaskPaneShowEventHandler ADXAfterTaskPaneShow;
         public event ADXAfterTaskPaneHideEventHandler ADXAfterTaskPaneHide;
 
+        /// <summary>A pane placed in the host's window is not a top-level form, and Form.Activate raises no Activated for it: raised here.</summary>
+        public new void Activate()
+        {
+            base.Activate();
+            if (!TopLevel) OnActivated(EventArgs.Empty);
+        }
+
         /// <summary>Showing raises ADXBeforeTaskPaneShow (a handler may hide the pane again) then ADXAfterTaskPaneShow; hiding raises
         /// ADXAfterTaskPaneHide. A pane placed in the host's window shows the region that holds it.</summary>
         protected override void SetVisibleCore(bool value)

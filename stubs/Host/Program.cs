@@ -125,9 +125,12 @@ namespace ExcelHost
         }
 
         // F1 anywhere in the window (task panes included) goes to the module's OnKeyDown, as in Excel.
+        // Escape cancels a cell edit, for which Mono's grid raises no CellEndEdit: edit mode is read back after it.
         public bool PreFilterMessage(ref Message m)
         {
-            const int WM_KEYDOWN = 0x100, VK_F1 = 0x70;
+            const int WM_KEYDOWN = 0x100, VK_F1 = 0x70, VK_ESCAPE = 0x1B;
+            if (m.Msg == WM_KEYDOWN && (int)m.WParam == VK_ESCAPE && grid.IsCurrentCellInEditMode)
+                BeginInvoke(new Action(() => app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = !grid.IsCurrentCellInEditMode));
             return m.Msg == WM_KEYDOWN && (int)m.WParam == VK_F1 && module != null && module.RaiseKeyDown(VK_F1);
         }
 

@@ -310,7 +310,7 @@ namespace ServiceStandIn
         {
             XElement results = new XElement("Results");
             string code;
-            if ((query["id"] ?? "").Trim() == "")
+            if ((query["id"] ?? "").Trim() == "" || query["id"] == "WAKE_UP")
                 code = "GE04";
             else
             {

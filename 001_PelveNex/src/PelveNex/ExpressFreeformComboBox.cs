@@ -117,12 +117,10 @@ namespace PelveNex
 
                 if (items.Length > 0 && this.Focused && this.Visible)
                 {
-                    const int CB_SHOWDROPDOWN = 0x14F;
-                    // force the drop down to show
-                    Unmanaged.SendMessage(this.Handle, CB_SHOWDROPDOWN, (IntPtr)0x01, (IntPtr)0x00);
+                    // force the drop down to show (managed: user32's SendMessage is not there under Mono)
+                    this.DroppedDown = true;
 
-                    const int CB_SETCURSEL = 0x14e;
-                    Unmanaged.SendMessage(this.Handle, CB_SETCURSEL, (IntPtr)(-1),  (IntPtr)0x00);
+                    this.SelectedIndex = -1;
                 }
 
                 this.Text = text;
