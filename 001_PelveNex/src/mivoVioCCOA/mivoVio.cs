@@ -1626,4 +1626,97 @@ namespace mivoVioCCOA {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:mivoVio")]
+    public partial class Response {
+        
+        private string cASSReportLinkField;
+        
+        private string nCOAReportLinkField;
+        
+        private ResponseRecord[] recordsField;
+        
+        private string totalRecordsField;
+        
+        private string transmissionReferenceField;
+        
+        private string transmissionResultsField;
+        
+        private string versionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CASSReportLink {
+            get {
+                return this.cASSReportLinkField;
+            }
+            set {
+                this.cASSReportLinkField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string NCOAReportLink {
+            get {
+                return this.nCOAReportLinkField;
+            }
+            set {
+                this.nCOAReportLinkField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public ResponseRecord[] Records {
+            get {
+                return this.recordsField;
+            }
+            set {
+                this.recordsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TotalRecords {
+            get {
+                return this.totalRecordsField;
+            }
+            set {
+                this.totalRecordsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TransmissionReference {
+            get {
+                return this.transmissionReferenceField;
+            }
+            set {
+                this.transmissionReferenceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TransmissionResults {
+            get {
+                return this.transmissionResultsField;
+            }
+            set {
+                this.transmissionResultsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Version {
+            get {
+                return this.versionField;
+            }
+            set {
+                this.versionField = value;
+            }
+        }
+    }
 }
