@@ -322,6 +322,7 @@ namespace PelveNex
             this.tcSmartMover.Name = "tcSmartMover";
             this.tcSmartMover.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tcSmartMover.SelectedIndex = 0;
+            this.tcSmartMover.Size = new System.Drawing.Size(360, 700);
             // 
             // stWelIntroduction1
             // 
@@ -440,16 +441,17 @@ namespace PelveNex
             // 
             // pnWelButtons
             // 
-            this.pnWelButtons.Controls.Add(this.bnWelHelp);
-            this.pnWelButtons.Controls.Add(this.bnWelNext);
             this.pnWelButtons.Name = "pnWelButtons";
             this.pnWelButtons.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnWelButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnWelButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnWelButtons.Controls.Add(this.bnWelHelp);
+            this.pnWelButtons.Controls.Add(this.bnWelNext);
             this.pnWelButtons.TabIndex = 1;
             // 
             // tpWelcome
             // 
+            this.tpWelcome.Size = new System.Drawing.Size(352, 674);
             this.tpWelcome.Controls.Add(this.pnWelText);
             this.tpWelcome.Controls.Add(this.pnWelButtons);
             this.tpWelcome.Name = "tpWelcome";
@@ -665,16 +667,17 @@ namespace PelveNex
             // 
             // pnRgButtons
             // 
-            this.pnRgButtons.Controls.Add(this.bnRgHelp);
-            this.pnRgButtons.Controls.Add(this.bnRgNext);
             this.pnRgButtons.Name = "pnRgButtons";
             this.pnRgButtons.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnRgButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnRgButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnRgButtons.Controls.Add(this.bnRgHelp);
+            this.pnRgButtons.Controls.Add(this.bnRgNext);
             this.pnRgButtons.TabIndex = 3;
             // 
             // tpRange
             // 
+            this.tpRange.Size = new System.Drawing.Size(352, 674);
             this.tpRange.Controls.Add(this.pnRgText);
             this.tpRange.Controls.Add(this.pnRgError);
             this.tpRange.Controls.Add(this.pnRgPAFError);
@@ -1044,17 +1047,18 @@ namespace PelveNex
             // 
             // pnOptButtons
             // 
-            this.pnOptButtons.Controls.Add(this.bnOptHelp);
-            this.pnOptButtons.Controls.Add(this.bnOptPrevious);
-            this.pnOptButtons.Controls.Add(this.bnOptNext);
             this.pnOptButtons.Name = "pnOptButtons";
             this.pnOptButtons.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnOptButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnOptButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnOptButtons.Controls.Add(this.bnOptHelp);
+            this.pnOptButtons.Controls.Add(this.bnOptPrevious);
+            this.pnOptButtons.Controls.Add(this.bnOptNext);
             this.pnOptButtons.TabIndex = 4;
             // 
             // tpOption
             // 
+            this.tpOption.Size = new System.Drawing.Size(352, 674);
             this.tpOption.Controls.Add(this.pnOptText);
             this.tpOption.Controls.Add(this.pnOptError);
             this.tpOption.Controls.Add(this.pnOptCreditError);
@@ -1503,17 +1507,18 @@ namespace PelveNex
             // 
             // pnInButtons
             // 
-            this.pnInButtons.Controls.Add(this.bnInHelp);
-            this.pnInButtons.Controls.Add(this.bnInPrevious);
-            this.pnInButtons.Controls.Add(this.bnInNext);
             this.pnInButtons.Name = "pnInButtons";
             this.pnInButtons.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnInButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnInButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnInButtons.Controls.Add(this.bnInHelp);
+            this.pnInButtons.Controls.Add(this.bnInPrevious);
+            this.pnInButtons.Controls.Add(this.bnInNext);
             this.pnInButtons.TabIndex = 3;
             // 
             // tpInput
             // 
+            this.tpInput.Size = new System.Drawing.Size(352, 674);
             this.tpInput.Controls.Add(this.pnInText);
             this.tpInput.Controls.Add(this.pnInError);
             this.tpInput.Controls.Add(this.pnInPAFError);
@@ -2242,17 +2247,18 @@ namespace PelveNex
             // 
             // pnOutButtons
             // 
-            this.pnOutButtons.Controls.Add(this.bnOutHelp);
-            this.pnOutButtons.Controls.Add(this.bnOutPrevious);
-            this.pnOutButtons.Controls.Add(this.bnOutNext);
             this.pnOutButtons.Name = "pnOutButtons";
             this.pnOutButtons.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnOutButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnOutButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnOutButtons.Controls.Add(this.bnOutHelp);
+            this.pnOutButtons.Controls.Add(this.bnOutPrevious);
+            this.pnOutButtons.Controls.Add(this.bnOutNext);
             this.pnOutButtons.TabIndex = 3;
             // 
             // tpOutput
             // 
+            this.tpOutput.Size = new System.Drawing.Size(352, 674);
             this.tpOutput.Controls.Add(this.pnOutText);
             this.tpOutput.Controls.Add(this.pnOutError);
             this.tpOutput.Controls.Add(this.pnOutPAFError);
@@ -2481,17 +2487,18 @@ namespace PelveNex
             // 
             // pnRptButtons
             // 
-            this.pnRptButtons.Controls.Add(this.bnRptHelp);
-            this.pnRptButtons.Controls.Add(this.bnRptPrevious);
-            this.pnRptButtons.Controls.Add(this.bnRptNext);
             this.pnRptButtons.Name = "pnRptButtons";
             this.pnRptButtons.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnRptButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnRptButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnRptButtons.Controls.Add(this.bnRptHelp);
+            this.pnRptButtons.Controls.Add(this.bnRptPrevious);
+            this.pnRptButtons.Controls.Add(this.bnRptNext);
             this.pnRptButtons.TabIndex = 1;
             // 
             // tpReport
             // 
+            this.tpReport.Size = new System.Drawing.Size(352, 674);
             this.tpReport.Controls.Add(this.pnRptText);
             this.tpReport.Controls.Add(this.pnRptButtons);
             this.tpReport.Name = "tpReport";
@@ -2898,17 +2905,18 @@ namespace PelveNex
             // 
             // pnRvButtons
             // 
-            this.pnRvButtons.Controls.Add(this.bnRvHelp);
-            this.pnRvButtons.Controls.Add(this.bnRvPrevious);
-            this.pnRvButtons.Controls.Add(this.bnRvProcess);
             this.pnRvButtons.Name = "pnRvButtons";
             this.pnRvButtons.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnRvButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnRvButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnRvButtons.Controls.Add(this.bnRvHelp);
+            this.pnRvButtons.Controls.Add(this.bnRvPrevious);
+            this.pnRvButtons.Controls.Add(this.bnRvProcess);
             this.pnRvButtons.TabIndex = 2;
             // 
             // tpReview
             // 
+            this.tpReview.Size = new System.Drawing.Size(352, 674);
             this.tpReview.Controls.Add(this.pnRvText);
             this.tpReview.Controls.Add(this.pnRvError);
             this.tpReview.Controls.Add(this.pnRvButtons);
@@ -3120,16 +3128,17 @@ namespace PelveNex
             // 
             // pnPrButtons
             // 
-            this.pnPrButtons.Controls.Add(this.bnPrCancel);
-            this.pnPrButtons.Controls.Add(this.bnPrClose);
             this.pnPrButtons.Name = "pnPrButtons";
             this.pnPrButtons.BackColor = System.Drawing.Color.WhiteSmoke;
             this.pnPrButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pnPrButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnPrButtons.Controls.Add(this.bnPrCancel);
+            this.pnPrButtons.Controls.Add(this.bnPrClose);
             this.pnPrButtons.TabIndex = 1;
             // 
             // tpProcess
             // 
+            this.tpProcess.Size = new System.Drawing.Size(352, 674);
             this.tpProcess.Controls.Add(this.pnPrText);
             this.tpProcess.Controls.Add(this.pnPrButtons);
             this.tpProcess.Name = "tpProcess";
