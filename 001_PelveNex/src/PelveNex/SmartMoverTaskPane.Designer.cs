@@ -814,7 +814,7 @@ namespace PelveNex
             // 
             this.bnOptRefresh.Name = "bnOptRefresh";
             this.bnOptRefresh.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.bnOptRefresh.Image = global::PelveNex.Properties.Resources.Refresh;
+            this.bnOptRefresh.Image = global::PelveNex.Properties.Resources.loading;
             this.bnOptRefresh.Size = new System.Drawing.Size(25, 23);
             this.bnOptRefresh.UseVisualStyleBackColor = true;
             this.bnOptRefresh.Click += new System.EventHandler(this.bnOptRefresh_Click);
@@ -2674,7 +2674,7 @@ namespace PelveNex
             // 
             this.bnRvRefresh.Name = "bnRvRefresh";
             this.bnRvRefresh.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.bnRvRefresh.Image = global::PelveNex.Properties.Resources.Refresh;
+            this.bnRvRefresh.Image = global::PelveNex.Properties.Resources.loading;
             this.bnRvRefresh.Size = new System.Drawing.Size(25, 23);
             this.bnRvRefresh.UseVisualStyleBackColor = true;
             this.bnRvRefresh.Click += new System.EventHandler(this.bnRvRefresh_Click);
