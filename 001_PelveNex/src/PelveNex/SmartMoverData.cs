@@ -1074,7 +1074,7 @@ namespace PelveNex
 
 				// the cell a code is about, and its colour
 				eOutputFields field = eOutputFields.OutAddress1;
-				if (code == "AE01" || code == "AC01" || code == "AC08")
+				if (code == "AC01" || code == "AC08")
 					field = eOutputFields.OutZipCode;
 				else if (code == "AC02")
 					field = eOutputFields.OutState;
