@@ -29,6 +29,7 @@ namespace PelveNex.Tests
 
         private static SmartMoverTaskPane OpenPane()
         {
+            ListWareSettings.ShowedIntroductionForm = true; // offered once per session; not the subject here
             AddinHost.OnUi(() => ((ADXRibbonButton)AddinHost.Module.FindRibbonControl("bnSmartMover")).PerformClick());
             return AddinHost.OnUi(() => System.Windows.Forms.Application.OpenForms.OfType<SmartMoverTaskPane>().First());
         }

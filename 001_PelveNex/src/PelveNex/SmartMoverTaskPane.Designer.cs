@@ -1,15 +1,13 @@
-using QuadeVik;
-
 namespace PelveNex
 {
-  partial class SmartMoverTaskPane
-  {
-    /// <summary>
-    /// Creates the wizard's tab pages (Welcome, Range, Options, Input, Output, Report, Review, Process), lays out their
-    /// controls and wires the handlers. Texts the code sets at run time are placeholders here.
-    /// </summary>
-    private void InitializeComponent()
+    partial class SmartMoverTaskPane
     {
+        /// <summary>
+        /// Creates the wizard's tab pages (Welcome, Range, Options, Input, Output, Report, Review, Process), lays out their
+        /// controls and wires the handlers. Texts the code sets at run time are placeholders here.
+        /// </summary>
+        private void InitializeComponent()
+        {
             this.components = new System.ComponentModel.Container();
             this.tcSmartMover = new System.Windows.Forms.TabControl();
             this.stWelIntroduction1 = new System.Windows.Forms.Label();
@@ -3245,6 +3243,6 @@ namespace PelveNex
             this.pnWelText.ResumeLayout(false);
             this.pnWelText.PerformLayout();
             this.ResumeLayout(false);
+        }
     }
-  }
 }
