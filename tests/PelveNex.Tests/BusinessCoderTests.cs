@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using AddinExpress.MSO;
 using Microsoft.Office.Interop.Excel;
 using QuadeVik;
