@@ -84,6 +84,23 @@ namespace PelveNex.Tests
             return OnUi(() => App.OpenCsv(path));
         }
 
+        /// <summary>Clicks the ribbon button that opens a task pane and returns the pane. The add-in cancels a pane's
+        /// creation within a second of the previous one, so the click is repeated after a pause when that happens.</summary>
+        public static T ShowPane<T>(string buttonId) where T : Form
+        {
+            for (int attempt = 0; attempt < 3; attempt++)
+            {
+                T pane = OnUi(() =>
+                {
+                    ((AddinExpress.MSO.ADXRibbonButton)Module.FindRibbonControl(buttonId)).PerformClick();
+                    return System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault();
+                });
+                if (pane != null) return pane;
+                Thread.Sleep(1100);
+            }
+            throw new InvalidOperationException(buttonId + " opened no " + typeof(T).Name);
+        }
+
         /// <summary>Waits, letting the UI thread work, until the condition holds or the time is up.</summary>
         public static bool WaitFor(Func<bool> condition, int timeoutMs = 30000)
         {

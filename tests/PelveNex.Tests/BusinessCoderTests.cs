@@ -35,10 +35,9 @@ namespace PelveNex.Tests
         {
             var run = new Run { Book = AddinHost.OpenBook(new[] { Heads }.Concat(rows).ToArray()) };
             var done = new ManualResetEvent(false);
+            var pane = AddinHost.ShowPane<BusinessCoderTaskPane>("bnBusinessCoder");
             AddinHost.OnUi(() =>
             {
-                ((ADXRibbonButton)AddinHost.Module.FindRibbonControl("bnBusinessCoder")).PerformClick();
-                var pane = System.Windows.Forms.Application.OpenForms.OfType<BusinessCoderTaskPane>().First();
                 run.Sheet = (Worksheet)run.Book.Worksheets[1];
                 Range range = run.Sheet.get_Range("A1", ExcelDataStore.CellString(rows.Length + 1, Heads.Length - 1));
                 run.Data = new BusinessCoderData();

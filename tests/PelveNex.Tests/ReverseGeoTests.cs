@@ -29,12 +29,8 @@ namespace PelveNex.Tests
         private static ReverseGeoTaskPane ShowPane(Worksheet sheet, string range)
         {
             ListWareSettings.ShowedIntroductionForm = true; // offered once per session; not the subject here
-            return AddinHost.OnUi(() =>
-            {
-                sheet.Range[range].Select();
-                ((ADXRibbonButton)AddinHost.Module.FindRibbonControl("bnReverseGeo")).PerformClick();
-                return System.Windows.Forms.Application.OpenForms.OfType<ReverseGeoTaskPane>().Single();
-            });
+            AddinHost.OnUi(() => sheet.Range[range].Select());
+            return AddinHost.ShowPane<ReverseGeoTaskPane>("bnReverseGeo");
         }
 
         private static T Find<T>(Form pane, string name) where T : Control { return (T)pane.Controls.Find(name, true).Single(); }

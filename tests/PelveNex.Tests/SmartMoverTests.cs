@@ -30,8 +30,7 @@ namespace PelveNex.Tests
         private static SmartMoverTaskPane OpenPane()
         {
             ListWareSettings.ShowedIntroductionForm = true; // offered once per session; not the subject here
-            AddinHost.OnUi(() => ((ADXRibbonButton)AddinHost.Module.FindRibbonControl("bnSmartMover")).PerformClick());
-            return AddinHost.OnUi(() => System.Windows.Forms.Application.OpenForms.OfType<SmartMoverTaskPane>().First());
+            return AddinHost.ShowPane<SmartMoverTaskPane>("bnSmartMover");
         }
 
         private static T Find<T>(Control pane, string name) where T : Control { return (T)pane.Controls.Find(name, true)[0]; }
