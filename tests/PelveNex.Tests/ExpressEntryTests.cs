@@ -40,9 +40,7 @@ namespace PelveNex.Tests
             if (Pane != null && AddinHost.OnUi(() => Pane.Visible))
                 Toggle();
             Workbook book = AddinHost.OpenBook(Headings, new[] { "Ann Lee", "1 Elm St", "Salem", "OR", "97301", "" });
-            if (Pane == null)
-                Thread.Sleep(1100); // the module cancels a pane's creation within a second of another's
-            Toggle();
+            AddinHost.ShowPane<ExpressEntryTaskPane>("bnExpressEntry");
             return AddinHost.OnUi(() => (Worksheet)book.Worksheets[1]);
         }
 
