@@ -159,12 +159,12 @@ namespace PelveNex
 
             if (ListWareSettings.MultipleResultFields == ListWareSettings.eResultFieldType.Single)
             {
-                errorText = GetResultCellComment(sheet, row, pc, persData.OutputFields[(int)PersonatorData.eOutputFields.OpErrorMessage]);
+                errorText = GetResultCellComment(sheet, row, pc, persData.OutputFields[(int)PersonatorData.eOutputFields.AllResults]);
             }
             else if (ListWareSettings.MultipleResultFields == ListWareSettings.eResultFieldType.Many)
             {
-                for (int i = (int) PersonatorData.eOutputFields.ExpressError;
-                    i <= (int) PersonatorData.eOutputFields.AddrErrorMessage; i++)
+                for (int i = (int) PersonatorData.eOutputFields.CheckResults;
+                    i <= (int) PersonatorData.eOutputFields.AppendResults; i++)
                 {
                     string cellError =
                         GetResultCellComment(sheet, row, pc, persData.OutputFields[i]);
@@ -177,7 +177,7 @@ namespace PelveNex
             else
             {
                 List<string> usedMessages = new List<string>();
-                for (int i = 0; i < (int)PersonatorData.eOutputFields.OpErrorMessage; i++)
+                for (int i = 0; i < (int)PersonatorData.eOutputFields.AllResults; i++)
                 {
                     string cellError = GetResultCellComment(sheet, row, pc, persData.OutputFields[i]);
                     if (cellError != "" && !usedMessages.Contains(cellError))

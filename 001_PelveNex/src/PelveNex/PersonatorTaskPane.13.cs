@@ -18,16 +18,6 @@ namespace PelveNex
             Appended = 6
         }
 
-        private enum eProcessingGridColumns
-        {
-            Statistic = 0,
-            Name = 1,
-            Company = 2,
-            Address = 3,
-            Phone = 4,
-            Email = 5
-        }
-
         private enum eReviewTips
         {
             FullName1 = 0,
@@ -63,7 +53,7 @@ namespace PelveNex
 
         private enum eBalanceLinks
         {
-            NoLicense = 0,
+            NoLicenseNumber = 0,
             InvalidLicense = 1,
             NotSignedUp = 2,
             NoBalance = 3

@@ -377,7 +377,7 @@ namespace PelveNex
 
       int creditBalanceLink;
       if ((creditBalanceLink = linkLabel.Text.ToLower().IndexOf(Resources.ListWare.lwStatusNoLicenseLink.ToLower())) >= 0) {
-        linkLabel.Links.Add(creditBalanceLink, Resources.ListWare.lwStatusNoLicenseLink.Length, eBalanceLinks.NoLicense);
+        linkLabel.Links.Add(creditBalanceLink, Resources.ListWare.lwStatusNoLicenseLink.Length, eBalanceLinks.NoLicenseNumber);
       }
       else if ((creditBalanceLink = linkLabel.Text.ToLower().IndexOf(Resources.ListWare.lwStatusInvalidLink.ToLower())) >= 0) {
         linkLabel.Links.Add(creditBalanceLink, Resources.ListWare.lwStatusInvalidLink.Length, eBalanceLinks.InvalidLicense);

@@ -188,7 +188,7 @@ namespace PelveNex
    else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
     ExecuteLink(ListWare.urlBuyRecords); // recipient is not logged in
    else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks)
-    && ((eBalanceLinks)e.Link.LinkData == eBalanceLinks.ProcessingError
+    && ((eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoLicenseNumber
     || (eBalanceLinks)e.Link.LinkData == eBalanceLinks.InvalidLicense))
     addInModule.ShowSettingsTaskPane();
    else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NotSignedUp)

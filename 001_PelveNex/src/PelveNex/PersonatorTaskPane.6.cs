@@ -129,21 +129,21 @@ namespace PelveNex
 			exOutput.initializing = true;
 
 			cbOutFullName1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.FullName1].Output;
-			cbOutPrefix1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name1Prefix].Output;
-			cbOutFirstName1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name1FirstName].Output;
-			cbOutMiddleName1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name1MiddleName].Output;
-			cbOutLastName1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name1LastName].Output;
-			cbOutSuffix1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name1Suffix].Output;
-			cbOutGender1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name1Gender].Output;
+			cbOutPrefix1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Prefix1].Output;
+			cbOutFirstName1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.FirstName1].Output;
+			cbOutMiddleName1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.MiddleName1].Output;
+			cbOutLastName1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.LastName1].Output;
+			cbOutSuffix1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Suffix1].Output;
+			cbOutGender1.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Gender1].Output;
 			cbOutGenderDemographic1.Checked = (persData.ProcessingMode & TokenServer.eProcessingModes.USDemographicGender) != 0;
 
 			cbOutFullName2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.FullName2].Output;
-			cbOutPrefix2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name2Prefix].Output;
-			cbOutFirstName2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name2FirstName].Output;
-			cbOutMiddleName2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name2MiddleName].Output;
-			cbOutLastName2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name2LastName].Output;
-			cbOutSuffix2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name2Suffix].Output;
-			cbOutGender2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Name2Gender].Output;
+			cbOutPrefix2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Prefix2].Output;
+			cbOutFirstName2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.FirstName2].Output;
+			cbOutMiddleName2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.MiddleName2].Output;
+			cbOutLastName2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.LastName2].Output;
+			cbOutSuffix2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Suffix2].Output;
+			cbOutGender2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Gender2].Output;
 
 			cbOutSalutation.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Salutation].Output;
 
@@ -152,13 +152,13 @@ namespace PelveNex
 			cbOutAddress2.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Address2].Output;
 			cbOutCity.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.City].Output;
 			cbOutState.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.State].Output;
-			cbOutZipCode.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.ZipCode].Output;
+			cbOutZipCode.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.PostalCode].Output;
 			cbOutCountry.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Country].Output;
 			cbOutAddressKey.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.AddressKey].Output;
 			cbOutNorviraAddressKey.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.NorviraAddressKey].Output;
 
-			cbOutGeoLocation.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.GeoLatitude].Output ||
-											persData.OutputFields[(int)PersonatorData.eOutputFields.GeoLongitude].Output;
+			cbOutGeoLocation.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.Latitude].Output ||
+											persData.OutputFields[(int)PersonatorData.eOutputFields.Longitude].Output;
 			cbOutGeoLink.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.GeoLink].Output;
 			cbOutGeoLinkType.SelectedIndex = Math.Max(0, TagItem<PersonatorData.eGeoLinkTypes>.IndexOf(cbOutGeoLinkType.Items, persData.GeoLinkType));
 
@@ -197,8 +197,8 @@ namespace PelveNex
 			cbOutPlaceCode.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.FIPSPlaceCode].Output;
 			cbOutCongressionalDistrict.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.CongressionalDistrict].Output;
 			cbOutCensusKey.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.CensusKey].Output;
-			cbOutCountySubdivisionCode.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.FIPSCountySubdivisionCode].Output;
-			cbOutCountySubdivisionName.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.FIPSCountySubdivisionName].Output;
+			cbOutCountySubdivisionCode.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.CountySubdivisionCode].Output;
+			cbOutCountySubdivisionName.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.CountySubdivisionName].Output;
 			cbOutStateDistrictUpper.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.StateLegislativeDistrictUpper].Output;
 			cbOutStateDistrictLower.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.StateLegislativeDistrictLower].Output;
 			cbOutElementarySchoolDistrictCode.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.ElementarySchoolDistrictCode].Output;
@@ -254,9 +254,9 @@ namespace PelveNex
 			cbOutStreetSuffix.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.StreetSuffix].Output;
 			cbOutStreetPostDirectional.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.StreetPostDirectional].Output;
 			cbOutSuiteName.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.SuiteName].Output;
-			cbOutSuiteNumber.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.SuiteNo].Output;
+			cbOutSuiteNumber.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.SuiteNumber].Output;
 			cbOutPrivateMailboxName.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.PrivateMailboxName].Output;
-			cbOutPrivateMailboxNumber.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.PrivateMailboxNo].Output;
+			cbOutPrivateMailboxNumber.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.PrivateMailboxNumber].Output;
 			cbOutRouteService.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.RouteService].Output;
 			cbOutDeliveryInstallation.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.DeliveryInstallation].Output;
 			cbOutLockBox.Checked = persData.OutputFields[(int)PersonatorData.eOutputFields.LockBox].Output;

@@ -12,6 +12,7 @@ using AddinExpress.MSO;
 using AddinExpress.XL;
 
 using QuadeVik;
+using ePersFieldIndex = PelveNex.PersonatorData.eOutputFields;
 
 
 using PelveNex.Resources;
@@ -86,20 +87,20 @@ namespace PelveNex
 				persData.OutputFields[(int)ePersFieldIndex.Suffix2].Output = cbOutSuffix2.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.Gender2].Output = cbOutGender2.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.Salutation].Output = cbOutSalutation.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.CompanyName].Output = cbOutCompany.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.Company].Output = cbOutCompany.Checked;
 
 				// location
 				persData.OutputFields[(int)ePersFieldIndex.Address1].Output = cbOutAddress1.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.Address2].Output = cbOutAddress2.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.City].Output = cbOutCity.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.State].Output = cbOutState.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.ZipCode].Output = cbOutZipCode.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.PostalCode].Output = cbOutZipCode.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.Country].Output = cbOutCountry.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.LocationKey].Output = cbOutAddressKey.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.AddressKey].Output = cbOutAddressKey.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.NorviraAddressKey].Output = cbOutNorviraAddressKey.Checked;
 				// One checkbox drives two fields, so the key and its base are always written
 				// together.
-				persData.OutputFields[(int)ePersFieldIndex.NorviraKeyBase].Output = cbOutNorviraAddressKey.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.NorviraAddressKeyBase].Output = cbOutNorviraAddressKey.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.Latitude].Output = cbOutGeoLocation.Checked;
 				// Latitude and Longitude always share the state of cbOutGeoLocation.
 				persData.OutputFields[(int)ePersFieldIndex.Longitude].Output = cbOutGeoLocation.Checked;
@@ -112,7 +113,7 @@ namespace PelveNex
 				persData.GeoLinkType = ((QuadeVik.TagItem<PersonatorData.eGeoLinkTypes>)cbOutGeoLinkType.SelectedItem).Value();
 
 				// communication
-				persData.OutputFields[(int)ePersFieldIndex.PhoneFormatted].Output = cbOutPhone.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.Phone].Output = cbOutPhone.Checked;
 				// The phone format is taken from its combo box even when cbOutPhone is unchecked.
 				// It needs the same typed selected item as the geo link type.
 				persData.PhoneFormat = ((QuadeVik.TagItem<PersonatorData.ePhoneFormats>)cbOutPhoneFormat.SelectedItem).Value();
@@ -147,12 +148,12 @@ namespace PelveNex
 				// property
 				persData.OutputFields[(int)ePersFieldIndex.FormattedAPN].Output = cbOutFormattedAPN.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.OwnerName].Output = cbOutOwnerName.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.OwnerHouseAddress].Output = cbOutOwnerAddress.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.OwnerAddress].Output = cbOutOwnerAddress.Checked;
 				// cbOutOwnerAddress alone controls all four owner address fields.
-				persData.OutputFields[(int)ePersFieldIndex.OwnerBaseAddress].Output = cbOutOwnerAddress.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.OwnerBaseAddressKey].Output = cbOutOwnerAddress.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.OwnerBaseAddressKeyBase].Output = cbOutOwnerAddress.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.CalcImprovementValue].Output = cbOutCalculatedImprovementValue.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.OwnerCity].Output = cbOutOwnerAddress.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.OwnerState].Output = cbOutOwnerAddress.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.OwnerZipCode].Output = cbOutOwnerAddress.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.CalculatedImprovementValue].Output = cbOutCalculatedImprovementValue.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.EstimatedHomeValue].Output = cbOutEstimatedHomeValue.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.AssessedTotalValue].Output = cbOutAssessedTotalValue.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.TaxAmount].Output = cbOutTaxAmount.Checked;
@@ -233,13 +234,13 @@ namespace PelveNex
 
 				// map coordinates
 				persData.OutputFields[(int)ePersFieldIndex.PlaceName].Output = cbOutPlaceName.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.PlaceCode].Output = cbOutPlaceCode.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.FIPSPlaceCode].Output = cbOutPlaceCode.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.CongressionalDistrict].Output = cbOutCongressionalDistrict.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.CensusKey].Output = cbOutCensusKey.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.CountySubdivisionCode].Output = cbOutCountySubdivisionCode.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.CountySubdivisionName].Output = cbOutCountySubdivisionName.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.StateDistrictUpper].Output = cbOutStateDistrictUpper.Checked;
-				persData.OutputFields[(int)ePersFieldIndex.StateDistrictLower].Output = cbOutStateDistrictLower.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.StateLegislativeDistrictUpper].Output = cbOutStateDistrictUpper.Checked;
+				persData.OutputFields[(int)ePersFieldIndex.StateLegislativeDistrictLower].Output = cbOutStateDistrictLower.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.ElementarySchoolDistrictCode].Output = cbOutElementarySchoolDistrictCode.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.ElementarySchoolDistrictName].Output = cbOutElementarySchoolDistrictName.Checked;
 				persData.OutputFields[(int)ePersFieldIndex.SecondarySchoolDistrictCode].Output = cbOutSecondarySchoolDistrictCode.Checked;
@@ -249,9 +250,9 @@ namespace PelveNex
 				persData.OutputFields[(int)ePersFieldIndex.CountyName].Output = cbOutCountyName.Checked;
 
 				// derivable map coordinate properties
-				persData.OutputFields[(int)ePersFieldIndex.FIPS].Output = outputFips;
-				persData.OutputFields[(int)ePersFieldIndex.FIPSTract].Output = outputFipsTract;
-				persData.OutputFields[(int)ePersFieldIndex.FIPSTractBlock].Output = outputFipsTractBlock;
+				persData.OutputFields[(int)ePersFieldIndex.CountyFIPS].Output = outputFips;
+				persData.OutputFields[(int)ePersFieldIndex.CensusTract].Output = outputFipsTract;
+				persData.OutputFields[(int)ePersFieldIndex.CensusBlock].Output = outputFipsTractBlock;
 
 				// miscellaneous
 				persData.OutputFields[(int)ePersFieldIndex.CityAbbreviation].Output = cbOutCityAbbreviation.Checked;
@@ -269,8 +270,8 @@ namespace PelveNex
 
 				// update processing mode flags based on output options
 
-				persData.ProcessingMode &= ~(TokenServer.eProcessingModes.USExtraDataPaid |
-											 TokenServer.eProcessingModes.USExtraDataFips);
+				persData.ProcessingMode &= ~(TokenServer.eProcessingModes.USGeoPoint |
+											 TokenServer.eProcessingModes.USGeoCode);
 
 				// Both extra-data flags were cleared just above. They are set again as a pair when
 				// any listed output needs them. For example, checking only cbOutCountyName sets
@@ -287,33 +288,33 @@ namespace PelveNex
 											 outputFips || outputFipsTract || outputFipsTractBlock ||
 											 cbOutPlaceName.Checked || cbOutPlaceCode.Checked ||
 											 cbOutCongressionalDistrict.Checked) ?
-											(TokenServer.eProcessingModes.USExtraDataPaid | TokenServer.eProcessingModes.USExtraDataFips) : 0);
+											(TokenServer.eProcessingModes.USGeoPoint | TokenServer.eProcessingModes.USGeoCode) : 0);
 				// The demographic mask is cleared before the individual flags are ORed back in, so
 				// a box unchecked since the last click drops its flag. Each line below adds
 				// exactly one flag for one checkbox.
-				persData.ProcessingMode &= ~(TokenServer.eProcessingModes.USExtraDataDemographic);
+				persData.ProcessingMode &= ~(TokenServer.eProcessingModes.USDEMOGRAPHICS);
 				// This flag follows cbOutGenderDemographic1, which the gender handlers keep
 				// unchecked while cbOutGender1 is unchecked.
-				persData.ProcessingMode |= (cbOutGenderDemographic1.Checked ? TokenServer.eProcessingModes.USExtraDataGenderDemographic : 0);
-				persData.ProcessingMode |= (cbOutDateOfBirth.Checked ? TokenServer.eProcessingModes.USExtraDataDateOfBirth : 0);
-				persData.ProcessingMode |= (cbOutDateOfDeath.Checked ? TokenServer.eProcessingModes.USExtraDataDateOfDeath : 0);
-				persData.ProcessingMode |= (cbOutHouseholdIncome.Checked ? TokenServer.eProcessingModes.USExtraDataHouseholdIncome : 0);
-				persData.ProcessingMode |= (cbOutResidenceType.Checked ? TokenServer.eProcessingModes.USExtraDataResidenceType : 0);
-				persData.ProcessingMode |= (cbOutLengthOfResidence.Checked ? TokenServer.eProcessingModes.USExtraDataLengthOfResidence : 0);
-				persData.ProcessingMode |= (cbOutOccupation.Checked ? TokenServer.eProcessingModes.USExtraDataOccupation : 0);
-				persData.ProcessingMode |= (cbOutMaritalStatus.Checked ? TokenServer.eProcessingModes.USExtraDataMaritalStatus : 0);
-				persData.ProcessingMode |= (cbOutChildren.Checked ? TokenServer.eProcessingModes.USExtraDataChildren : 0);
-				persData.ProcessingMode |= (cbOutEducation.Checked ? TokenServer.eProcessingModes.USExtraDataEducation : 0);
-				persData.ProcessingMode |= (cbOutHouseholdSize.Checked ? TokenServer.eProcessingModes.USExtraDataHouseholdSize : 0);
-				persData.ProcessingMode |= (cbOutPoliticalParty.Checked ? TokenServer.eProcessingModes.USExtraDataPoliticalParty : 0);
-				persData.ProcessingMode |= (cbOutPresenceOfSenior.Checked ? TokenServer.eProcessingModes.USExtraDataPresenceOfSenior : 0);
-				persData.ProcessingMode |= (cbOutCreditCardUser.Checked ? TokenServer.eProcessingModes.USExtraDataCreditCardUser : 0);
-				persData.ProcessingMode |= (cbOutEthnicCode.Checked ? TokenServer.eProcessingModes.USExtraDataEthnicCode : 0);
-				persData.ProcessingMode |= (cbOutEthnicGroup.Checked ? TokenServer.eProcessingModes.USExtraDataEthnicGroup : 0);
-				persData.ProcessingMode |= (cbOutChildrenAgeRange.Checked ? TokenServer.eProcessingModes.USExtraDataChildrenAgeRange : 0);
+				persData.ProcessingMode |= (cbOutGenderDemographic1.Checked ? TokenServer.eProcessingModes.USDemographicGender : 0);
+				persData.ProcessingMode |= (cbOutDateOfBirth.Checked ? TokenServer.eProcessingModes.USDemographicDateOfBirth : 0);
+				persData.ProcessingMode |= (cbOutDateOfDeath.Checked ? TokenServer.eProcessingModes.USDemographicDateOfDeath : 0);
+				persData.ProcessingMode |= (cbOutHouseholdIncome.Checked ? TokenServer.eProcessingModes.USDemographicHouseholdIncome : 0);
+				persData.ProcessingMode |= (cbOutResidenceType.Checked ? TokenServer.eProcessingModes.USDemographicResidenceType : 0);
+				persData.ProcessingMode |= (cbOutLengthOfResidence.Checked ? TokenServer.eProcessingModes.USDemographicLengthOfResidence : 0);
+				persData.ProcessingMode |= (cbOutOccupation.Checked ? TokenServer.eProcessingModes.USDemographicOccupation : 0);
+				persData.ProcessingMode |= (cbOutMaritalStatus.Checked ? TokenServer.eProcessingModes.USDemographicMaritalStatus : 0);
+				persData.ProcessingMode |= (cbOutChildren.Checked ? TokenServer.eProcessingModes.USDemographicChildren : 0);
+				persData.ProcessingMode |= (cbOutEducation.Checked ? TokenServer.eProcessingModes.USDemographicEducation : 0);
+				persData.ProcessingMode |= (cbOutHouseholdSize.Checked ? TokenServer.eProcessingModes.USDemographicHouseholdSize : 0);
+				persData.ProcessingMode |= (cbOutPoliticalParty.Checked ? TokenServer.eProcessingModes.USDemographicPoliticalParty : 0);
+				persData.ProcessingMode |= (cbOutPresenceOfSenior.Checked ? TokenServer.eProcessingModes.USDemographicPresenceOfSenior : 0);
+				persData.ProcessingMode |= (cbOutCreditCardUser.Checked ? TokenServer.eProcessingModes.USDemographicCreditCardUser : 0);
+				persData.ProcessingMode |= (cbOutEthnicCode.Checked ? TokenServer.eProcessingModes.USDemographicEthnicCode : 0);
+				persData.ProcessingMode |= (cbOutEthnicGroup.Checked ? TokenServer.eProcessingModes.USDemographicEthnicGroup : 0);
+				persData.ProcessingMode |= (cbOutChildrenAgeRange.Checked ? TokenServer.eProcessingModes.USDemographicChildrenAgeRange : 0);
 				// The property flag follows the same clear-then-set pattern, so it is on only
 				// while at least one property output is checked.
-				persData.ProcessingMode &= ~(TokenServer.eProcessingModes.USExtraDataProperty);
+				persData.ProcessingMode &= ~(TokenServer.eProcessingModes.USProperty);
 				// The ?: operator binds more loosely than ||, so the whole OR chain is the
 				// condition, and any one checked property box sets the single property flag.
 				persData.ProcessingMode |= (cbOutFormattedAPN.Checked ||
@@ -324,7 +325,7 @@ namespace PelveNex
 											 cbOutAcreage.Checked || cbOutSquareFootage.Checked || cbOutBuildingArea.Checked ||
 											 cbOutYearBuilt.Checked || cbOutTotalRooms.Checked || cbOutBedrooms.Checked ||
 											 cbOutTotalBaths.Checked || cbOutMortgageTerm.Checked || cbOutMortgageDueDate.Checked ||
-											 cbOutMortgageAmount.Checked ? TokenServer.eProcessingModes.USExtraDataProperty : 0);
+											 cbOutMortgageAmount.Checked ? TokenServer.eProcessingModes.USProperty : 0);
 				// These calls come after every field and flag has been written, so the recorded
 				// values are the finished ones rather than a partly rebuilt mode.
 				persData.UpdateLastProcessingMode(persData.ProcessingMode);

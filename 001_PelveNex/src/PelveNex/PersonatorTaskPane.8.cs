@@ -11,7 +11,7 @@ namespace PelveNex
         private enum eProcessingGridColumns : int
         {
             [Description("")]
-            Blank,
+            Options,
             [Description("Name")]
             Name,
             [Description("Company")]

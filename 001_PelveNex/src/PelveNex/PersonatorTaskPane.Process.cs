@@ -207,7 +207,7 @@ namespace PelveNex
 						dgPrStatistics.Rows[i].Cells[j].Value = "";
 					if ((i == (int)eProcessingGridRows.Good) && !DisplayGoodStatistic((eProcessingGridColumns)j, persData.ProcessingMode, inputFields))			// keep this row blank/white to show cells are not used
 						dgPrStatistics.Rows[i].Cells[j].Style.BackColor = Color.White;
-					else if ((i == (int)eProcessingGridRows.Problems) && !DisplayBadStatistic((eProcessingGridColumns)j, persData.ProcessingMode, inputFields))		// keep this row blank/white to show cells are not used
+					else if ((i == (int)eProcessingGridRows.Bad) && !DisplayBadStatistic((eProcessingGridColumns)j, persData.ProcessingMode, inputFields))		// keep this row blank/white to show cells are not used
 						dgPrStatistics.Rows[i].Cells[j].Style.BackColor = Color.White;
 					else if ((i == (int)eProcessingGridRows.Empty) && !DisplayEmptyStatistic((eProcessingGridColumns)j, persData.ProcessingMode, inputFields))		// keep this row blank/white to show cells are not used
 						dgPrStatistics.Rows[i].Cells[j].Style.BackColor = Color.White;

@@ -12,14 +12,14 @@ namespace PelveNex
 			persData.ReportingOptions = 0;
 			persData.ReportingOptions |= (cbRptCreateReport.Checked ? PersonatorData.eReportingOptions.CreateReport : 0);
 			persData.ReportingOptions |= (rbRptOverwriteExisting.Checked ? PersonatorData.eReportingOptions.OverwriteExisting : 0);
-			persData.ReportingOptions |= (cbRptSettings.Checked ? PersonatorData.eReportingOptions.ShowSettingsUsed : 0);
-			persData.ReportingOptions |= (cbRptCreditConsumption.Checked ? PersonatorData.eReportingOptions.ShowCreditConsumption : 0);
-			persData.ReportingOptions |= (cbRptInputOutputFields.Checked ? PersonatorData.eReportingOptions.ShowInputOutputFields : 0);
-			persData.ReportingOptions |= (cbRptProcessingStatistics.Checked ? PersonatorData.eReportingOptions.ShowProcessingStatistics : 0);
-			persData.ReportingOptions |= (cbRptPieCharts.Checked ? PersonatorData.eReportingOptions.ShowPieCharts : 0);
-			persData.ReportingOptions |= (cbRptUSMap.Checked ? PersonatorData.eReportingOptions.ShowProcessingMap : 0);
-			persData.ReportingOptions |= (cbRptResultCodes.Checked ? PersonatorData.eReportingOptions.ShowResultCodes : 0);
-			persData.ReportingOptions |= (cbRptSuppressZeros.Checked ? PersonatorData.eReportingOptions.SuppressZeros : 0);
+			persData.ReportingOptions |= (cbRptSettings.Checked ? PersonatorData.eReportingOptions.ProcessingSettings : 0);
+			persData.ReportingOptions |= (cbRptCreditConsumption.Checked ? PersonatorData.eReportingOptions.CreditConsumption : 0);
+			persData.ReportingOptions |= (cbRptInputOutputFields.Checked ? PersonatorData.eReportingOptions.InputOutputFields : 0);
+			persData.ReportingOptions |= (cbRptProcessingStatistics.Checked ? PersonatorData.eReportingOptions.ProcessingResults : 0);
+			persData.ReportingOptions |= (cbRptPieCharts.Checked ? PersonatorData.eReportingOptions.ProcessingResultCharts : 0);
+			persData.ReportingOptions |= (cbRptUSMap.Checked ? PersonatorData.eReportingOptions.CoverageMap : 0);
+			persData.ReportingOptions |= (cbRptResultCodes.Checked ? PersonatorData.eReportingOptions.ResultCodeCounts : 0);
+			persData.ReportingOptions |= (cbRptSuppressZeros.Checked ? PersonatorData.eReportingOptions.SuppressZeroResultCounts : 0);
 			persData.UpdateLastReportingOptions(persData.ReportingOptions);
 			tcPersonator.SelectedTab = tpReview;
 		}

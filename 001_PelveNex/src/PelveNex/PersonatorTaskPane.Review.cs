@@ -28,7 +28,7 @@ namespace PelveNex
 				return;
 			}
 			SetRangeInfoControls(stRvWorkbook2, stRvWorksheet2, stRvRange2, inputBook, inputSheet, inputRange, persData);
-			stRvOptions2.Text = TokenServer.AllProcessDescriptions(persData.ProcessingMode);
+			stRvOptions2.Text = TokenServer.AllProcessDescriptions(persData.ProcessingMode, ", ", true);
 			if (((persData.ReportingOptions & PersonatorData.eReportingOptions.CreateReport) != 0)
 				&& ((persData.ReportingOptions & PersonatorData.eReportingOptions.OverwriteExisting) != 0))
 				stRvReports2.Text = Resources.ListWare.persLblReportOverwrite;

@@ -1448,9 +1448,15 @@ namespace mdPersonator {
     public class Request {
         private string actionsField;
         
+        private string columnsField;
+        
         private string customerIDField;
         
+        private string optionsField;
+        
         private RequestRecord[] recordsField;
+        
+        private string transmissionReferenceField;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string Actions {
@@ -1459,6 +1465,16 @@ namespace mdPersonator {
             }
             set {
                 this.actionsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Columns {
+            get {
+                return this.columnsField;
+            }
+            set {
+                this.columnsField = value;
             }
         }
         
@@ -1472,6 +1488,16 @@ namespace mdPersonator {
             }
         }
         
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Options {
+            get {
+                return this.optionsField;
+            }
+            set {
+                this.optionsField = value;
+            }
+        }
+        
         [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public RequestRecord[] Records {
             get {
@@ -1479,6 +1505,16 @@ namespace mdPersonator {
             }
             set {
                 this.recordsField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string TransmissionReference {
+            get {
+                return this.transmissionReferenceField;
+            }
+            set {
+                this.transmissionReferenceField = value;
             }
         }
     }
@@ -1491,9 +1527,27 @@ namespace mdPersonator {
     public class RequestRecord {
         private string addressLine1Field;
         
+        private string addressLine2Field;
+        
         private string cityField;
         
+        private string companyNameField;
+        
+        private string countryField;
+        
+        private string emailAddressField;
+        
+        private string firstNameField;
+        
+        private string fullNameField;
+        
+        private string lastNameField;
+        
+        private string phoneNumberField;
+        
         private string postalCodeField;
+        
+        private string recordIDField;
         
         private string stateField;
         
@@ -1508,6 +1562,16 @@ namespace mdPersonator {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string AddressLine2 {
+            get {
+                return this.addressLine2Field;
+            }
+            set {
+                this.addressLine2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string City {
             get {
                 return this.cityField;
@@ -1518,12 +1582,92 @@ namespace mdPersonator {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CompanyName {
+            get {
+                return this.companyNameField;
+            }
+            set {
+                this.companyNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Country {
+            get {
+                return this.countryField;
+            }
+            set {
+                this.countryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string EmailAddress {
+            get {
+                return this.emailAddressField;
+            }
+            set {
+                this.emailAddressField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FirstName {
+            get {
+                return this.firstNameField;
+            }
+            set {
+                this.firstNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string FullName {
+            get {
+                return this.fullNameField;
+            }
+            set {
+                this.fullNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string LastName {
+            get {
+                return this.lastNameField;
+            }
+            set {
+                this.lastNameField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string PhoneNumber {
+            get {
+                return this.phoneNumberField;
+            }
+            set {
+                this.phoneNumberField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
         public string PostalCode {
             get {
                 return this.postalCodeField;
             }
             set {
                 this.postalCodeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string RecordID {
+            get {
+                return this.recordIDField;
+            }
+            set {
+                this.recordIDField = value;
             }
         }
         

@@ -126,5 +126,53 @@ namespace PelveNex.Resources {
                 return ResourceManager.GetString("maCapReportOptions", resourceCulture);
             }
         }
+        
+        internal static string persRptSettingsOutputColumns {
+            get {
+                return ResourceManager.GetString("persRptSettingsOutputColumns", resourceCulture);
+            }
+        }
+        
+        internal static string persRptSettingsRange {
+            get {
+                return ResourceManager.GetString("persRptSettingsRange", resourceCulture);
+            }
+        }
+        
+        internal static string persRptSettingsRowCount {
+            get {
+                return ResourceManager.GetString("persRptSettingsRowCount", resourceCulture);
+            }
+        }
+        
+        internal static string persRptSettingsWorkbook {
+            get {
+                return ResourceManager.GetString("persRptSettingsWorkbook", resourceCulture);
+            }
+        }
+        
+        internal static string persRptSettingsWorksheet {
+            get {
+                return ResourceManager.GetString("persRptSettingsWorksheet", resourceCulture);
+            }
+        }
+        
+        internal static string persRptSettingsYes {
+            get {
+                return ResourceManager.GetString("persRptSettingsYes", resourceCulture);
+            }
+        }
+        
+        internal static string persRptSheetName {
+            get {
+                return ResourceManager.GetString("persRptSheetName", resourceCulture);
+            }
+        }
+        
+        internal static string persRptTitle {
+            get {
+                return ResourceManager.GetString("persRptTitle", resourceCulture);
+            }
+        }
     }
 }
