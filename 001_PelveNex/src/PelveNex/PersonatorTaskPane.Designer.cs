@@ -530,7 +530,7 @@ namespace PelveNex
             this.pnWelText.SetColumnSpan(this.cbWelDontShow, 2);
             this.pnWelText.Controls.Add(this.llWelFeedback, 0, 6);
             this.pnWelText.SetColumnSpan(this.llWelFeedback, 2);
-            this.pnWelText.RowCount = 7;
+            this.pnWelText.RowCount = 8;
             this.pnWelText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnWelText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnWelText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
@@ -538,6 +538,7 @@ namespace PelveNex
             this.pnWelText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnWelText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnWelText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnWelText.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.pnWelText.Name = "pnWelText";
             this.pnWelText.AutoScroll = true;
             this.pnWelText.Dock = DockStyle.Fill;
@@ -552,13 +553,13 @@ namespace PelveNex
             // 
             // pnWelButtons
             // 
+            this.pnWelButtons.Size = new Size(352, 36);
             this.bnWelNext.Location = new Point(3, 6);
             this.bnWelHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bnWelHelp.Location = new Point(263, 6);
             this.pnWelButtons.Controls.Add(this.bnWelNext);
             this.pnWelButtons.Controls.Add(this.bnWelHelp);
             this.pnWelButtons.Dock = DockStyle.Bottom;
-            this.pnWelButtons.Height = 36;
             this.pnWelButtons.Name = "pnWelButtons";
             // 
             // tpRange
@@ -649,7 +650,7 @@ namespace PelveNex
             this.pnRgText.Controls.Add(this.stRgRange2, 1, 5);
             this.pnRgText.Controls.Add(this.pnRgError, 0, 6);
             this.pnRgText.SetColumnSpan(this.pnRgError, 2);
-            this.pnRgText.RowCount = 7;
+            this.pnRgText.RowCount = 8;
             this.pnRgText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnRgText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnRgText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
@@ -657,6 +658,7 @@ namespace PelveNex
             this.pnRgText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnRgText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnRgText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRgText.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.pnRgText.Name = "pnRgText";
             this.pnRgText.AutoScroll = true;
             this.pnRgText.Dock = DockStyle.Fill;
@@ -671,13 +673,13 @@ namespace PelveNex
             // 
             // pnRgButtons
             // 
+            this.pnRgButtons.Size = new Size(352, 36);
             this.bnRgNext.Location = new Point(3, 6);
             this.bnRgHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bnRgHelp.Location = new Point(263, 6);
             this.pnRgButtons.Controls.Add(this.bnRgNext);
             this.pnRgButtons.Controls.Add(this.bnRgHelp);
             this.pnRgButtons.Dock = DockStyle.Bottom;
-            this.pnRgButtons.Height = 36;
             this.pnRgButtons.Name = "pnRgButtons";
             // 
             // tpOption
@@ -765,7 +767,7 @@ namespace PelveNex
             this.llOptCreditBalance.Text = "Credit Balance";
             this.bnOptRefresh.AutoSize = true;
             this.bnOptRefresh.Anchor = AnchorStyles.Left;
-            this.bnOptRefresh.Image = PelveNex.Properties.Resources.Refresh;
+            this.bnOptRefresh.Image = PelveNex.Properties.Resources.loading;
             this.bnOptRefresh.ImageAlign = ContentAlignment.MiddleLeft;
             this.bnOptRefresh.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.bnOptRefresh.Name = "bnOptRefresh";
@@ -843,7 +845,7 @@ namespace PelveNex
             this.pnOptText.Controls.Add(this.llOpCreditApproximation, 1, 13);
             this.pnOptText.Controls.Add(this.pnOptCreditError, 0, 14);
             this.pnOptText.SetColumnSpan(this.pnOptCreditError, 2);
-            this.pnOptText.RowCount = 15;
+            this.pnOptText.RowCount = 16;
             this.pnOptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnOptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnOptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
@@ -859,6 +861,7 @@ namespace PelveNex
             this.pnOptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnOptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnOptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnOptText.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.pnOptText.Name = "pnOptText";
             this.pnOptText.AutoScroll = true;
             this.pnOptText.Dock = DockStyle.Fill;
@@ -877,6 +880,7 @@ namespace PelveNex
             // 
             // pnOptButtons
             // 
+            this.pnOptButtons.Size = new Size(352, 36);
             this.bnOptPrevious.Location = new Point(3, 6);
             this.bnOptNext.Location = new Point(113, 6);
             this.bnOptHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -885,7 +889,6 @@ namespace PelveNex
             this.pnOptButtons.Controls.Add(this.bnOptNext);
             this.pnOptButtons.Controls.Add(this.bnOptHelp);
             this.pnOptButtons.Dock = DockStyle.Bottom;
-            this.pnOptButtons.Height = 36;
             this.pnOptButtons.Name = "pnOptButtons";
             // 
             // tpInput
@@ -1094,7 +1097,7 @@ namespace PelveNex
             this.pnInText.Controls.Add(this.cbInEmail, 1, 18);
             this.pnInText.Controls.Add(this.pnInError, 0, 19);
             this.pnInText.SetColumnSpan(this.pnInError, 2);
-            this.pnInText.RowCount = 20;
+            this.pnInText.RowCount = 21;
             this.pnInText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnInText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnInText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
@@ -1115,6 +1118,7 @@ namespace PelveNex
             this.pnInText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnInText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnInText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnInText.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.pnInText.Name = "pnInText";
             this.pnInText.AutoScroll = true;
             this.pnInText.Dock = DockStyle.Fill;
@@ -1133,6 +1137,7 @@ namespace PelveNex
             // 
             // pnInButtons
             // 
+            this.pnInButtons.Size = new Size(352, 36);
             this.bnInPrevious.Location = new Point(3, 6);
             this.bnInNext.Location = new Point(113, 6);
             this.bnInHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -1141,7 +1146,6 @@ namespace PelveNex
             this.pnInButtons.Controls.Add(this.bnInNext);
             this.pnInButtons.Controls.Add(this.bnInHelp);
             this.pnInButtons.Dock = DockStyle.Bottom;
-            this.pnInButtons.Height = 36;
             this.pnInButtons.Name = "pnInButtons";
             // 
             // tpOutput
@@ -2128,7 +2132,7 @@ namespace PelveNex
             this.pnOutText.SetColumnSpan(this.cbOutLockBox, 2);
             this.pnOutText.Controls.Add(this.pnOutError, 0, 125);
             this.pnOutText.SetColumnSpan(this.pnOutError, 2);
-            this.pnOutText.RowCount = 126;
+            this.pnOutText.RowCount = 127;
             this.pnOutText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnOutText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnOutText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
@@ -2255,6 +2259,7 @@ namespace PelveNex
             this.pnOutText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnOutText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnOutText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnOutText.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.pnOutText.Name = "pnOutText";
             this.pnOutText.AutoScroll = true;
             this.pnOutText.Dock = DockStyle.Fill;
@@ -2273,6 +2278,7 @@ namespace PelveNex
             // 
             // pnOutButtons
             // 
+            this.pnOutButtons.Size = new Size(352, 36);
             this.bnOutPrevious.Location = new Point(3, 6);
             this.bnOutNext.Location = new Point(113, 6);
             this.bnOutHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -2281,7 +2287,6 @@ namespace PelveNex
             this.pnOutButtons.Controls.Add(this.bnOutNext);
             this.pnOutButtons.Controls.Add(this.bnOutHelp);
             this.pnOutButtons.Dock = DockStyle.Bottom;
-            this.pnOutButtons.Height = 36;
             this.pnOutButtons.Name = "pnOutButtons";
             // 
             // tpReport
@@ -2402,22 +2407,23 @@ namespace PelveNex
             this.pnRptText.SetColumnSpan(this.cbRptResultCodes, 2);
             this.pnRptText.Controls.Add(this.cbRptSuppressZeros, 0, 14);
             this.pnRptText.SetColumnSpan(this.cbRptSuppressZeros, 2);
-            this.pnRptText.RowCount = 15;
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
-            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Absolute, 24F));
+            this.pnRptText.RowCount = 16;
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRptText.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.pnRptText.Name = "pnRptText";
             this.pnRptText.AutoScroll = true;
             this.pnRptText.Dock = DockStyle.Fill;
@@ -2436,6 +2442,7 @@ namespace PelveNex
             // 
             // pnRptButtons
             // 
+            this.pnRptButtons.Size = new Size(352, 36);
             this.bnRptPrevious.Location = new Point(3, 6);
             this.bnRptNext.Location = new Point(113, 6);
             this.bnRptHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -2444,7 +2451,6 @@ namespace PelveNex
             this.pnRptButtons.Controls.Add(this.bnRptNext);
             this.pnRptButtons.Controls.Add(this.bnRptHelp);
             this.pnRptButtons.Dock = DockStyle.Bottom;
-            this.pnRptButtons.Height = 36;
             this.pnRptButtons.Name = "pnRptButtons";
             // 
             // tpReview
@@ -2529,7 +2535,7 @@ namespace PelveNex
             this.llRvCreditBalance.Text = "Credit Balance";
             this.bnRvRefresh.AutoSize = true;
             this.bnRvRefresh.Anchor = AnchorStyles.Left;
-            this.bnRvRefresh.Image = PelveNex.Properties.Resources.Refresh;
+            this.bnRvRefresh.Image = PelveNex.Properties.Resources.loading;
             this.bnRvRefresh.ImageAlign = ContentAlignment.MiddleLeft;
             this.bnRvRefresh.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.bnRvRefresh.Name = "bnRvRefresh";
@@ -2647,7 +2653,7 @@ namespace PelveNex
             this.pnRvText.SetColumnSpan(this.stRvExecute2, 2);
             this.pnRvText.Controls.Add(this.bnRvProcess, 0, 19);
             this.pnRvText.SetColumnSpan(this.bnRvProcess, 2);
-            this.pnRvText.RowCount = 20;
+            this.pnRvText.RowCount = 21;
             this.pnRvText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnRvText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnRvText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
@@ -2668,6 +2674,7 @@ namespace PelveNex
             this.pnRvText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnRvText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnRvText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnRvText.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.pnRvText.Name = "pnRvText";
             this.pnRvText.AutoScroll = true;
             this.pnRvText.Dock = DockStyle.Fill;
@@ -2682,13 +2689,13 @@ namespace PelveNex
             // 
             // pnRvButtons
             // 
+            this.pnRvButtons.Size = new Size(352, 36);
             this.bnRvPrevious.Location = new Point(3, 6);
             this.bnRvHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bnRvHelp.Location = new Point(263, 6);
             this.pnRvButtons.Controls.Add(this.bnRvPrevious);
             this.pnRvButtons.Controls.Add(this.bnRvHelp);
             this.pnRvButtons.Dock = DockStyle.Bottom;
-            this.pnRvButtons.Height = 36;
             this.pnRvButtons.Name = "pnRvButtons";
             // 
             // tpProcess
@@ -2807,7 +2814,7 @@ namespace PelveNex
             this.pnPrText.Controls.Add(this.bnPrMap, 1, 7);
             this.pnPrText.Controls.Add(this.stPrRestart, 0, 8);
             this.pnPrText.Controls.Add(this.bnPrRestart, 1, 8);
-            this.pnPrText.RowCount = 9;
+            this.pnPrText.RowCount = 10;
             this.pnPrText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnPrText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnPrText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
@@ -2817,6 +2824,7 @@ namespace PelveNex
             this.pnPrText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnPrText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnPrText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnPrText.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.pnPrText.Name = "pnPrText";
             this.pnPrText.AutoScroll = true;
             this.pnPrText.Dock = DockStyle.Fill;
@@ -2831,12 +2839,12 @@ namespace PelveNex
             // 
             // pnPrButtons
             // 
+            this.pnPrButtons.Size = new Size(352, 36);
             this.bnPrCancel.Location = new Point(3, 6);
             this.bnPrClose.Location = new Point(113, 6);
             this.pnPrButtons.Controls.Add(this.bnPrCancel);
             this.pnPrButtons.Controls.Add(this.bnPrClose);
             this.pnPrButtons.Dock = DockStyle.Bottom;
-            this.pnPrButtons.Height = 36;
             this.pnPrButtons.Name = "pnPrButtons";
             // 
             // tpAnalyze
@@ -3167,7 +3175,7 @@ namespace PelveNex
             this.pnAnText.Controls.Add(this.tbAnPhone, 1, 32);
             this.pnAnText.Controls.Add(this.stAnEmail, 0, 33);
             this.pnAnText.Controls.Add(this.tbAnEmail, 1, 33);
-            this.pnAnText.RowCount = 34;
+            this.pnAnText.RowCount = 35;
             this.pnAnText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnAnText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnAnText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
@@ -3202,6 +3210,7 @@ namespace PelveNex
             this.pnAnText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnAnText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
             this.pnAnText.RowStyles.Add(new RowStyle(SizeType.AutoSize));
+            this.pnAnText.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
             this.pnAnText.Name = "pnAnText";
             this.pnAnText.AutoScroll = true;
             this.pnAnText.Dock = DockStyle.Fill;
@@ -3224,6 +3233,7 @@ namespace PelveNex
             // 
             // pnAnButtons
             // 
+            this.pnAnButtons.Size = new Size(352, 36);
             this.bnAnBack.Location = new Point(3, 6);
             this.bnAnReset.Location = new Point(113, 6);
             this.bnAnHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -3235,7 +3245,6 @@ namespace PelveNex
             this.pnAnButtons.Controls.Add(this.bnAnClose);
             this.pnAnButtons.Controls.Add(this.bnAnHelp);
             this.pnAnButtons.Dock = DockStyle.Bottom;
-            this.pnAnButtons.Height = 36;
             this.pnAnButtons.Name = "pnAnButtons";
             // 
             // handlers
