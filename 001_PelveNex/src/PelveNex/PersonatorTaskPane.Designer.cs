@@ -476,7 +476,7 @@ namespace PelveNex
             this.tpWelcome.Controls.Add(this.pnWelButtons);
             this.tpWelcome.Name = "tpWelcome";
             this.tpWelcome.Padding = new Padding(3);
-            this.tpWelcome.Text = "come";
+            this.tpWelcome.Text = "Welcome";
             this.tpWelcome.UseVisualStyleBackColor = true;
             this.tpWelcome.Enter += new System.EventHandler(this.tpWelcome_Enter);
             this.tpWelcome.Leave += new System.EventHandler(this.tpWelcome_Leave);
@@ -688,7 +688,7 @@ namespace PelveNex
             this.tpOption.Controls.Add(this.pnOptButtons);
             this.tpOption.Name = "tpOption";
             this.tpOption.Padding = new Padding(3);
-            this.tpOption.Text = "ion";
+            this.tpOption.Text = "Option";
             this.tpOption.UseVisualStyleBackColor = true;
             this.tpOption.Enter += new System.EventHandler(this.tpOption_Enter);
             this.tpOption.Leave += new System.EventHandler(this.tpOption_Leave);
@@ -882,7 +882,7 @@ namespace PelveNex
             // 
             this.pnOptButtons.Size = new Size(352, 36);
             this.bnOptPrevious.Location = new Point(3, 6);
-            this.bnOptNext.Location = new Point(113, 6);
+            this.bnOptNext.Location = new Point(90, 6);
             this.bnOptHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bnOptHelp.Location = new Point(263, 6);
             this.pnOptButtons.Controls.Add(this.bnOptPrevious);
@@ -897,7 +897,7 @@ namespace PelveNex
             this.tpInput.Controls.Add(this.pnInButtons);
             this.tpInput.Name = "tpInput";
             this.tpInput.Padding = new Padding(3);
-            this.tpInput.Text = "put";
+            this.tpInput.Text = "Input";
             this.tpInput.UseVisualStyleBackColor = true;
             this.tpInput.Enter += new System.EventHandler(this.tpInput_Enter);
             this.tpInput.Leave += new System.EventHandler(this.tpInput_Leave);
@@ -1139,7 +1139,7 @@ namespace PelveNex
             // 
             this.pnInButtons.Size = new Size(352, 36);
             this.bnInPrevious.Location = new Point(3, 6);
-            this.bnInNext.Location = new Point(113, 6);
+            this.bnInNext.Location = new Point(90, 6);
             this.bnInHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bnInHelp.Location = new Point(263, 6);
             this.pnInButtons.Controls.Add(this.bnInPrevious);
@@ -1154,7 +1154,7 @@ namespace PelveNex
             this.tpOutput.Controls.Add(this.pnOutButtons);
             this.tpOutput.Name = "tpOutput";
             this.tpOutput.Padding = new Padding(3);
-            this.tpOutput.Text = "put";
+            this.tpOutput.Text = "Output";
             this.tpOutput.UseVisualStyleBackColor = true;
             this.tpOutput.Enter += new System.EventHandler(this.tpOutput_Enter);
             this.tpOutput.Leave += new System.EventHandler(this.tpOutput_Leave);
@@ -2280,7 +2280,7 @@ namespace PelveNex
             // 
             this.pnOutButtons.Size = new Size(352, 36);
             this.bnOutPrevious.Location = new Point(3, 6);
-            this.bnOutNext.Location = new Point(113, 6);
+            this.bnOutNext.Location = new Point(90, 6);
             this.bnOutHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bnOutHelp.Location = new Point(263, 6);
             this.pnOutButtons.Controls.Add(this.bnOutPrevious);
@@ -2444,7 +2444,7 @@ namespace PelveNex
             // 
             this.pnRptButtons.Size = new Size(352, 36);
             this.bnRptPrevious.Location = new Point(3, 6);
-            this.bnRptNext.Location = new Point(113, 6);
+            this.bnRptNext.Location = new Point(90, 6);
             this.bnRptHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bnRptHelp.Location = new Point(263, 6);
             this.pnRptButtons.Controls.Add(this.bnRptPrevious);
@@ -2704,7 +2704,7 @@ namespace PelveNex
             this.tpProcess.Controls.Add(this.pnPrButtons);
             this.tpProcess.Name = "tpProcess";
             this.tpProcess.Padding = new Padding(3);
-            this.tpProcess.Text = "ocess";
+            this.tpProcess.Text = "Process";
             this.tpProcess.UseVisualStyleBackColor = true;
             this.tpProcess.Enter += new System.EventHandler(this.tpProcess_Enter);
             this.tpProcess.Leave += new System.EventHandler(this.tpProcess_Leave);
@@ -2841,7 +2841,7 @@ namespace PelveNex
             // 
             this.pnPrButtons.Size = new Size(352, 36);
             this.bnPrCancel.Location = new Point(3, 6);
-            this.bnPrClose.Location = new Point(113, 6);
+            this.bnPrClose.Location = new Point(90, 6);
             this.pnPrButtons.Controls.Add(this.bnPrCancel);
             this.pnPrButtons.Controls.Add(this.bnPrClose);
             this.pnPrButtons.Dock = DockStyle.Bottom;
@@ -2853,7 +2853,7 @@ namespace PelveNex
             this.tpAnalyze.Controls.Add(this.pnAnButtons);
             this.tpAnalyze.Name = "tpAnalyze";
             this.tpAnalyze.Padding = new Padding(3);
-            this.tpAnalyze.Text = "alyze";
+            this.tpAnalyze.Text = "Analyze";
             this.tpAnalyze.UseVisualStyleBackColor = true;
             this.tpAnalyze.Enter += new System.EventHandler(this.tpAnalyze_Enter);
             this.tpAnalyze.Leave += new System.EventHandler(this.tpAnalyze_Leave);
@@ -2906,7 +2906,7 @@ namespace PelveNex
             this.stAnError2.AutoSize = true;
             this.stAnError2.Anchor = AnchorStyles.Left | AnchorStyles.Right;
             this.stAnError2.Name = "stAnError2";
-            this.stAnError2.Text = "Error 2";
+            this.stAnError2.Text = "";
             // 
             // pnAnError
             // 
@@ -3235,11 +3235,11 @@ namespace PelveNex
             // 
             this.pnAnButtons.Size = new Size(352, 36);
             this.bnAnBack.Location = new Point(3, 6);
-            this.bnAnReset.Location = new Point(113, 6);
+            this.bnAnReset.Location = new Point(90, 6);
             this.bnAnHelp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.bnAnHelp.Location = new Point(263, 6);
             this.bnAnClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.bnAnClose.Location = new Point(173, 6);
+            this.bnAnClose.Location = new Point(176, 6);
             this.pnAnButtons.Controls.Add(this.bnAnBack);
             this.pnAnButtons.Controls.Add(this.bnAnReset);
             this.pnAnButtons.Controls.Add(this.bnAnClose);
