@@ -12,8 +12,8 @@ using F = PelveNex.PersonatorData.eOutputFields;
 
 namespace PelveNex.Tests
 {
-    // One Personator run, as the pane drives it: the range and input columns through the pane's own handlers, then what
-    // runs once a token was granted (the licence gate itself refuses here), against the stand-in service.
+    // One Personator run, as the pane drives it: the pane opened from the ribbon, the range and input columns through its
+    // own handlers, then what runs once a token was granted (the licence gate itself refuses here), against the stand-in.
     public sealed class PersonatorRun
     {
         public readonly Workbook Book;
@@ -33,15 +33,14 @@ namespace PelveNex.Tests
                 new[] { "Bob Brown", "Brown LLC", "", "", "", "", "", "bob@brown.example" },
                 new[] { "Ann Lee", "", "9 Elm St", "", "", "", "", "" });
             Sheet = AddinHost.OnUi(() => (Worksheet)Book.Worksheets[1]);
-            Pane = AddinHost.OnUi(() =>
+            ListWareSettings.ShowedIntroductionForm = true;
+            Pane = AddinHost.ShowPane<PersonatorTaskPane>("bnPersonator");
+            AddinHost.OnUi(() =>
             {
                 Sheet.Range["A1:H5"].Select();
-                var pane = new PersonatorTaskPane();
-                pane.CreateControl();
-                PersonatorTests.Call(pane, "bnRgRange_Click", null, EventArgs.Empty);
-                PersonatorTests.Call(pane, "tpInput_Enter", null, EventArgs.Empty);
-                PersonatorTests.Call(pane, "bnInNext_Click", null, EventArgs.Empty);
-                return pane;
+                PersonatorTests.Call(Pane, "bnRgRange_Click", null, EventArgs.Empty);
+                PersonatorTests.Call(Pane, "tpInput_Enter", null, EventArgs.Empty);
+                PersonatorTests.Call(Pane, "bnInNext_Click", null, EventArgs.Empty);
             });
             Data = PersonatorTests.Field<PersonatorData>(Pane, "persData");
             Data.ProcessingMode = TokenServer.eProcessingModes.USCheck | TokenServer.eProcessingModes.USGeoPoint;
