@@ -143,8 +143,11 @@ namespace PelveNex.Tests
             // A newer version is offered; a higher third part makes it a required update, which blocks processing.
             FieldInfo serviceUrl = typeof(QueryVersionUpdate).GetField("serviceUrl", BindingFlags.NonPublic | BindingFlags.Static);
             object standIn = serviceUrl.GetValue(null);
+            var probe = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
             var listener = new HttpListener();
-            string url = "http://127.0.0.1:" + (AddinHost.Port + 1) + "/";
             listener.Prefixes.Add(url);
             listener.Start();
             new Thread(() =>

@@ -171,7 +171,8 @@ namespace PelveNex
 
         private void bnOpenBrowser_Click(object sender, EventArgs e)
         {
-            ExcelForm.ExecuteLink(wbBrowser.Url.ToString());
+            // Mono's WebBrowser has no engine and keeps no Url: the page it was sent to is opened then.
+            ExcelForm.ExecuteLink((wbBrowser.Url ?? new Uri(ListWareSettings.ListwareNewsURL)).ToString());
         }
 
         private void bnClose_Click(object sender, EventArgs e)
