@@ -113,6 +113,7 @@ namespace PelveNex.Tests
         public void NewsCheckReadsThePagesDateAndUrgency()
         {
             // From the ribbon: the stand-in's news page is read and shown; its date becomes the last news item.
+            AddinHost.WriteConfig();
             ListWareSettings.LastNewsItem = DateTime.Today.AddDays(-1);
             var dialogs = Dialogs(() => ClickRibbon("bmNews"), f => DialogResult.OK);
             Assert.IsType<ListwareNewsForm>(dialogs.Single().Form);
