@@ -1,8 +1,0 @@
-namespace PelveNex
-{
-  // SCAFFOLD (compile only): replaced by the job's designer code.
-  partial class GlobalVerifyTaskPane
-  {
-    private void InitializeComponent() { }
-  }
-}
