@@ -253,6 +253,7 @@ namespace ExcelHost
             paneHeader.SendToBack();
             pane.VisibleChanged += (s, e) => { if (pane.Visible) pane.BringToFront(); LayoutPanes(); };
             pane.SizeChanged += (s, e) => LayoutPanes();
+            pane.TextChanged += (s, e) => LayoutPanes();
         }
 
         private ADXExcelTaskPane FrontPane() { return rightPanes.Controls.OfType<ADXExcelTaskPane>().FirstOrDefault(p => p.Visible); }

@@ -12,6 +12,8 @@ namespace PelveNex
         {
             this.components = new System.ComponentModel.Container();
             this.tcGlobalVerify = new System.Windows.Forms.TabControl();
+            this.tpWelcome = new System.Windows.Forms.TabPage();
+            this.pnWelText = new System.Windows.Forms.TableLayoutPanel();
             this.stWelIntroduction1 = new System.Windows.Forms.Label();
             this.stWelIntroduction2 = new System.Windows.Forms.Label();
             this.stWelIntroduction3 = new System.Windows.Forms.Label();
@@ -19,11 +21,11 @@ namespace PelveNex
             this.stWelIntroduction4 = new System.Windows.Forms.Label();
             this.cbWelDontShow = new System.Windows.Forms.CheckBox();
             this.llWelFeedback = new System.Windows.Forms.LinkLabel();
-            this.pnWelText = new System.Windows.Forms.TableLayoutPanel();
+            this.pnWelButtons = new System.Windows.Forms.Panel();
             this.bnWelHelp = new System.Windows.Forms.Button();
             this.bnWelNext = new System.Windows.Forms.Button();
-            this.pnWelButtons = new System.Windows.Forms.Panel();
-            this.tpWelcome = new System.Windows.Forms.TabPage();
+            this.tpRange = new System.Windows.Forms.TabPage();
+            this.pnRgText = new System.Windows.Forms.TableLayoutPanel();
             this.stRgInstructions1 = new System.Windows.Forms.Label();
             this.stRgInstructions2 = new System.Windows.Forms.Label();
             this.bnRgRange = new System.Windows.Forms.Button();
@@ -33,14 +35,14 @@ namespace PelveNex
             this.stRgWorksheet2 = new System.Windows.Forms.Label();
             this.stRgRange1 = new System.Windows.Forms.Label();
             this.stRgRange2 = new System.Windows.Forms.Label();
-            this.pnRgText = new System.Windows.Forms.TableLayoutPanel();
+            this.pnRgError = new System.Windows.Forms.TableLayoutPanel();
             this.pbRgError = new System.Windows.Forms.PictureBox();
             this.stRgError = new System.Windows.Forms.Label();
-            this.pnRgError = new System.Windows.Forms.TableLayoutPanel();
+            this.pnRgButtons = new System.Windows.Forms.Panel();
             this.bnRgHelp = new System.Windows.Forms.Button();
             this.bnRgNext = new System.Windows.Forms.Button();
-            this.pnRgButtons = new System.Windows.Forms.Panel();
-            this.tpRange = new System.Windows.Forms.TabPage();
+            this.tpOption = new System.Windows.Forms.TabPage();
+            this.pnOptText = new System.Windows.Forms.TableLayoutPanel();
             this.stOptOperation1 = new System.Windows.Forms.Label();
             this.stOptOperation2 = new System.Windows.Forms.Label();
             this.cbOptCheck = new System.Windows.Forms.CheckBox();
@@ -56,27 +58,27 @@ namespace PelveNex
             this.stOptCreditUsage = new System.Windows.Forms.Label();
             this.llOptCreditUsage = new System.Windows.Forms.LinkLabel();
             this.stOptCreditApproximation = new System.Windows.Forms.Label();
-            this.llOpCreditApproximation = new System.Windows.Forms.LinkLabel();
             this.bnOptRefresh = new System.Windows.Forms.Button();
-            this.pnOptText = new System.Windows.Forms.TableLayoutPanel();
+            this.llOpCreditApproximation = new System.Windows.Forms.LinkLabel();
+            this.pnOptCreditError = new System.Windows.Forms.TableLayoutPanel();
             this.pbOptCreditError = new System.Windows.Forms.PictureBox();
             this.stOptCreditError = new System.Windows.Forms.Label();
-            this.pnOptCreditError = new System.Windows.Forms.TableLayoutPanel();
+            this.pnOptError = new System.Windows.Forms.TableLayoutPanel();
             this.pbOptError = new System.Windows.Forms.PictureBox();
             this.stOptError = new System.Windows.Forms.Label();
-            this.pnOptError = new System.Windows.Forms.TableLayoutPanel();
+            this.pnOptButtons = new System.Windows.Forms.TableLayoutPanel();
             this.bnOptHelp = new System.Windows.Forms.Button();
             this.bnOptPrevious = new System.Windows.Forms.Button();
             this.bnOptNext = new System.Windows.Forms.Button();
-            this.pnOptButtons = new System.Windows.Forms.TableLayoutPanel();
-            this.tpOption = new System.Windows.Forms.TabPage();
+            this.tpInput = new System.Windows.Forms.TabPage();
+            this.pnInText = new System.Windows.Forms.TableLayoutPanel();
             this.stInInput1 = new System.Windows.Forms.Label();
             this.stInInput2 = new System.Windows.Forms.Label();
             this.stInOrganization = new System.Windows.Forms.Label();
             this.cbInOrganization = new QuadeVik.ExcelFieldCombobox();
+            this.stInAddress = new System.Windows.Forms.Label();
             this.stInAddress1 = new System.Windows.Forms.Label();
             this.cbInAddress1 = new QuadeVik.ExcelFieldCombobox();
-            this.stInAddress = new System.Windows.Forms.Label();
             this.stInAddress2 = new System.Windows.Forms.Label();
             this.cbInAddress2 = new QuadeVik.ExcelFieldCombobox();
             this.stInAddress3 = new System.Windows.Forms.Label();
@@ -107,26 +109,28 @@ namespace PelveNex
             this.cbInSubNationalArea = new QuadeVik.ExcelFieldCombobox();
             this.stInCountry = new System.Windows.Forms.Label();
             this.cbInCountry = new QuadeVik.ExcelFieldCombobox();
-            this.pnInText = new System.Windows.Forms.TableLayoutPanel();
+            this.pnInError = new System.Windows.Forms.TableLayoutPanel();
             this.pbInError = new System.Windows.Forms.PictureBox();
             this.stInError = new System.Windows.Forms.Label();
-            this.pnInError = new System.Windows.Forms.TableLayoutPanel();
+            this.pnInButtons = new System.Windows.Forms.TableLayoutPanel();
             this.bnInHelp = new System.Windows.Forms.Button();
             this.bnInPrevious = new System.Windows.Forms.Button();
             this.bnInNext = new System.Windows.Forms.Button();
-            this.pnInButtons = new System.Windows.Forms.TableLayoutPanel();
-            this.tpInput = new System.Windows.Forms.TabPage();
+            this.tpOutput = new System.Windows.Forms.TabPage();
+            this.pnOutText = new System.Windows.Forms.TableLayoutPanel();
             this.stOutOutput1 = new System.Windows.Forms.Label();
             this.stOutOutput2 = new System.Windows.Forms.Label();
             this.stOutAddressStyle1 = new System.Windows.Forms.Label();
             this.cbOutAddressStyle = new System.Windows.Forms.ComboBox();
             this.stOutAddressStyle2 = new System.Windows.Forms.Label();
-            this.cbOutOrganization = new System.Windows.Forms.CheckBox();
             this.stOutOrganization = new System.Windows.Forms.Label();
             this.stOutXOrganization = new System.Windows.Forms.Label();
-            this.cbOutFormattedAddress = new System.Windows.Forms.CheckBox();
+            this.cbOutOrganization = new System.Windows.Forms.CheckBox();
             this.stOutFormattedAddress = new System.Windows.Forms.Label();
             this.stOutXFormattedAddress = new System.Windows.Forms.Label();
+            this.cbOutFormattedAddress = new System.Windows.Forms.CheckBox();
+            this.stOutAddress = new System.Windows.Forms.Label();
+            this.stOutXAddress = new System.Windows.Forms.Label();
             this.cbOutAddress1 = new System.Windows.Forms.CheckBox();
             this.cbOutAddress2 = new System.Windows.Forms.CheckBox();
             this.cbOutAddress3 = new System.Windows.Forms.CheckBox();
@@ -135,8 +139,8 @@ namespace PelveNex
             this.cbOutAddress6 = new System.Windows.Forms.CheckBox();
             this.cbOutAddress7 = new System.Windows.Forms.CheckBox();
             this.cbOutAddress8 = new System.Windows.Forms.CheckBox();
-            this.stOutAddress = new System.Windows.Forms.Label();
-            this.stOutXAddress = new System.Windows.Forms.Label();
+            this.stOutRegionLevels = new System.Windows.Forms.Label();
+            this.stOutXRegionLevels = new System.Windows.Forms.Label();
             this.cbOutDoubleDependentLocality = new System.Windows.Forms.CheckBox();
             this.cbOutDependentLocality = new System.Windows.Forms.CheckBox();
             this.cbOutLocality = new System.Windows.Forms.CheckBox();
@@ -144,14 +148,14 @@ namespace PelveNex
             this.cbOutAdministrativeArea = new System.Windows.Forms.CheckBox();
             this.cbOutPostalCode = new System.Windows.Forms.CheckBox();
             this.cbOutSubNationalArea = new System.Windows.Forms.CheckBox();
-            this.stOutRegionLevels = new System.Windows.Forms.Label();
-            this.stOutXRegionLevels = new System.Windows.Forms.Label();
+            this.stOutCountry = new System.Windows.Forms.Label();
+            this.stOutXCountry = new System.Windows.Forms.Label();
             this.cbOutCountry = new System.Windows.Forms.CheckBox();
             this.cbOutCountryCode = new System.Windows.Forms.CheckBox();
             this.stOutCountryFormat = new System.Windows.Forms.Label();
             this.cbOutCountryFormat = new System.Windows.Forms.ComboBox();
-            this.stOutCountry = new System.Windows.Forms.Label();
-            this.stOutXCountry = new System.Windows.Forms.Label();
+            this.stOutParsedAddress = new System.Windows.Forms.Label();
+            this.stOutXParsedAddress = new System.Windows.Forms.Label();
             this.cbOutAddressType = new System.Windows.Forms.CheckBox();
             this.cbOutAddressKey = new System.Windows.Forms.CheckBox();
             this.cbOutThoroughfare = new System.Windows.Forms.CheckBox();
@@ -173,22 +177,20 @@ namespace PelveNex
             this.cbOutSubPremisesType = new System.Windows.Forms.CheckBox();
             this.cbOutSubPremisesNumber = new System.Windows.Forms.CheckBox();
             this.cbOutPostBox = new System.Windows.Forms.CheckBox();
-            this.stOutParsedAddress = new System.Windows.Forms.Label();
-            this.stOutXParsedAddress = new System.Windows.Forms.Label();
+            this.stOutGeoLocation = new System.Windows.Forms.Label();
+            this.stOutXGeoLocation = new System.Windows.Forms.Label();
             this.cbOutGeoLocation = new System.Windows.Forms.CheckBox();
             this.cbOutGeoLink = new System.Windows.Forms.CheckBox();
             this.cbOutGeoLinkType = new System.Windows.Forms.ComboBox();
-            this.stOutGeoLocation = new System.Windows.Forms.Label();
-            this.stOutXGeoLocation = new System.Windows.Forms.Label();
-            this.pnOutText = new System.Windows.Forms.TableLayoutPanel();
+            this.pnOutError = new System.Windows.Forms.TableLayoutPanel();
             this.pbOutError = new System.Windows.Forms.PictureBox();
             this.stOutError = new System.Windows.Forms.Label();
-            this.pnOutError = new System.Windows.Forms.TableLayoutPanel();
+            this.pnOutButtons = new System.Windows.Forms.TableLayoutPanel();
             this.bnOutHelp = new System.Windows.Forms.Button();
             this.bnOutPrevious = new System.Windows.Forms.Button();
             this.bnOutNext = new System.Windows.Forms.Button();
-            this.pnOutButtons = new System.Windows.Forms.TableLayoutPanel();
-            this.tpOutput = new System.Windows.Forms.TabPage();
+            this.tpReport = new System.Windows.Forms.TabPage();
+            this.pnRptText = new System.Windows.Forms.TableLayoutPanel();
             this.stRptReporting1 = new System.Windows.Forms.Label();
             this.stRptReporting2 = new System.Windows.Forms.Label();
             this.cbRptCreateReport = new System.Windows.Forms.CheckBox();
@@ -203,12 +205,12 @@ namespace PelveNex
             this.cbRptPieCharts = new System.Windows.Forms.CheckBox();
             this.cbRptResultCodes = new System.Windows.Forms.CheckBox();
             this.cbRptSuppressZeros = new System.Windows.Forms.CheckBox();
-            this.pnRptText = new System.Windows.Forms.TableLayoutPanel();
+            this.pnRptButtons = new System.Windows.Forms.TableLayoutPanel();
             this.bnRptHelp = new System.Windows.Forms.Button();
             this.bnRptPrevious = new System.Windows.Forms.Button();
             this.bnRptNext = new System.Windows.Forms.Button();
-            this.pnRptButtons = new System.Windows.Forms.TableLayoutPanel();
-            this.tpReport = new System.Windows.Forms.TabPage();
+            this.tpReview = new System.Windows.Forms.TabPage();
+            this.pnRvText = new System.Windows.Forms.TableLayoutPanel();
             this.stRvExecute1 = new System.Windows.Forms.Label();
             this.stRvExecute2 = new System.Windows.Forms.Label();
             this.stRvRangeReview = new System.Windows.Forms.Label();
@@ -237,22 +239,22 @@ namespace PelveNex
             this.llRvCredits = new System.Windows.Forms.LinkLabel();
             this.stRvWarning1 = new System.Windows.Forms.Label();
             this.stRvWarning2 = new System.Windows.Forms.Label();
-            this.pnRvText = new System.Windows.Forms.TableLayoutPanel();
+            this.pnRvError = new System.Windows.Forms.TableLayoutPanel();
             this.pbRvError = new System.Windows.Forms.PictureBox();
             this.stRvError = new System.Windows.Forms.Label();
-            this.pnRvError = new System.Windows.Forms.TableLayoutPanel();
+            this.pnRvButtons = new System.Windows.Forms.TableLayoutPanel();
             this.bnRvHelp = new System.Windows.Forms.Button();
             this.bnRvPrevious = new System.Windows.Forms.Button();
             this.bnRvProcess = new System.Windows.Forms.Button();
-            this.pnRvButtons = new System.Windows.Forms.TableLayoutPanel();
-            this.tpReview = new System.Windows.Forms.TabPage();
+            this.tpProcess = new System.Windows.Forms.TabPage();
+            this.pnPrText = new System.Windows.Forms.TableLayoutPanel();
             this.stPrProcess = new System.Windows.Forms.Label();
             this.pbPrProgress = new System.Windows.Forms.PictureBox();
             this.pbPrProcess = new System.Windows.Forms.ProgressBar();
             this.stPrAction = new System.Windows.Forms.Label();
+            this.dgPrStatistics = new System.Windows.Forms.DataGridView();
             this.dcProcess = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dcAddress = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dgPrStatistics = new System.Windows.Forms.DataGridView();
             this.stPrError = new System.Windows.Forms.Label();
             this.stPrReview = new System.Windows.Forms.Label();
             this.bnPrReview = new System.Windows.Forms.Button();
@@ -261,17 +263,11 @@ namespace PelveNex
             this.stPrRestart = new System.Windows.Forms.Label();
             this.bnPrRestart = new System.Windows.Forms.Button();
             this.lnkResultCodes = new System.Windows.Forms.LinkLabel();
-            this.pnPrText = new System.Windows.Forms.TableLayoutPanel();
+            this.pnPrButtons = new System.Windows.Forms.Panel();
             this.bnPrCancel = new System.Windows.Forms.Button();
             this.bnPrClose = new System.Windows.Forms.Button();
-            this.pnPrButtons = new System.Windows.Forms.Panel();
-            this.tpProcess = new System.Windows.Forms.TabPage();
-            this.bnAnPrevious = new System.Windows.Forms.Button();
-            this.bnAnNext = new System.Windows.Forms.Button();
-            this.bnAnSave = new System.Windows.Forms.Button();
-            this.bnAnRescan = new System.Windows.Forms.Button();
-            this.pbAnRescan = new System.Windows.Forms.PictureBox();
-            this.pnAnControl = new System.Windows.Forms.TableLayoutPanel();
+            this.tpAnalyze = new System.Windows.Forms.TabPage();
+            this.pnAnText = new System.Windows.Forms.TableLayoutPanel();
             this.stAnOrganization = new System.Windows.Forms.Label();
             this.tbAnOrganization = new QuadeVik.ExcelTextBox();
             this.stAnFormattedAddress = new System.Windows.Forms.Label();
@@ -309,52 +305,56 @@ namespace PelveNex
             this.tbAnLatitude = new QuadeVik.ExcelTextBox();
             this.stAnLongitude = new System.Windows.Forms.Label();
             this.tbAnLongitude = new QuadeVik.ExcelTextBox();
-            this.pnAnText = new System.Windows.Forms.TableLayoutPanel();
+            this.pnAnControl = new System.Windows.Forms.TableLayoutPanel();
+            this.bnAnPrevious = new System.Windows.Forms.Button();
+            this.bnAnNext = new System.Windows.Forms.Button();
+            this.bnAnSave = new System.Windows.Forms.Button();
+            this.bnAnRescan = new System.Windows.Forms.Button();
+            this.pbAnRescan = new System.Windows.Forms.PictureBox();
+            this.pnAnError = new System.Windows.Forms.TableLayoutPanel();
             this.stAnError1 = new System.Windows.Forms.Label();
             this.stAnError2 = new System.Windows.Forms.Label();
-            this.pnAnError = new System.Windows.Forms.TableLayoutPanel();
+            this.pnAnButtons = new System.Windows.Forms.TableLayoutPanel();
             this.bnAnHelp = new System.Windows.Forms.Button();
             this.bnAnBack = new System.Windows.Forms.Button();
             this.bnAnReset = new System.Windows.Forms.Button();
             this.bnAnClose = new System.Windows.Forms.Button();
-            this.pnAnButtons = new System.Windows.Forms.TableLayoutPanel();
-            this.tpAnalyze = new System.Windows.Forms.TabPage();
             this.tcGlobalVerify.SuspendLayout();
+            this.tpWelcome.SuspendLayout();
             this.pnWelText.SuspendLayout();
             this.pnWelButtons.SuspendLayout();
-            this.tpWelcome.SuspendLayout();
+            this.tpRange.SuspendLayout();
             this.pnRgText.SuspendLayout();
             this.pnRgError.SuspendLayout();
             this.pnRgButtons.SuspendLayout();
-            this.tpRange.SuspendLayout();
+            this.tpOption.SuspendLayout();
             this.pnOptText.SuspendLayout();
             this.pnOptCreditError.SuspendLayout();
             this.pnOptError.SuspendLayout();
             this.pnOptButtons.SuspendLayout();
-            this.tpOption.SuspendLayout();
+            this.tpInput.SuspendLayout();
             this.pnInText.SuspendLayout();
             this.pnInError.SuspendLayout();
             this.pnInButtons.SuspendLayout();
-            this.tpInput.SuspendLayout();
+            this.tpOutput.SuspendLayout();
             this.pnOutText.SuspendLayout();
             this.pnOutError.SuspendLayout();
             this.pnOutButtons.SuspendLayout();
-            this.tpOutput.SuspendLayout();
+            this.tpReport.SuspendLayout();
             this.pnRptText.SuspendLayout();
             this.pnRptButtons.SuspendLayout();
-            this.tpReport.SuspendLayout();
+            this.tpReview.SuspendLayout();
             this.pnRvText.SuspendLayout();
             this.pnRvError.SuspendLayout();
             this.pnRvButtons.SuspendLayout();
-            this.tpReview.SuspendLayout();
+            this.tpProcess.SuspendLayout();
             this.pnPrText.SuspendLayout();
             this.pnPrButtons.SuspendLayout();
-            this.tpProcess.SuspendLayout();
-            this.pnAnControl.SuspendLayout();
+            this.tpAnalyze.SuspendLayout();
             this.pnAnText.SuspendLayout();
+            this.pnAnControl.SuspendLayout();
             this.pnAnError.SuspendLayout();
             this.pnAnButtons.SuspendLayout();
-            this.tpAnalyze.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pbRgError)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbOptCreditError)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbOptError)).BeginInit();
@@ -380,6 +380,49 @@ namespace PelveNex
             this.tcGlobalVerify.Name = "tcGlobalVerify";
             this.tcGlobalVerify.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tcGlobalVerify.SelectedIndex = 0;
+            // 
+            // tpWelcome
+            // 
+            this.tpWelcome.Controls.Add(this.pnWelText);
+            this.tpWelcome.Controls.Add(this.pnWelButtons);
+            this.tpWelcome.Name = "tpWelcome";
+            this.tpWelcome.BackColor = System.Drawing.Color.White;
+            this.tpWelcome.Padding = new System.Windows.Forms.Padding(3);
+            this.tpWelcome.Text = "tpWelcome";
+            this.tpWelcome.UseVisualStyleBackColor = false;
+            this.tpWelcome.TabIndex = 0;
+            this.tpWelcome.Enter += new System.EventHandler(this.tpWelcome_Enter);
+            this.tpWelcome.Leave += new System.EventHandler(this.tpWelcome_Leave);
+            // 
+            // pnWelText
+            // 
+            this.pnWelText.ColumnCount = 1;
+            this.pnWelText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnWelText.Controls.Add(this.stWelIntroduction1, 0, 0);
+            this.pnWelText.Controls.Add(this.stWelIntroduction2, 0, 1);
+            this.pnWelText.Controls.Add(this.stWelIntroduction3, 0, 3);
+            this.pnWelText.Controls.Add(this.bnWelIntroduction, 0, 5);
+            this.pnWelText.Controls.Add(this.stWelIntroduction4, 0, 7);
+            this.pnWelText.Controls.Add(this.cbWelDontShow, 0, 9);
+            this.pnWelText.Controls.Add(this.llWelFeedback, 0, 11);
+            this.pnWelText.RowCount = 13;
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnWelText.Name = "pnWelText";
+            this.pnWelText.AutoScroll = true;
+            this.pnWelText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnWelText.TabIndex = 0;
             // 
             // stWelIntroduction1
             // 
@@ -446,35 +489,15 @@ namespace PelveNex
             this.llWelFeedback.TabIndex = 6;
             this.llWelFeedback.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llWelFeedback_LinkClicked);
             // 
-            // pnWelText
+            // pnWelButtons
             // 
-            this.pnWelText.ColumnCount = 1;
-            this.pnWelText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnWelText.Controls.Add(this.stWelIntroduction1, 0, 0);
-            this.pnWelText.Controls.Add(this.stWelIntroduction2, 0, 1);
-            this.pnWelText.Controls.Add(this.stWelIntroduction3, 0, 3);
-            this.pnWelText.Controls.Add(this.bnWelIntroduction, 0, 5);
-            this.pnWelText.Controls.Add(this.stWelIntroduction4, 0, 7);
-            this.pnWelText.Controls.Add(this.cbWelDontShow, 0, 9);
-            this.pnWelText.Controls.Add(this.llWelFeedback, 0, 11);
-            this.pnWelText.RowCount = 13;
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnWelText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnWelText.Name = "pnWelText";
-            this.pnWelText.AutoScroll = true;
-            this.pnWelText.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnWelText.TabIndex = 0;
+            this.pnWelButtons.Controls.Add(this.bnWelHelp);
+            this.pnWelButtons.Controls.Add(this.bnWelNext);
+            this.pnWelButtons.Name = "pnWelButtons";
+            this.pnWelButtons.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnWelButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnWelButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnWelButtons.TabIndex = 1;
             // 
             // bnWelHelp
             // 
@@ -500,28 +523,51 @@ namespace PelveNex
             this.bnWelNext.TabIndex = 1;
             this.bnWelNext.Click += new System.EventHandler(this.bnWelNext_Click);
             // 
-            // pnWelButtons
+            // tpRange
             // 
-            this.pnWelButtons.Controls.Add(this.bnWelHelp);
-            this.pnWelButtons.Controls.Add(this.bnWelNext);
-            this.pnWelButtons.Name = "pnWelButtons";
-            this.pnWelButtons.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnWelButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnWelButtons.Size = new System.Drawing.Size(346, 36);
-            this.pnWelButtons.TabIndex = 1;
+            this.tpRange.Controls.Add(this.pnRgText);
+            this.tpRange.Controls.Add(this.pnRgError);
+            this.tpRange.Controls.Add(this.pnRgButtons);
+            this.tpRange.Name = "tpRange";
+            this.tpRange.BackColor = System.Drawing.Color.White;
+            this.tpRange.Padding = new System.Windows.Forms.Padding(3);
+            this.tpRange.Text = "tpRange";
+            this.tpRange.UseVisualStyleBackColor = false;
+            this.tpRange.TabIndex = 1;
+            this.tpRange.Enter += new System.EventHandler(this.tpRange_Enter);
+            this.tpRange.Leave += new System.EventHandler(this.tpRange_Leave);
             // 
-            // tpWelcome
+            // pnRgText
             // 
-            this.tpWelcome.Controls.Add(this.pnWelText);
-            this.tpWelcome.Controls.Add(this.pnWelButtons);
-            this.tpWelcome.Name = "tpWelcome";
-            this.tpWelcome.BackColor = System.Drawing.Color.White;
-            this.tpWelcome.Padding = new System.Windows.Forms.Padding(3);
-            this.tpWelcome.Text = "tpWelcome";
-            this.tpWelcome.UseVisualStyleBackColor = false;
-            this.tpWelcome.TabIndex = 0;
-            this.tpWelcome.Enter += new System.EventHandler(this.tpWelcome_Enter);
-            this.tpWelcome.Leave += new System.EventHandler(this.tpWelcome_Leave);
+            this.pnRgText.ColumnCount = 2;
+            this.pnRgText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRgText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRgText.Controls.Add(this.stRgInstructions1, 0, 0);
+            this.pnRgText.SetColumnSpan(this.stRgInstructions1, 2);
+            this.pnRgText.Controls.Add(this.stRgInstructions2, 0, 1);
+            this.pnRgText.SetColumnSpan(this.stRgInstructions2, 2);
+            this.pnRgText.Controls.Add(this.bnRgRange, 0, 3);
+            this.pnRgText.SetColumnSpan(this.bnRgRange, 2);
+            this.pnRgText.Controls.Add(this.stRgWorkBook1, 0, 5);
+            this.pnRgText.Controls.Add(this.stRgWorkbook2, 1, 5);
+            this.pnRgText.Controls.Add(this.stRgWorksheet1, 0, 6);
+            this.pnRgText.Controls.Add(this.stRgWorksheet2, 1, 6);
+            this.pnRgText.Controls.Add(this.stRgRange1, 0, 7);
+            this.pnRgText.Controls.Add(this.stRgRange2, 1, 7);
+            this.pnRgText.RowCount = 9;
+            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRgText.Name = "pnRgText";
+            this.pnRgText.AutoScroll = true;
+            this.pnRgText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnRgText.TabIndex = 0;
             // 
             // stRgInstructions1
             // 
@@ -605,37 +651,20 @@ namespace PelveNex
             this.stRgRange2.UseMnemonic = false;
             this.stRgRange2.TabIndex = 8;
             // 
-            // pnRgText
+            // pnRgError
             // 
-            this.pnRgText.ColumnCount = 2;
-            this.pnRgText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRgText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRgText.Controls.Add(this.stRgInstructions1, 0, 0);
-            this.pnRgText.SetColumnSpan(this.stRgInstructions1, 2);
-            this.pnRgText.Controls.Add(this.stRgInstructions2, 0, 1);
-            this.pnRgText.SetColumnSpan(this.stRgInstructions2, 2);
-            this.pnRgText.Controls.Add(this.bnRgRange, 0, 3);
-            this.pnRgText.SetColumnSpan(this.bnRgRange, 2);
-            this.pnRgText.Controls.Add(this.stRgWorkBook1, 0, 5);
-            this.pnRgText.Controls.Add(this.stRgWorkbook2, 1, 5);
-            this.pnRgText.Controls.Add(this.stRgWorksheet1, 0, 6);
-            this.pnRgText.Controls.Add(this.stRgWorksheet2, 1, 6);
-            this.pnRgText.Controls.Add(this.stRgRange1, 0, 7);
-            this.pnRgText.Controls.Add(this.stRgRange2, 1, 7);
-            this.pnRgText.RowCount = 9;
-            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRgText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRgText.Name = "pnRgText";
-            this.pnRgText.AutoScroll = true;
-            this.pnRgText.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnRgText.TabIndex = 0;
+            this.pnRgError.ColumnCount = 2;
+            this.pnRgError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRgError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRgError.Controls.Add(this.pbRgError, 0, 0);
+            this.pnRgError.Controls.Add(this.stRgError, 1, 0);
+            this.pnRgError.RowCount = 1;
+            this.pnRgError.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRgError.Name = "pnRgError";
+            this.pnRgError.AutoSize = true;
+            this.pnRgError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.pnRgError.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnRgError.TabIndex = 1;
             // 
             // pbRgError
             // 
@@ -655,20 +684,15 @@ namespace PelveNex
             this.stRgError.Visible = false;
             this.stRgError.TabIndex = 1;
             // 
-            // pnRgError
+            // pnRgButtons
             // 
-            this.pnRgError.ColumnCount = 2;
-            this.pnRgError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRgError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRgError.Controls.Add(this.pbRgError, 0, 0);
-            this.pnRgError.Controls.Add(this.stRgError, 1, 0);
-            this.pnRgError.RowCount = 1;
-            this.pnRgError.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRgError.Name = "pnRgError";
-            this.pnRgError.AutoSize = true;
-            this.pnRgError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.pnRgError.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnRgError.TabIndex = 1;
+            this.pnRgButtons.Controls.Add(this.bnRgHelp);
+            this.pnRgButtons.Controls.Add(this.bnRgNext);
+            this.pnRgButtons.Name = "pnRgButtons";
+            this.pnRgButtons.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnRgButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnRgButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnRgButtons.TabIndex = 2;
             // 
             // bnRgHelp
             // 
@@ -694,29 +718,68 @@ namespace PelveNex
             this.bnRgNext.TabIndex = 1;
             this.bnRgNext.Click += new System.EventHandler(this.bnRgNext_Click);
             // 
-            // pnRgButtons
+            // tpOption
             // 
-            this.pnRgButtons.Controls.Add(this.bnRgHelp);
-            this.pnRgButtons.Controls.Add(this.bnRgNext);
-            this.pnRgButtons.Name = "pnRgButtons";
-            this.pnRgButtons.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnRgButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnRgButtons.Size = new System.Drawing.Size(346, 36);
-            this.pnRgButtons.TabIndex = 2;
+            this.tpOption.Controls.Add(this.pnOptText);
+            this.tpOption.Controls.Add(this.pnOptCreditError);
+            this.tpOption.Controls.Add(this.pnOptError);
+            this.tpOption.Controls.Add(this.pnOptButtons);
+            this.tpOption.Name = "tpOption";
+            this.tpOption.BackColor = System.Drawing.Color.White;
+            this.tpOption.Padding = new System.Windows.Forms.Padding(3);
+            this.tpOption.Text = "tpOption";
+            this.tpOption.UseVisualStyleBackColor = false;
+            this.tpOption.TabIndex = 2;
+            this.tpOption.Enter += new System.EventHandler(this.tpOption_Enter);
+            this.tpOption.Leave += new System.EventHandler(this.tpOption_Leave);
             // 
-            // tpRange
+            // pnOptText
             // 
-            this.tpRange.Controls.Add(this.pnRgText);
-            this.tpRange.Controls.Add(this.pnRgError);
-            this.tpRange.Controls.Add(this.pnRgButtons);
-            this.tpRange.Name = "tpRange";
-            this.tpRange.BackColor = System.Drawing.Color.White;
-            this.tpRange.Padding = new System.Windows.Forms.Padding(3);
-            this.tpRange.Text = "tpRange";
-            this.tpRange.UseVisualStyleBackColor = false;
-            this.tpRange.TabIndex = 1;
-            this.tpRange.Enter += new System.EventHandler(this.tpRange_Enter);
-            this.tpRange.Leave += new System.EventHandler(this.tpRange_Leave);
+            this.pnOptText.ColumnCount = 2;
+            this.pnOptText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOptText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnOptText.Controls.Add(this.stOptOperation1, 0, 0);
+            this.pnOptText.SetColumnSpan(this.stOptOperation1, 2);
+            this.pnOptText.Controls.Add(this.stOptOperation2, 0, 1);
+            this.pnOptText.SetColumnSpan(this.stOptOperation2, 2);
+            this.pnOptText.Controls.Add(this.cbOptCheck, 0, 3);
+            this.pnOptText.SetColumnSpan(this.cbOptCheck, 2);
+            this.pnOptText.Controls.Add(this.lbOptPasses, 0, 4);
+            this.pnOptText.SetColumnSpan(this.lbOptPasses, 2);
+            this.pnOptText.Controls.Add(this.stOptCountryOfOrigin, 0, 6);
+            this.pnOptText.Controls.Add(this.cbOptCountryOfOrigin, 1, 6);
+            this.pnOptText.Controls.Add(this.stOptOutputScript, 0, 7);
+            this.pnOptText.Controls.Add(this.cbOptOutputScript, 1, 7);
+            this.pnOptText.Controls.Add(this.stOptDefaultCountry, 0, 8);
+            this.pnOptText.Controls.Add(this.cbOptDefaultCountry, 1, 8);
+            this.pnOptText.Controls.Add(this.stOptCreditBalance, 0, 10);
+            this.pnOptText.Controls.Add(this.llOptCreditBalance, 1, 10);
+            this.pnOptText.Controls.Add(this.stOptCreditUsage, 0, 11);
+            this.pnOptText.Controls.Add(this.llOptCreditUsage, 1, 11);
+            this.pnOptText.Controls.Add(this.stOptCreditApproximation, 0, 12);
+            this.pnOptText.SetColumnSpan(this.stOptCreditApproximation, 2);
+            this.pnOptText.Controls.Add(this.bnOptRefresh, 0, 13);
+            this.pnOptText.Controls.Add(this.llOpCreditApproximation, 1, 13);
+            this.pnOptText.RowCount = 15;
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnOptText.Name = "pnOptText";
+            this.pnOptText.AutoScroll = true;
+            this.pnOptText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnOptText.TabIndex = 0;
             // 
             // stOptOperation1
             // 
@@ -846,72 +909,39 @@ namespace PelveNex
             this.stOptCreditApproximation.Text = "* Estimates are approximate.";
             this.stOptCreditApproximation.TabIndex = 14;
             // 
+            // bnOptRefresh
+            // 
+            this.bnOptRefresh.Name = "bnOptRefresh";
+            this.bnOptRefresh.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.bnOptRefresh.Image = global::PelveNex.Properties.Resources.loading;
+            this.bnOptRefresh.Size = new System.Drawing.Size(25, 23);
+            this.bnOptRefresh.UseVisualStyleBackColor = true;
+            this.bnOptRefresh.TabIndex = 15;
+            this.bnOptRefresh.Click += new System.EventHandler(this.bnOptRefresh_Click);
+            // 
             // llOpCreditApproximation
             // 
             this.llOpCreditApproximation.Name = "llOpCreditApproximation";
             this.llOpCreditApproximation.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.llOpCreditApproximation.AutoSize = true;
             this.llOpCreditApproximation.Text = "[How are credits counted?]";
-            this.llOpCreditApproximation.TabIndex = 15;
+            this.llOpCreditApproximation.TabIndex = 16;
             this.llOpCreditApproximation.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llOpCreditApproximation_LinkClicked);
             // 
-            // bnOptRefresh
+            // pnOptCreditError
             // 
-            this.bnOptRefresh.Name = "bnOptRefresh";
-            this.bnOptRefresh.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.bnOptRefresh.Image = global::PelveNex.Properties.Resources.Refresh;
-            this.bnOptRefresh.Size = new System.Drawing.Size(25, 23);
-            this.bnOptRefresh.UseVisualStyleBackColor = true;
-            this.bnOptRefresh.TabIndex = 16;
-            this.bnOptRefresh.Click += new System.EventHandler(this.bnOptRefresh_Click);
-            // 
-            // pnOptText
-            // 
-            this.pnOptText.ColumnCount = 2;
-            this.pnOptText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOptText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOptText.Controls.Add(this.stOptOperation1, 0, 0);
-            this.pnOptText.SetColumnSpan(this.stOptOperation1, 2);
-            this.pnOptText.Controls.Add(this.stOptOperation2, 0, 1);
-            this.pnOptText.SetColumnSpan(this.stOptOperation2, 2);
-            this.pnOptText.Controls.Add(this.cbOptCheck, 0, 3);
-            this.pnOptText.SetColumnSpan(this.cbOptCheck, 2);
-            this.pnOptText.Controls.Add(this.lbOptPasses, 0, 4);
-            this.pnOptText.SetColumnSpan(this.lbOptPasses, 2);
-            this.pnOptText.Controls.Add(this.stOptCountryOfOrigin, 0, 6);
-            this.pnOptText.Controls.Add(this.cbOptCountryOfOrigin, 1, 6);
-            this.pnOptText.Controls.Add(this.stOptOutputScript, 0, 7);
-            this.pnOptText.Controls.Add(this.cbOptOutputScript, 1, 7);
-            this.pnOptText.Controls.Add(this.stOptDefaultCountry, 0, 8);
-            this.pnOptText.Controls.Add(this.cbOptDefaultCountry, 1, 8);
-            this.pnOptText.Controls.Add(this.stOptCreditBalance, 0, 10);
-            this.pnOptText.Controls.Add(this.llOptCreditBalance, 1, 10);
-            this.pnOptText.Controls.Add(this.stOptCreditUsage, 0, 11);
-            this.pnOptText.Controls.Add(this.llOptCreditUsage, 1, 11);
-            this.pnOptText.Controls.Add(this.stOptCreditApproximation, 0, 12);
-            this.pnOptText.SetColumnSpan(this.stOptCreditApproximation, 2);
-            this.pnOptText.Controls.Add(this.bnOptRefresh, 0, 13);
-            this.pnOptText.Controls.Add(this.llOpCreditApproximation, 1, 13);
-            this.pnOptText.RowCount = 15;
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOptText.Name = "pnOptText";
-            this.pnOptText.AutoScroll = true;
-            this.pnOptText.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnOptText.TabIndex = 0;
+            this.pnOptCreditError.ColumnCount = 2;
+            this.pnOptCreditError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOptCreditError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnOptCreditError.Controls.Add(this.pbOptCreditError, 0, 0);
+            this.pnOptCreditError.Controls.Add(this.stOptCreditError, 1, 0);
+            this.pnOptCreditError.RowCount = 1;
+            this.pnOptCreditError.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptCreditError.Name = "pnOptCreditError";
+            this.pnOptCreditError.AutoSize = true;
+            this.pnOptCreditError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.pnOptCreditError.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnOptCreditError.TabIndex = 1;
             // 
             // pbOptCreditError
             // 
@@ -931,20 +961,20 @@ namespace PelveNex
             this.stOptCreditError.Visible = false;
             this.stOptCreditError.TabIndex = 1;
             // 
-            // pnOptCreditError
+            // pnOptError
             // 
-            this.pnOptCreditError.ColumnCount = 2;
-            this.pnOptCreditError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOptCreditError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOptCreditError.Controls.Add(this.pbOptCreditError, 0, 0);
-            this.pnOptCreditError.Controls.Add(this.stOptCreditError, 1, 0);
-            this.pnOptCreditError.RowCount = 1;
-            this.pnOptCreditError.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptCreditError.Name = "pnOptCreditError";
-            this.pnOptCreditError.AutoSize = true;
-            this.pnOptCreditError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.pnOptCreditError.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnOptCreditError.TabIndex = 1;
+            this.pnOptError.ColumnCount = 2;
+            this.pnOptError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOptError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnOptError.Controls.Add(this.pbOptError, 0, 0);
+            this.pnOptError.Controls.Add(this.stOptError, 1, 0);
+            this.pnOptError.RowCount = 1;
+            this.pnOptError.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOptError.Name = "pnOptError";
+            this.pnOptError.AutoSize = true;
+            this.pnOptError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.pnOptError.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnOptError.TabIndex = 2;
             // 
             // pbOptError
             // 
@@ -964,20 +994,23 @@ namespace PelveNex
             this.stOptError.Visible = false;
             this.stOptError.TabIndex = 1;
             // 
-            // pnOptError
+            // pnOptButtons
             // 
-            this.pnOptError.ColumnCount = 2;
-            this.pnOptError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOptError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOptError.Controls.Add(this.pbOptError, 0, 0);
-            this.pnOptError.Controls.Add(this.stOptError, 1, 0);
-            this.pnOptError.RowCount = 1;
-            this.pnOptError.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOptError.Name = "pnOptError";
-            this.pnOptError.AutoSize = true;
-            this.pnOptError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.pnOptError.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnOptError.TabIndex = 2;
+            this.pnOptButtons.ColumnCount = 4;
+            this.pnOptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnOptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOptButtons.Controls.Add(this.bnOptHelp, 0, 0);
+            this.pnOptButtons.Controls.Add(this.bnOptPrevious, 2, 0);
+            this.pnOptButtons.Controls.Add(this.bnOptNext, 3, 0);
+            this.pnOptButtons.RowCount = 1;
+            this.pnOptButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnOptButtons.Name = "pnOptButtons";
+            this.pnOptButtons.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnOptButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnOptButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnOptButtons.TabIndex = 3;
             // 
             // bnOptHelp
             // 
@@ -1009,38 +1042,92 @@ namespace PelveNex
             this.bnOptNext.TabIndex = 2;
             this.bnOptNext.Click += new System.EventHandler(this.bnOptNext_Click);
             // 
-            // pnOptButtons
+            // tpInput
             // 
-            this.pnOptButtons.ColumnCount = 4;
-            this.pnOptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOptButtons.Controls.Add(this.bnOptHelp, 0, 0);
-            this.pnOptButtons.Controls.Add(this.bnOptPrevious, 2, 0);
-            this.pnOptButtons.Controls.Add(this.bnOptNext, 3, 0);
-            this.pnOptButtons.RowCount = 1;
-            this.pnOptButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOptButtons.Name = "pnOptButtons";
-            this.pnOptButtons.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnOptButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnOptButtons.Size = new System.Drawing.Size(346, 36);
-            this.pnOptButtons.TabIndex = 3;
+            this.tpInput.Controls.Add(this.pnInText);
+            this.tpInput.Controls.Add(this.pnInError);
+            this.tpInput.Controls.Add(this.pnInButtons);
+            this.tpInput.Name = "tpInput";
+            this.tpInput.BackColor = System.Drawing.Color.White;
+            this.tpInput.Padding = new System.Windows.Forms.Padding(3);
+            this.tpInput.Text = "tpInput";
+            this.tpInput.UseVisualStyleBackColor = false;
+            this.tpInput.TabIndex = 3;
+            this.tpInput.Enter += new System.EventHandler(this.tpInput_Enter);
+            this.tpInput.Leave += new System.EventHandler(this.tpInput_Leave);
             // 
-            // tpOption
+            // pnInText
             // 
-            this.tpOption.Controls.Add(this.pnOptText);
-            this.tpOption.Controls.Add(this.pnOptCreditError);
-            this.tpOption.Controls.Add(this.pnOptError);
-            this.tpOption.Controls.Add(this.pnOptButtons);
-            this.tpOption.Name = "tpOption";
-            this.tpOption.BackColor = System.Drawing.Color.White;
-            this.tpOption.Padding = new System.Windows.Forms.Padding(3);
-            this.tpOption.Text = "tpOption";
-            this.tpOption.UseVisualStyleBackColor = false;
-            this.tpOption.TabIndex = 2;
-            this.tpOption.Enter += new System.EventHandler(this.tpOption_Enter);
-            this.tpOption.Leave += new System.EventHandler(this.tpOption_Leave);
+            this.pnInText.ColumnCount = 2;
+            this.pnInText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnInText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnInText.Controls.Add(this.stInInput1, 0, 0);
+            this.pnInText.SetColumnSpan(this.stInInput1, 2);
+            this.pnInText.Controls.Add(this.stInInput2, 0, 1);
+            this.pnInText.SetColumnSpan(this.stInInput2, 2);
+            this.pnInText.Controls.Add(this.stInOrganization, 0, 3);
+            this.pnInText.Controls.Add(this.cbInOrganization, 1, 3);
+            this.pnInText.Controls.Add(this.stInAddress, 0, 4);
+            this.pnInText.SetColumnSpan(this.stInAddress, 2);
+            this.pnInText.Controls.Add(this.stInAddress1, 0, 5);
+            this.pnInText.Controls.Add(this.cbInAddress1, 1, 5);
+            this.pnInText.Controls.Add(this.stInAddress2, 0, 6);
+            this.pnInText.Controls.Add(this.cbInAddress2, 1, 6);
+            this.pnInText.Controls.Add(this.stInAddress3, 0, 7);
+            this.pnInText.Controls.Add(this.cbInAddress3, 1, 7);
+            this.pnInText.Controls.Add(this.stInAddress4, 0, 8);
+            this.pnInText.Controls.Add(this.cbInAddress4, 1, 8);
+            this.pnInText.Controls.Add(this.stInAddress5, 0, 9);
+            this.pnInText.Controls.Add(this.cbInAddress5, 1, 9);
+            this.pnInText.Controls.Add(this.stInAddress6, 0, 10);
+            this.pnInText.Controls.Add(this.cbInAddress6, 1, 10);
+            this.pnInText.Controls.Add(this.stInAddress7, 0, 11);
+            this.pnInText.Controls.Add(this.cbInAddress7, 1, 11);
+            this.pnInText.Controls.Add(this.stInAddress8, 0, 12);
+            this.pnInText.Controls.Add(this.cbInAddress8, 1, 12);
+            this.pnInText.Controls.Add(this.stInDoubleDependentLocality, 0, 13);
+            this.pnInText.Controls.Add(this.cbInDoubleDependentLocality, 1, 13);
+            this.pnInText.Controls.Add(this.stInDependentLocality, 0, 14);
+            this.pnInText.Controls.Add(this.cbInDependentLocality, 1, 14);
+            this.pnInText.Controls.Add(this.stInLocality, 0, 15);
+            this.pnInText.Controls.Add(this.cbInLocality, 1, 15);
+            this.pnInText.Controls.Add(this.stInSubAdministrativeArea, 0, 16);
+            this.pnInText.Controls.Add(this.cbInSubAdministrativeArea, 1, 16);
+            this.pnInText.Controls.Add(this.stInAdministrativeArea, 0, 17);
+            this.pnInText.Controls.Add(this.cbInAdministrativeArea, 1, 17);
+            this.pnInText.Controls.Add(this.stInPostalCode, 0, 18);
+            this.pnInText.Controls.Add(this.cbInPostalCode, 1, 18);
+            this.pnInText.Controls.Add(this.stInSubNationalArea, 0, 19);
+            this.pnInText.Controls.Add(this.cbInSubNationalArea, 1, 19);
+            this.pnInText.Controls.Add(this.stInCountry, 0, 20);
+            this.pnInText.Controls.Add(this.cbInCountry, 1, 20);
+            this.pnInText.RowCount = 22;
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnInText.Name = "pnInText";
+            this.pnInText.AutoScroll = true;
+            this.pnInText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnInText.TabIndex = 0;
             // 
             // stInInput1
             // 
@@ -1077,23 +1164,6 @@ namespace PelveNex
             this.cbInOrganization.TabIndex = 3;
             this.cbInOrganization.SelectedIndexChanged += new System.EventHandler(this.cbInField_SelectedIndexChanged);
             // 
-            // stInAddress1
-            // 
-            this.stInAddress1.Name = "stInAddress1";
-            this.stInAddress1.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.stInAddress1.AutoSize = true;
-            this.stInAddress1.Text = "Line 1:";
-            this.stInAddress1.TabIndex = 4;
-            // 
-            // cbInAddress1
-            // 
-            this.cbInAddress1.Name = "cbInAddress1";
-            this.cbInAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbInAddress1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInAddress1.FormattingEnabled = true;
-            this.cbInAddress1.TabIndex = 5;
-            this.cbInAddress1.SelectedIndexChanged += new System.EventHandler(this.cbInField_SelectedIndexChanged);
-            // 
             // stInAddress
             // 
             this.stInAddress.Name = "stInAddress";
@@ -1101,7 +1171,24 @@ namespace PelveNex
             this.stInAddress.AutoSize = true;
             this.stInAddress.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
             this.stInAddress.Text = "Address";
-            this.stInAddress.TabIndex = 6;
+            this.stInAddress.TabIndex = 4;
+            // 
+            // stInAddress1
+            // 
+            this.stInAddress1.Name = "stInAddress1";
+            this.stInAddress1.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.stInAddress1.AutoSize = true;
+            this.stInAddress1.Text = "Line 1:";
+            this.stInAddress1.TabIndex = 5;
+            // 
+            // cbInAddress1
+            // 
+            this.cbInAddress1.Name = "cbInAddress1";
+            this.cbInAddress1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.cbInAddress1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbInAddress1.FormattingEnabled = true;
+            this.cbInAddress1.TabIndex = 6;
+            this.cbInAddress1.SelectedIndexChanged += new System.EventHandler(this.cbInField_SelectedIndexChanged);
             // 
             // stInAddress2
             // 
@@ -1358,78 +1445,20 @@ namespace PelveNex
             this.cbInCountry.TabIndex = 36;
             this.cbInCountry.SelectedIndexChanged += new System.EventHandler(this.cbInField_SelectedIndexChanged);
             // 
-            // pnInText
+            // pnInError
             // 
-            this.pnInText.ColumnCount = 2;
-            this.pnInText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnInText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnInText.Controls.Add(this.stInInput1, 0, 0);
-            this.pnInText.SetColumnSpan(this.stInInput1, 2);
-            this.pnInText.Controls.Add(this.stInInput2, 0, 1);
-            this.pnInText.SetColumnSpan(this.stInInput2, 2);
-            this.pnInText.Controls.Add(this.stInOrganization, 0, 3);
-            this.pnInText.Controls.Add(this.cbInOrganization, 1, 3);
-            this.pnInText.Controls.Add(this.stInAddress, 0, 4);
-            this.pnInText.SetColumnSpan(this.stInAddress, 2);
-            this.pnInText.Controls.Add(this.stInAddress1, 0, 5);
-            this.pnInText.Controls.Add(this.cbInAddress1, 1, 5);
-            this.pnInText.Controls.Add(this.stInAddress2, 0, 6);
-            this.pnInText.Controls.Add(this.cbInAddress2, 1, 6);
-            this.pnInText.Controls.Add(this.stInAddress3, 0, 7);
-            this.pnInText.Controls.Add(this.cbInAddress3, 1, 7);
-            this.pnInText.Controls.Add(this.stInAddress4, 0, 8);
-            this.pnInText.Controls.Add(this.cbInAddress4, 1, 8);
-            this.pnInText.Controls.Add(this.stInAddress5, 0, 9);
-            this.pnInText.Controls.Add(this.cbInAddress5, 1, 9);
-            this.pnInText.Controls.Add(this.stInAddress6, 0, 10);
-            this.pnInText.Controls.Add(this.cbInAddress6, 1, 10);
-            this.pnInText.Controls.Add(this.stInAddress7, 0, 11);
-            this.pnInText.Controls.Add(this.cbInAddress7, 1, 11);
-            this.pnInText.Controls.Add(this.stInAddress8, 0, 12);
-            this.pnInText.Controls.Add(this.cbInAddress8, 1, 12);
-            this.pnInText.Controls.Add(this.stInDoubleDependentLocality, 0, 13);
-            this.pnInText.Controls.Add(this.cbInDoubleDependentLocality, 1, 13);
-            this.pnInText.Controls.Add(this.stInDependentLocality, 0, 14);
-            this.pnInText.Controls.Add(this.cbInDependentLocality, 1, 14);
-            this.pnInText.Controls.Add(this.stInLocality, 0, 15);
-            this.pnInText.Controls.Add(this.cbInLocality, 1, 15);
-            this.pnInText.Controls.Add(this.stInSubAdministrativeArea, 0, 16);
-            this.pnInText.Controls.Add(this.cbInSubAdministrativeArea, 1, 16);
-            this.pnInText.Controls.Add(this.stInAdministrativeArea, 0, 17);
-            this.pnInText.Controls.Add(this.cbInAdministrativeArea, 1, 17);
-            this.pnInText.Controls.Add(this.stInPostalCode, 0, 18);
-            this.pnInText.Controls.Add(this.cbInPostalCode, 1, 18);
-            this.pnInText.Controls.Add(this.stInSubNationalArea, 0, 19);
-            this.pnInText.Controls.Add(this.cbInSubNationalArea, 1, 19);
-            this.pnInText.Controls.Add(this.stInCountry, 0, 20);
-            this.pnInText.Controls.Add(this.cbInCountry, 1, 20);
-            this.pnInText.RowCount = 22;
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnInText.Name = "pnInText";
-            this.pnInText.AutoScroll = true;
-            this.pnInText.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnInText.TabIndex = 0;
+            this.pnInError.ColumnCount = 2;
+            this.pnInError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnInError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnInError.Controls.Add(this.pbInError, 0, 0);
+            this.pnInError.Controls.Add(this.stInError, 1, 0);
+            this.pnInError.RowCount = 1;
+            this.pnInError.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnInError.Name = "pnInError";
+            this.pnInError.AutoSize = true;
+            this.pnInError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.pnInError.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnInError.TabIndex = 1;
             // 
             // pbInError
             // 
@@ -1449,20 +1478,23 @@ namespace PelveNex
             this.stInError.Visible = false;
             this.stInError.TabIndex = 1;
             // 
-            // pnInError
+            // pnInButtons
             // 
-            this.pnInError.ColumnCount = 2;
-            this.pnInError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnInError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnInError.Controls.Add(this.pbInError, 0, 0);
-            this.pnInError.Controls.Add(this.stInError, 1, 0);
-            this.pnInError.RowCount = 1;
-            this.pnInError.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnInError.Name = "pnInError";
-            this.pnInError.AutoSize = true;
-            this.pnInError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.pnInError.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnInError.TabIndex = 1;
+            this.pnInButtons.ColumnCount = 4;
+            this.pnInButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnInButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnInButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnInButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnInButtons.Controls.Add(this.bnInHelp, 0, 0);
+            this.pnInButtons.Controls.Add(this.bnInPrevious, 2, 0);
+            this.pnInButtons.Controls.Add(this.bnInNext, 3, 0);
+            this.pnInButtons.RowCount = 1;
+            this.pnInButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnInButtons.Name = "pnInButtons";
+            this.pnInButtons.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnInButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnInButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnInButtons.TabIndex = 2;
             // 
             // bnInHelp
             // 
@@ -1494,652 +1526,25 @@ namespace PelveNex
             this.bnInNext.TabIndex = 2;
             this.bnInNext.Click += new System.EventHandler(this.bnInNext_Click);
             // 
-            // pnInButtons
-            // 
-            this.pnInButtons.ColumnCount = 4;
-            this.pnInButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnInButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnInButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnInButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnInButtons.Controls.Add(this.bnInHelp, 0, 0);
-            this.pnInButtons.Controls.Add(this.bnInPrevious, 2, 0);
-            this.pnInButtons.Controls.Add(this.bnInNext, 3, 0);
-            this.pnInButtons.RowCount = 1;
-            this.pnInButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnInButtons.Name = "pnInButtons";
-            this.pnInButtons.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnInButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnInButtons.Size = new System.Drawing.Size(346, 36);
-            this.pnInButtons.TabIndex = 2;
-            // 
-            // tpInput
-            // 
-            this.tpInput.Controls.Add(this.pnInText);
-            this.tpInput.Controls.Add(this.pnInError);
-            this.tpInput.Controls.Add(this.pnInButtons);
-            this.tpInput.Name = "tpInput";
-            this.tpInput.BackColor = System.Drawing.Color.White;
-            this.tpInput.Padding = new System.Windows.Forms.Padding(3);
-            this.tpInput.Text = "tpInput";
-            this.tpInput.UseVisualStyleBackColor = false;
-            this.tpInput.TabIndex = 3;
-            this.tpInput.Enter += new System.EventHandler(this.tpInput_Enter);
-            this.tpInput.Leave += new System.EventHandler(this.tpInput_Leave);
-            // 
-            // stOutOutput1
-            // 
-            this.stOutOutput1.Name = "stOutOutput1";
-            this.stOutOutput1.AutoSize = true;
-            this.stOutOutput1.Font = new System.Drawing.Font("Arial", 12F);
-            this.stOutOutput1.ForeColor = System.Drawing.Color.DarkBlue;
-            this.stOutOutput1.Text = "Output Columns";
-            this.stOutOutput1.TabIndex = 0;
-            // 
-            // stOutOutput2
-            // 
-            this.stOutOutput2.Name = "stOutOutput2";
-            this.stOutOutput2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.stOutOutput2.AutoSize = true;
-            this.stOutOutput2.MaximumSize = new System.Drawing.Size(1000, 0);
-            this.stOutOutput2.Text = "Choose the results to add as new columns to the right of the range.";
-            this.stOutOutput2.TabIndex = 1;
-            // 
-            // stOutAddressStyle1
-            // 
-            this.stOutAddressStyle1.Name = "stOutAddressStyle1";
-            this.stOutAddressStyle1.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.stOutAddressStyle1.AutoSize = true;
-            this.stOutAddressStyle1.Text = "Address style:";
-            this.stOutAddressStyle1.TabIndex = 2;
-            // 
-            // cbOutAddressStyle
-            // 
-            this.cbOutAddressStyle.Name = "cbOutAddressStyle";
-            this.cbOutAddressStyle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbOutAddressStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbOutAddressStyle.FormattingEnabled = true;
-            this.cbOutAddressStyle.TabIndex = 3;
-            this.cbOutAddressStyle.SelectedIndexChanged += new System.EventHandler(this.cbOutAddressStyle_SelectedIndexChanged);
-            // 
-            // stOutAddressStyle2
-            // 
-            this.stOutAddressStyle2.Name = "stOutAddressStyle2";
-            this.stOutAddressStyle2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
-            this.stOutAddressStyle2.AutoSize = true;
-            this.stOutAddressStyle2.MaximumSize = new System.Drawing.Size(1000, 0);
-            this.stOutAddressStyle2.Text = "";
-            this.stOutAddressStyle2.TabIndex = 4;
-            // 
-            // cbOutOrganization
-            // 
-            this.cbOutOrganization.Name = "cbOutOrganization";
-            this.cbOutOrganization.AutoSize = true;
-            this.cbOutOrganization.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutOrganization.Text = "Organization";
-            this.cbOutOrganization.UseVisualStyleBackColor = true;
-            this.cbOutOrganization.TabIndex = 5;
-            this.cbOutOrganization.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // stOutOrganization
-            // 
-            this.stOutOrganization.Name = "stOutOrganization";
-            this.stOutOrganization.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.stOutOrganization.AutoSize = true;
-            this.stOutOrganization.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.stOutOrganization.Text = "Organization";
-            this.stOutOrganization.TabIndex = 6;
-            // 
-            // stOutXOrganization
-            // 
-            this.stOutXOrganization.Name = "stOutXOrganization";
-            this.stOutXOrganization.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.stOutXOrganization.AutoSize = true;
-            this.stOutXOrganization.Text = "({0} of {1})";
-            this.stOutXOrganization.TabIndex = 7;
-            // 
-            // cbOutFormattedAddress
-            // 
-            this.cbOutFormattedAddress.Name = "cbOutFormattedAddress";
-            this.cbOutFormattedAddress.AutoSize = true;
-            this.cbOutFormattedAddress.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutFormattedAddress.Text = "Formatted address";
-            this.cbOutFormattedAddress.UseVisualStyleBackColor = true;
-            this.cbOutFormattedAddress.TabIndex = 8;
-            this.cbOutFormattedAddress.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // stOutFormattedAddress
-            // 
-            this.stOutFormattedAddress.Name = "stOutFormattedAddress";
-            this.stOutFormattedAddress.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.stOutFormattedAddress.AutoSize = true;
-            this.stOutFormattedAddress.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.stOutFormattedAddress.Text = "Formatted Address";
-            this.stOutFormattedAddress.TabIndex = 9;
-            // 
-            // stOutXFormattedAddress
-            // 
-            this.stOutXFormattedAddress.Name = "stOutXFormattedAddress";
-            this.stOutXFormattedAddress.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.stOutXFormattedAddress.AutoSize = true;
-            this.stOutXFormattedAddress.Text = "({0} of {1})";
-            this.stOutXFormattedAddress.TabIndex = 10;
-            // 
-            // cbOutAddress1
-            // 
-            this.cbOutAddress1.Name = "cbOutAddress1";
-            this.cbOutAddress1.AutoSize = true;
-            this.cbOutAddress1.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddress1.Text = "Address line 1";
-            this.cbOutAddress1.UseVisualStyleBackColor = true;
-            this.cbOutAddress1.TabIndex = 11;
-            this.cbOutAddress1.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutAddress2
-            // 
-            this.cbOutAddress2.Name = "cbOutAddress2";
-            this.cbOutAddress2.AutoSize = true;
-            this.cbOutAddress2.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddress2.Text = "Address line 2";
-            this.cbOutAddress2.UseVisualStyleBackColor = true;
-            this.cbOutAddress2.TabIndex = 12;
-            this.cbOutAddress2.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutAddress3
-            // 
-            this.cbOutAddress3.Name = "cbOutAddress3";
-            this.cbOutAddress3.AutoSize = true;
-            this.cbOutAddress3.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddress3.Text = "Address line 3";
-            this.cbOutAddress3.UseVisualStyleBackColor = true;
-            this.cbOutAddress3.TabIndex = 13;
-            this.cbOutAddress3.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutAddress4
-            // 
-            this.cbOutAddress4.Name = "cbOutAddress4";
-            this.cbOutAddress4.AutoSize = true;
-            this.cbOutAddress4.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddress4.Text = "Address line 4";
-            this.cbOutAddress4.UseVisualStyleBackColor = true;
-            this.cbOutAddress4.TabIndex = 14;
-            this.cbOutAddress4.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutAddress5
-            // 
-            this.cbOutAddress5.Name = "cbOutAddress5";
-            this.cbOutAddress5.AutoSize = true;
-            this.cbOutAddress5.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddress5.Text = "Address line 5";
-            this.cbOutAddress5.UseVisualStyleBackColor = true;
-            this.cbOutAddress5.TabIndex = 15;
-            this.cbOutAddress5.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutAddress6
-            // 
-            this.cbOutAddress6.Name = "cbOutAddress6";
-            this.cbOutAddress6.AutoSize = true;
-            this.cbOutAddress6.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddress6.Text = "Address line 6";
-            this.cbOutAddress6.UseVisualStyleBackColor = true;
-            this.cbOutAddress6.TabIndex = 16;
-            this.cbOutAddress6.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutAddress7
-            // 
-            this.cbOutAddress7.Name = "cbOutAddress7";
-            this.cbOutAddress7.AutoSize = true;
-            this.cbOutAddress7.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddress7.Text = "Address line 7";
-            this.cbOutAddress7.UseVisualStyleBackColor = true;
-            this.cbOutAddress7.TabIndex = 17;
-            this.cbOutAddress7.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutAddress8
-            // 
-            this.cbOutAddress8.Name = "cbOutAddress8";
-            this.cbOutAddress8.AutoSize = true;
-            this.cbOutAddress8.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddress8.Text = "Address line 8";
-            this.cbOutAddress8.UseVisualStyleBackColor = true;
-            this.cbOutAddress8.TabIndex = 18;
-            this.cbOutAddress8.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // stOutAddress
-            // 
-            this.stOutAddress.Name = "stOutAddress";
-            this.stOutAddress.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.stOutAddress.AutoSize = true;
-            this.stOutAddress.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.stOutAddress.Text = "Address Lines";
-            this.stOutAddress.TabIndex = 19;
-            // 
-            // stOutXAddress
-            // 
-            this.stOutXAddress.Name = "stOutXAddress";
-            this.stOutXAddress.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.stOutXAddress.AutoSize = true;
-            this.stOutXAddress.Text = "({0} of {1})";
-            this.stOutXAddress.TabIndex = 20;
-            // 
-            // cbOutDoubleDependentLocality
-            // 
-            this.cbOutDoubleDependentLocality.Name = "cbOutDoubleDependentLocality";
-            this.cbOutDoubleDependentLocality.AutoSize = true;
-            this.cbOutDoubleDependentLocality.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutDoubleDependentLocality.Text = "Double dependent locality";
-            this.cbOutDoubleDependentLocality.UseVisualStyleBackColor = true;
-            this.cbOutDoubleDependentLocality.TabIndex = 21;
-            this.cbOutDoubleDependentLocality.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutDependentLocality
-            // 
-            this.cbOutDependentLocality.Name = "cbOutDependentLocality";
-            this.cbOutDependentLocality.AutoSize = true;
-            this.cbOutDependentLocality.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutDependentLocality.Text = "Dependent locality";
-            this.cbOutDependentLocality.UseVisualStyleBackColor = true;
-            this.cbOutDependentLocality.TabIndex = 22;
-            this.cbOutDependentLocality.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutLocality
-            // 
-            this.cbOutLocality.Name = "cbOutLocality";
-            this.cbOutLocality.AutoSize = true;
-            this.cbOutLocality.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutLocality.Text = "Locality";
-            this.cbOutLocality.UseVisualStyleBackColor = true;
-            this.cbOutLocality.TabIndex = 23;
-            this.cbOutLocality.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutSubAdministrativeArea
-            // 
-            this.cbOutSubAdministrativeArea.Name = "cbOutSubAdministrativeArea";
-            this.cbOutSubAdministrativeArea.AutoSize = true;
-            this.cbOutSubAdministrativeArea.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutSubAdministrativeArea.Text = "Sub administrative area";
-            this.cbOutSubAdministrativeArea.UseVisualStyleBackColor = true;
-            this.cbOutSubAdministrativeArea.TabIndex = 24;
-            this.cbOutSubAdministrativeArea.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutAdministrativeArea
-            // 
-            this.cbOutAdministrativeArea.Name = "cbOutAdministrativeArea";
-            this.cbOutAdministrativeArea.AutoSize = true;
-            this.cbOutAdministrativeArea.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAdministrativeArea.Text = "Administrative area";
-            this.cbOutAdministrativeArea.UseVisualStyleBackColor = true;
-            this.cbOutAdministrativeArea.TabIndex = 25;
-            this.cbOutAdministrativeArea.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutPostalCode
-            // 
-            this.cbOutPostalCode.Name = "cbOutPostalCode";
-            this.cbOutPostalCode.AutoSize = true;
-            this.cbOutPostalCode.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutPostalCode.Text = "Postal code";
-            this.cbOutPostalCode.UseVisualStyleBackColor = true;
-            this.cbOutPostalCode.TabIndex = 26;
-            this.cbOutPostalCode.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutSubNationalArea
-            // 
-            this.cbOutSubNationalArea.Name = "cbOutSubNationalArea";
-            this.cbOutSubNationalArea.AutoSize = true;
-            this.cbOutSubNationalArea.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutSubNationalArea.Text = "Sub national area";
-            this.cbOutSubNationalArea.UseVisualStyleBackColor = true;
-            this.cbOutSubNationalArea.TabIndex = 27;
-            this.cbOutSubNationalArea.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // stOutRegionLevels
-            // 
-            this.stOutRegionLevels.Name = "stOutRegionLevels";
-            this.stOutRegionLevels.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.stOutRegionLevels.AutoSize = true;
-            this.stOutRegionLevels.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.stOutRegionLevels.Text = "Region Levels";
-            this.stOutRegionLevels.TabIndex = 28;
-            // 
-            // stOutXRegionLevels
-            // 
-            this.stOutXRegionLevels.Name = "stOutXRegionLevels";
-            this.stOutXRegionLevels.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.stOutXRegionLevels.AutoSize = true;
-            this.stOutXRegionLevels.Text = "({0} of {1})";
-            this.stOutXRegionLevels.TabIndex = 29;
-            // 
-            // cbOutCountry
-            // 
-            this.cbOutCountry.Name = "cbOutCountry";
-            this.cbOutCountry.AutoSize = true;
-            this.cbOutCountry.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutCountry.Text = "Country name";
-            this.cbOutCountry.UseVisualStyleBackColor = true;
-            this.cbOutCountry.TabIndex = 30;
-            this.cbOutCountry.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutCountryCode
-            // 
-            this.cbOutCountryCode.Name = "cbOutCountryCode";
-            this.cbOutCountryCode.AutoSize = true;
-            this.cbOutCountryCode.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutCountryCode.Text = "Country code";
-            this.cbOutCountryCode.UseVisualStyleBackColor = true;
-            this.cbOutCountryCode.TabIndex = 31;
-            this.cbOutCountryCode.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // stOutCountryFormat
-            // 
-            this.stOutCountryFormat.Name = "stOutCountryFormat";
-            this.stOutCountryFormat.AutoSize = true;
-            this.stOutCountryFormat.Margin = new System.Windows.Forms.Padding(38, 3, 3, 0);
-            this.stOutCountryFormat.Text = "Country code format:";
-            this.stOutCountryFormat.TabIndex = 32;
-            // 
-            // cbOutCountryFormat
-            // 
-            this.cbOutCountryFormat.Name = "cbOutCountryFormat";
-            this.cbOutCountryFormat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbOutCountryFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbOutCountryFormat.FormattingEnabled = true;
-            this.cbOutCountryFormat.Margin = new System.Windows.Forms.Padding(38, 3, 3, 3);
-            this.cbOutCountryFormat.TabIndex = 33;
-            // 
-            // stOutCountry
-            // 
-            this.stOutCountry.Name = "stOutCountry";
-            this.stOutCountry.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.stOutCountry.AutoSize = true;
-            this.stOutCountry.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.stOutCountry.Text = "Country";
-            this.stOutCountry.TabIndex = 34;
-            // 
-            // stOutXCountry
-            // 
-            this.stOutXCountry.Name = "stOutXCountry";
-            this.stOutXCountry.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.stOutXCountry.AutoSize = true;
-            this.stOutXCountry.Text = "({0} of {1})";
-            this.stOutXCountry.TabIndex = 35;
-            // 
-            // cbOutAddressType
-            // 
-            this.cbOutAddressType.Name = "cbOutAddressType";
-            this.cbOutAddressType.AutoSize = true;
-            this.cbOutAddressType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddressType.Text = "Address type";
-            this.cbOutAddressType.UseVisualStyleBackColor = true;
-            this.cbOutAddressType.TabIndex = 36;
-            this.cbOutAddressType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutAddressKey
-            // 
-            this.cbOutAddressKey.Name = "cbOutAddressKey";
-            this.cbOutAddressKey.AutoSize = true;
-            this.cbOutAddressKey.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutAddressKey.Text = "Address key";
-            this.cbOutAddressKey.UseVisualStyleBackColor = true;
-            this.cbOutAddressKey.TabIndex = 37;
-            this.cbOutAddressKey.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutThoroughfare
-            // 
-            this.cbOutThoroughfare.Name = "cbOutThoroughfare";
-            this.cbOutThoroughfare.AutoSize = true;
-            this.cbOutThoroughfare.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutThoroughfare.Text = "Thoroughfare";
-            this.cbOutThoroughfare.UseVisualStyleBackColor = true;
-            this.cbOutThoroughfare.TabIndex = 38;
-            this.cbOutThoroughfare.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutThoroughfarePreDirection
-            // 
-            this.cbOutThoroughfarePreDirection.Name = "cbOutThoroughfarePreDirection";
-            this.cbOutThoroughfarePreDirection.AutoSize = true;
-            this.cbOutThoroughfarePreDirection.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutThoroughfarePreDirection.Text = "Thoroughfare pre-direction";
-            this.cbOutThoroughfarePreDirection.UseVisualStyleBackColor = true;
-            this.cbOutThoroughfarePreDirection.TabIndex = 39;
-            this.cbOutThoroughfarePreDirection.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutThoroughfareLeadingType
-            // 
-            this.cbOutThoroughfareLeadingType.Name = "cbOutThoroughfareLeadingType";
-            this.cbOutThoroughfareLeadingType.AutoSize = true;
-            this.cbOutThoroughfareLeadingType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutThoroughfareLeadingType.Text = "Thoroughfare leading type";
-            this.cbOutThoroughfareLeadingType.UseVisualStyleBackColor = true;
-            this.cbOutThoroughfareLeadingType.TabIndex = 40;
-            this.cbOutThoroughfareLeadingType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutThoroughfareName
-            // 
-            this.cbOutThoroughfareName.Name = "cbOutThoroughfareName";
-            this.cbOutThoroughfareName.AutoSize = true;
-            this.cbOutThoroughfareName.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutThoroughfareName.Text = "Thoroughfare name";
-            this.cbOutThoroughfareName.UseVisualStyleBackColor = true;
-            this.cbOutThoroughfareName.TabIndex = 41;
-            this.cbOutThoroughfareName.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutThoroughfareTrailingType
-            // 
-            this.cbOutThoroughfareTrailingType.Name = "cbOutThoroughfareTrailingType";
-            this.cbOutThoroughfareTrailingType.AutoSize = true;
-            this.cbOutThoroughfareTrailingType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutThoroughfareTrailingType.Text = "Thoroughfare trailing type";
-            this.cbOutThoroughfareTrailingType.UseVisualStyleBackColor = true;
-            this.cbOutThoroughfareTrailingType.TabIndex = 42;
-            this.cbOutThoroughfareTrailingType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutThoroughfarePostDirection
-            // 
-            this.cbOutThoroughfarePostDirection.Name = "cbOutThoroughfarePostDirection";
-            this.cbOutThoroughfarePostDirection.AutoSize = true;
-            this.cbOutThoroughfarePostDirection.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutThoroughfarePostDirection.Text = "Thoroughfare post-direction";
-            this.cbOutThoroughfarePostDirection.UseVisualStyleBackColor = true;
-            this.cbOutThoroughfarePostDirection.TabIndex = 43;
-            this.cbOutThoroughfarePostDirection.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutDependentThoroughfare
-            // 
-            this.cbOutDependentThoroughfare.Name = "cbOutDependentThoroughfare";
-            this.cbOutDependentThoroughfare.AutoSize = true;
-            this.cbOutDependentThoroughfare.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutDependentThoroughfare.Text = "Dependent thoroughfare";
-            this.cbOutDependentThoroughfare.UseVisualStyleBackColor = true;
-            this.cbOutDependentThoroughfare.TabIndex = 44;
-            this.cbOutDependentThoroughfare.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutDependentThoroughfarePreDirection
-            // 
-            this.cbOutDependentThoroughfarePreDirection.Name = "cbOutDependentThoroughfarePreDirection";
-            this.cbOutDependentThoroughfarePreDirection.AutoSize = true;
-            this.cbOutDependentThoroughfarePreDirection.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutDependentThoroughfarePreDirection.Text = "Dep. thoroughfare pre-direction";
-            this.cbOutDependentThoroughfarePreDirection.UseVisualStyleBackColor = true;
-            this.cbOutDependentThoroughfarePreDirection.TabIndex = 45;
-            this.cbOutDependentThoroughfarePreDirection.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutDependentThoroughfareLeadingType
-            // 
-            this.cbOutDependentThoroughfareLeadingType.Name = "cbOutDependentThoroughfareLeadingType";
-            this.cbOutDependentThoroughfareLeadingType.AutoSize = true;
-            this.cbOutDependentThoroughfareLeadingType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutDependentThoroughfareLeadingType.Text = "Dep. thoroughfare leading type";
-            this.cbOutDependentThoroughfareLeadingType.UseVisualStyleBackColor = true;
-            this.cbOutDependentThoroughfareLeadingType.TabIndex = 46;
-            this.cbOutDependentThoroughfareLeadingType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutDependentThoroughfareName
-            // 
-            this.cbOutDependentThoroughfareName.Name = "cbOutDependentThoroughfareName";
-            this.cbOutDependentThoroughfareName.AutoSize = true;
-            this.cbOutDependentThoroughfareName.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutDependentThoroughfareName.Text = "Dep. thoroughfare name";
-            this.cbOutDependentThoroughfareName.UseVisualStyleBackColor = true;
-            this.cbOutDependentThoroughfareName.TabIndex = 47;
-            this.cbOutDependentThoroughfareName.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutDependentThoroughfareTrailingType
-            // 
-            this.cbOutDependentThoroughfareTrailingType.Name = "cbOutDependentThoroughfareTrailingType";
-            this.cbOutDependentThoroughfareTrailingType.AutoSize = true;
-            this.cbOutDependentThoroughfareTrailingType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutDependentThoroughfareTrailingType.Text = "Dep. thoroughfare trailing type";
-            this.cbOutDependentThoroughfareTrailingType.UseVisualStyleBackColor = true;
-            this.cbOutDependentThoroughfareTrailingType.TabIndex = 48;
-            this.cbOutDependentThoroughfareTrailingType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutDependentThoroughfarePostDirection
-            // 
-            this.cbOutDependentThoroughfarePostDirection.Name = "cbOutDependentThoroughfarePostDirection";
-            this.cbOutDependentThoroughfarePostDirection.AutoSize = true;
-            this.cbOutDependentThoroughfarePostDirection.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutDependentThoroughfarePostDirection.Text = "Dep. thoroughfare post-direction";
-            this.cbOutDependentThoroughfarePostDirection.UseVisualStyleBackColor = true;
-            this.cbOutDependentThoroughfarePostDirection.TabIndex = 49;
-            this.cbOutDependentThoroughfarePostDirection.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutSubPremises
-            // 
-            this.cbOutSubPremises.Name = "cbOutSubPremises";
-            this.cbOutSubPremises.AutoSize = true;
-            this.cbOutSubPremises.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutSubPremises.Text = "Sub premises";
-            this.cbOutSubPremises.UseVisualStyleBackColor = true;
-            this.cbOutSubPremises.TabIndex = 50;
-            this.cbOutSubPremises.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutBuilding
-            // 
-            this.cbOutBuilding.Name = "cbOutBuilding";
-            this.cbOutBuilding.AutoSize = true;
-            this.cbOutBuilding.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutBuilding.Text = "Building";
-            this.cbOutBuilding.UseVisualStyleBackColor = true;
-            this.cbOutBuilding.TabIndex = 51;
-            this.cbOutBuilding.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutPremisesType
-            // 
-            this.cbOutPremisesType.Name = "cbOutPremisesType";
-            this.cbOutPremisesType.AutoSize = true;
-            this.cbOutPremisesType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutPremisesType.Text = "Premises type";
-            this.cbOutPremisesType.UseVisualStyleBackColor = true;
-            this.cbOutPremisesType.TabIndex = 52;
-            this.cbOutPremisesType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutPremisesNumber
-            // 
-            this.cbOutPremisesNumber.Name = "cbOutPremisesNumber";
-            this.cbOutPremisesNumber.AutoSize = true;
-            this.cbOutPremisesNumber.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutPremisesNumber.Text = "Premises number";
-            this.cbOutPremisesNumber.UseVisualStyleBackColor = true;
-            this.cbOutPremisesNumber.TabIndex = 53;
-            this.cbOutPremisesNumber.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutSubPremisesType
-            // 
-            this.cbOutSubPremisesType.Name = "cbOutSubPremisesType";
-            this.cbOutSubPremisesType.AutoSize = true;
-            this.cbOutSubPremisesType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutSubPremisesType.Text = "Sub premises type";
-            this.cbOutSubPremisesType.UseVisualStyleBackColor = true;
-            this.cbOutSubPremisesType.TabIndex = 54;
-            this.cbOutSubPremisesType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutSubPremisesNumber
-            // 
-            this.cbOutSubPremisesNumber.Name = "cbOutSubPremisesNumber";
-            this.cbOutSubPremisesNumber.AutoSize = true;
-            this.cbOutSubPremisesNumber.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutSubPremisesNumber.Text = "Sub premises number";
-            this.cbOutSubPremisesNumber.UseVisualStyleBackColor = true;
-            this.cbOutSubPremisesNumber.TabIndex = 55;
-            this.cbOutSubPremisesNumber.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // cbOutPostBox
-            // 
-            this.cbOutPostBox.Name = "cbOutPostBox";
-            this.cbOutPostBox.AutoSize = true;
-            this.cbOutPostBox.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutPostBox.Text = "Post box";
-            this.cbOutPostBox.UseVisualStyleBackColor = true;
-            this.cbOutPostBox.TabIndex = 56;
-            this.cbOutPostBox.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
-            // 
-            // stOutParsedAddress
-            // 
-            this.stOutParsedAddress.Name = "stOutParsedAddress";
-            this.stOutParsedAddress.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.stOutParsedAddress.AutoSize = true;
-            this.stOutParsedAddress.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.stOutParsedAddress.Text = "Parsed Address";
-            this.stOutParsedAddress.TabIndex = 57;
-            // 
-            // stOutXParsedAddress
-            // 
-            this.stOutXParsedAddress.Name = "stOutXParsedAddress";
-            this.stOutXParsedAddress.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.stOutXParsedAddress.AutoSize = true;
-            this.stOutXParsedAddress.Text = "({0} of {1})";
-            this.stOutXParsedAddress.TabIndex = 58;
-            // 
-            // cbOutGeoLocation
-            // 
-            this.cbOutGeoLocation.Name = "cbOutGeoLocation";
-            this.cbOutGeoLocation.AutoSize = true;
-            this.cbOutGeoLocation.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
-            this.cbOutGeoLocation.Text = "Latitude and longitude";
-            this.cbOutGeoLocation.UseVisualStyleBackColor = true;
-            this.cbOutGeoLocation.TabIndex = 59;
-            this.cbOutGeoLocation.CheckedChanged += new System.EventHandler(this.cbOutGeoLocation_CheckedChanged);
-            // 
-            // cbOutGeoLink
-            // 
-            this.cbOutGeoLink.Name = "cbOutGeoLink";
-            this.cbOutGeoLink.AutoSize = true;
-            this.cbOutGeoLink.Margin = new System.Windows.Forms.Padding(38, 3, 3, 3);
-            this.cbOutGeoLink.Text = "Map link";
-            this.cbOutGeoLink.UseVisualStyleBackColor = true;
-            this.cbOutGeoLink.TabIndex = 60;
-            this.cbOutGeoLink.CheckedChanged += new System.EventHandler(this.cbOutGeoLink_CheckedChanged);
-            // 
-            // cbOutGeoLinkType
-            // 
-            this.cbOutGeoLinkType.Name = "cbOutGeoLinkType";
-            this.cbOutGeoLinkType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
-            this.cbOutGeoLinkType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbOutGeoLinkType.FormattingEnabled = true;
-            this.cbOutGeoLinkType.Margin = new System.Windows.Forms.Padding(56, 3, 3, 3);
-            this.cbOutGeoLinkType.TabIndex = 61;
-            // 
-            // stOutGeoLocation
-            // 
-            this.stOutGeoLocation.Name = "stOutGeoLocation";
-            this.stOutGeoLocation.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.stOutGeoLocation.AutoSize = true;
-            this.stOutGeoLocation.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.stOutGeoLocation.Text = "Geographic Location";
-            this.stOutGeoLocation.TabIndex = 62;
-            // 
-            // stOutXGeoLocation
-            // 
-            this.stOutXGeoLocation.Name = "stOutXGeoLocation";
-            this.stOutXGeoLocation.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.stOutXGeoLocation.AutoSize = true;
-            this.stOutXGeoLocation.Text = "({0} of {1})";
-            this.stOutXGeoLocation.TabIndex = 63;
+            // tpOutput
+            // 
+            this.tpOutput.Controls.Add(this.pnOutText);
+            this.tpOutput.Controls.Add(this.pnOutError);
+            this.tpOutput.Controls.Add(this.pnOutButtons);
+            this.tpOutput.Name = "tpOutput";
+            this.tpOutput.BackColor = System.Drawing.Color.White;
+            this.tpOutput.Padding = new System.Windows.Forms.Padding(3);
+            this.tpOutput.Text = "tpOutput";
+            this.tpOutput.UseVisualStyleBackColor = false;
+            this.tpOutput.TabIndex = 4;
+            this.tpOutput.Enter += new System.EventHandler(this.tpOutput_Enter);
+            this.tpOutput.Leave += new System.EventHandler(this.tpOutput_Leave);
             // 
             // pnOutText
             // 
             this.pnOutText.ColumnCount = 2;
             this.pnOutText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOutText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOutText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 170F));
             this.pnOutText.Controls.Add(this.stOutOutput1, 0, 0);
             this.pnOutText.SetColumnSpan(this.stOutOutput1, 2);
             this.pnOutText.Controls.Add(this.stOutOutput2, 0, 1);
@@ -2318,6 +1723,630 @@ namespace PelveNex
             this.pnOutText.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnOutText.TabIndex = 0;
             // 
+            // stOutOutput1
+            // 
+            this.stOutOutput1.Name = "stOutOutput1";
+            this.stOutOutput1.AutoSize = true;
+            this.stOutOutput1.Font = new System.Drawing.Font("Arial", 12F);
+            this.stOutOutput1.ForeColor = System.Drawing.Color.DarkBlue;
+            this.stOutOutput1.Text = "Output Columns";
+            this.stOutOutput1.TabIndex = 0;
+            // 
+            // stOutOutput2
+            // 
+            this.stOutOutput2.Name = "stOutOutput2";
+            this.stOutOutput2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.stOutOutput2.AutoSize = true;
+            this.stOutOutput2.MaximumSize = new System.Drawing.Size(1000, 0);
+            this.stOutOutput2.Text = "Choose the results to add as new columns to the right of the range.";
+            this.stOutOutput2.TabIndex = 1;
+            // 
+            // stOutAddressStyle1
+            // 
+            this.stOutAddressStyle1.Name = "stOutAddressStyle1";
+            this.stOutAddressStyle1.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.stOutAddressStyle1.AutoSize = true;
+            this.stOutAddressStyle1.Text = "Address style:";
+            this.stOutAddressStyle1.TabIndex = 2;
+            // 
+            // cbOutAddressStyle
+            // 
+            this.cbOutAddressStyle.Name = "cbOutAddressStyle";
+            this.cbOutAddressStyle.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.cbOutAddressStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOutAddressStyle.FormattingEnabled = true;
+            this.cbOutAddressStyle.TabIndex = 3;
+            this.cbOutAddressStyle.SelectedIndexChanged += new System.EventHandler(this.cbOutAddressStyle_SelectedIndexChanged);
+            // 
+            // stOutAddressStyle2
+            // 
+            this.stOutAddressStyle2.Name = "stOutAddressStyle2";
+            this.stOutAddressStyle2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.stOutAddressStyle2.AutoSize = true;
+            this.stOutAddressStyle2.MaximumSize = new System.Drawing.Size(1000, 0);
+            this.stOutAddressStyle2.Text = "";
+            this.stOutAddressStyle2.TabIndex = 4;
+            // 
+            // stOutOrganization
+            // 
+            this.stOutOrganization.Name = "stOutOrganization";
+            this.stOutOrganization.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.stOutOrganization.AutoSize = true;
+            this.stOutOrganization.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.stOutOrganization.Text = "Organization";
+            this.stOutOrganization.TabIndex = 5;
+            // 
+            // stOutXOrganization
+            // 
+            this.stOutXOrganization.Name = "stOutXOrganization";
+            this.stOutXOrganization.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.stOutXOrganization.AutoSize = true;
+            this.stOutXOrganization.Text = "({0} of {1})";
+            this.stOutXOrganization.TabIndex = 6;
+            // 
+            // cbOutOrganization
+            // 
+            this.cbOutOrganization.Name = "cbOutOrganization";
+            this.cbOutOrganization.AutoSize = true;
+            this.cbOutOrganization.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutOrganization.Text = "Organization";
+            this.cbOutOrganization.UseVisualStyleBackColor = true;
+            this.cbOutOrganization.TabIndex = 7;
+            this.cbOutOrganization.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // stOutFormattedAddress
+            // 
+            this.stOutFormattedAddress.Name = "stOutFormattedAddress";
+            this.stOutFormattedAddress.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.stOutFormattedAddress.AutoSize = true;
+            this.stOutFormattedAddress.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.stOutFormattedAddress.Text = "Formatted Address";
+            this.stOutFormattedAddress.TabIndex = 8;
+            // 
+            // stOutXFormattedAddress
+            // 
+            this.stOutXFormattedAddress.Name = "stOutXFormattedAddress";
+            this.stOutXFormattedAddress.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.stOutXFormattedAddress.AutoSize = true;
+            this.stOutXFormattedAddress.Text = "({0} of {1})";
+            this.stOutXFormattedAddress.TabIndex = 9;
+            // 
+            // cbOutFormattedAddress
+            // 
+            this.cbOutFormattedAddress.Name = "cbOutFormattedAddress";
+            this.cbOutFormattedAddress.AutoSize = true;
+            this.cbOutFormattedAddress.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutFormattedAddress.Text = "Formatted address";
+            this.cbOutFormattedAddress.UseVisualStyleBackColor = true;
+            this.cbOutFormattedAddress.TabIndex = 10;
+            this.cbOutFormattedAddress.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // stOutAddress
+            // 
+            this.stOutAddress.Name = "stOutAddress";
+            this.stOutAddress.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.stOutAddress.AutoSize = true;
+            this.stOutAddress.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.stOutAddress.Text = "Address Lines";
+            this.stOutAddress.TabIndex = 11;
+            // 
+            // stOutXAddress
+            // 
+            this.stOutXAddress.Name = "stOutXAddress";
+            this.stOutXAddress.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.stOutXAddress.AutoSize = true;
+            this.stOutXAddress.Text = "({0} of {1})";
+            this.stOutXAddress.TabIndex = 12;
+            // 
+            // cbOutAddress1
+            // 
+            this.cbOutAddress1.Name = "cbOutAddress1";
+            this.cbOutAddress1.AutoSize = true;
+            this.cbOutAddress1.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddress1.Text = "Address line 1";
+            this.cbOutAddress1.UseVisualStyleBackColor = true;
+            this.cbOutAddress1.TabIndex = 13;
+            this.cbOutAddress1.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutAddress2
+            // 
+            this.cbOutAddress2.Name = "cbOutAddress2";
+            this.cbOutAddress2.AutoSize = true;
+            this.cbOutAddress2.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddress2.Text = "Address line 2";
+            this.cbOutAddress2.UseVisualStyleBackColor = true;
+            this.cbOutAddress2.TabIndex = 14;
+            this.cbOutAddress2.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutAddress3
+            // 
+            this.cbOutAddress3.Name = "cbOutAddress3";
+            this.cbOutAddress3.AutoSize = true;
+            this.cbOutAddress3.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddress3.Text = "Address line 3";
+            this.cbOutAddress3.UseVisualStyleBackColor = true;
+            this.cbOutAddress3.TabIndex = 15;
+            this.cbOutAddress3.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutAddress4
+            // 
+            this.cbOutAddress4.Name = "cbOutAddress4";
+            this.cbOutAddress4.AutoSize = true;
+            this.cbOutAddress4.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddress4.Text = "Address line 4";
+            this.cbOutAddress4.UseVisualStyleBackColor = true;
+            this.cbOutAddress4.TabIndex = 16;
+            this.cbOutAddress4.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutAddress5
+            // 
+            this.cbOutAddress5.Name = "cbOutAddress5";
+            this.cbOutAddress5.AutoSize = true;
+            this.cbOutAddress5.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddress5.Text = "Address line 5";
+            this.cbOutAddress5.UseVisualStyleBackColor = true;
+            this.cbOutAddress5.TabIndex = 17;
+            this.cbOutAddress5.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutAddress6
+            // 
+            this.cbOutAddress6.Name = "cbOutAddress6";
+            this.cbOutAddress6.AutoSize = true;
+            this.cbOutAddress6.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddress6.Text = "Address line 6";
+            this.cbOutAddress6.UseVisualStyleBackColor = true;
+            this.cbOutAddress6.TabIndex = 18;
+            this.cbOutAddress6.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutAddress7
+            // 
+            this.cbOutAddress7.Name = "cbOutAddress7";
+            this.cbOutAddress7.AutoSize = true;
+            this.cbOutAddress7.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddress7.Text = "Address line 7";
+            this.cbOutAddress7.UseVisualStyleBackColor = true;
+            this.cbOutAddress7.TabIndex = 19;
+            this.cbOutAddress7.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutAddress8
+            // 
+            this.cbOutAddress8.Name = "cbOutAddress8";
+            this.cbOutAddress8.AutoSize = true;
+            this.cbOutAddress8.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddress8.Text = "Address line 8";
+            this.cbOutAddress8.UseVisualStyleBackColor = true;
+            this.cbOutAddress8.TabIndex = 20;
+            this.cbOutAddress8.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // stOutRegionLevels
+            // 
+            this.stOutRegionLevels.Name = "stOutRegionLevels";
+            this.stOutRegionLevels.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.stOutRegionLevels.AutoSize = true;
+            this.stOutRegionLevels.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.stOutRegionLevels.Text = "Region Levels";
+            this.stOutRegionLevels.TabIndex = 21;
+            // 
+            // stOutXRegionLevels
+            // 
+            this.stOutXRegionLevels.Name = "stOutXRegionLevels";
+            this.stOutXRegionLevels.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.stOutXRegionLevels.AutoSize = true;
+            this.stOutXRegionLevels.Text = "({0} of {1})";
+            this.stOutXRegionLevels.TabIndex = 22;
+            // 
+            // cbOutDoubleDependentLocality
+            // 
+            this.cbOutDoubleDependentLocality.Name = "cbOutDoubleDependentLocality";
+            this.cbOutDoubleDependentLocality.AutoSize = true;
+            this.cbOutDoubleDependentLocality.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutDoubleDependentLocality.Text = "Double dependent locality";
+            this.cbOutDoubleDependentLocality.UseVisualStyleBackColor = true;
+            this.cbOutDoubleDependentLocality.TabIndex = 23;
+            this.cbOutDoubleDependentLocality.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutDependentLocality
+            // 
+            this.cbOutDependentLocality.Name = "cbOutDependentLocality";
+            this.cbOutDependentLocality.AutoSize = true;
+            this.cbOutDependentLocality.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutDependentLocality.Text = "Dependent locality";
+            this.cbOutDependentLocality.UseVisualStyleBackColor = true;
+            this.cbOutDependentLocality.TabIndex = 24;
+            this.cbOutDependentLocality.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutLocality
+            // 
+            this.cbOutLocality.Name = "cbOutLocality";
+            this.cbOutLocality.AutoSize = true;
+            this.cbOutLocality.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutLocality.Text = "Locality";
+            this.cbOutLocality.UseVisualStyleBackColor = true;
+            this.cbOutLocality.TabIndex = 25;
+            this.cbOutLocality.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutSubAdministrativeArea
+            // 
+            this.cbOutSubAdministrativeArea.Name = "cbOutSubAdministrativeArea";
+            this.cbOutSubAdministrativeArea.AutoSize = true;
+            this.cbOutSubAdministrativeArea.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutSubAdministrativeArea.Text = "Sub administrative area";
+            this.cbOutSubAdministrativeArea.UseVisualStyleBackColor = true;
+            this.cbOutSubAdministrativeArea.TabIndex = 26;
+            this.cbOutSubAdministrativeArea.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutAdministrativeArea
+            // 
+            this.cbOutAdministrativeArea.Name = "cbOutAdministrativeArea";
+            this.cbOutAdministrativeArea.AutoSize = true;
+            this.cbOutAdministrativeArea.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAdministrativeArea.Text = "Administrative area";
+            this.cbOutAdministrativeArea.UseVisualStyleBackColor = true;
+            this.cbOutAdministrativeArea.TabIndex = 27;
+            this.cbOutAdministrativeArea.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutPostalCode
+            // 
+            this.cbOutPostalCode.Name = "cbOutPostalCode";
+            this.cbOutPostalCode.AutoSize = true;
+            this.cbOutPostalCode.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutPostalCode.Text = "Postal code";
+            this.cbOutPostalCode.UseVisualStyleBackColor = true;
+            this.cbOutPostalCode.TabIndex = 28;
+            this.cbOutPostalCode.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutSubNationalArea
+            // 
+            this.cbOutSubNationalArea.Name = "cbOutSubNationalArea";
+            this.cbOutSubNationalArea.AutoSize = true;
+            this.cbOutSubNationalArea.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutSubNationalArea.Text = "Sub national area";
+            this.cbOutSubNationalArea.UseVisualStyleBackColor = true;
+            this.cbOutSubNationalArea.TabIndex = 29;
+            this.cbOutSubNationalArea.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // stOutCountry
+            // 
+            this.stOutCountry.Name = "stOutCountry";
+            this.stOutCountry.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.stOutCountry.AutoSize = true;
+            this.stOutCountry.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.stOutCountry.Text = "Country";
+            this.stOutCountry.TabIndex = 30;
+            // 
+            // stOutXCountry
+            // 
+            this.stOutXCountry.Name = "stOutXCountry";
+            this.stOutXCountry.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.stOutXCountry.AutoSize = true;
+            this.stOutXCountry.Text = "({0} of {1})";
+            this.stOutXCountry.TabIndex = 31;
+            // 
+            // cbOutCountry
+            // 
+            this.cbOutCountry.Name = "cbOutCountry";
+            this.cbOutCountry.AutoSize = true;
+            this.cbOutCountry.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutCountry.Text = "Country name";
+            this.cbOutCountry.UseVisualStyleBackColor = true;
+            this.cbOutCountry.TabIndex = 32;
+            this.cbOutCountry.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutCountryCode
+            // 
+            this.cbOutCountryCode.Name = "cbOutCountryCode";
+            this.cbOutCountryCode.AutoSize = true;
+            this.cbOutCountryCode.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutCountryCode.Text = "Country code";
+            this.cbOutCountryCode.UseVisualStyleBackColor = true;
+            this.cbOutCountryCode.TabIndex = 33;
+            this.cbOutCountryCode.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // stOutCountryFormat
+            // 
+            this.stOutCountryFormat.Name = "stOutCountryFormat";
+            this.stOutCountryFormat.AutoSize = true;
+            this.stOutCountryFormat.Margin = new System.Windows.Forms.Padding(38, 3, 3, 0);
+            this.stOutCountryFormat.Text = "Country code format:";
+            this.stOutCountryFormat.TabIndex = 34;
+            // 
+            // cbOutCountryFormat
+            // 
+            this.cbOutCountryFormat.Name = "cbOutCountryFormat";
+            this.cbOutCountryFormat.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.cbOutCountryFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOutCountryFormat.FormattingEnabled = true;
+            this.cbOutCountryFormat.Margin = new System.Windows.Forms.Padding(38, 3, 3, 3);
+            this.cbOutCountryFormat.TabIndex = 35;
+            // 
+            // stOutParsedAddress
+            // 
+            this.stOutParsedAddress.Name = "stOutParsedAddress";
+            this.stOutParsedAddress.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.stOutParsedAddress.AutoSize = true;
+            this.stOutParsedAddress.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.stOutParsedAddress.Text = "Parsed Address";
+            this.stOutParsedAddress.TabIndex = 36;
+            // 
+            // stOutXParsedAddress
+            // 
+            this.stOutXParsedAddress.Name = "stOutXParsedAddress";
+            this.stOutXParsedAddress.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.stOutXParsedAddress.AutoSize = true;
+            this.stOutXParsedAddress.Text = "({0} of {1})";
+            this.stOutXParsedAddress.TabIndex = 37;
+            // 
+            // cbOutAddressType
+            // 
+            this.cbOutAddressType.Name = "cbOutAddressType";
+            this.cbOutAddressType.AutoSize = true;
+            this.cbOutAddressType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddressType.Text = "Address type";
+            this.cbOutAddressType.UseVisualStyleBackColor = true;
+            this.cbOutAddressType.TabIndex = 38;
+            this.cbOutAddressType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutAddressKey
+            // 
+            this.cbOutAddressKey.Name = "cbOutAddressKey";
+            this.cbOutAddressKey.AutoSize = true;
+            this.cbOutAddressKey.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutAddressKey.Text = "Address key";
+            this.cbOutAddressKey.UseVisualStyleBackColor = true;
+            this.cbOutAddressKey.TabIndex = 39;
+            this.cbOutAddressKey.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutThoroughfare
+            // 
+            this.cbOutThoroughfare.Name = "cbOutThoroughfare";
+            this.cbOutThoroughfare.AutoSize = true;
+            this.cbOutThoroughfare.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutThoroughfare.Text = "Thoroughfare";
+            this.cbOutThoroughfare.UseVisualStyleBackColor = true;
+            this.cbOutThoroughfare.TabIndex = 40;
+            this.cbOutThoroughfare.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutThoroughfarePreDirection
+            // 
+            this.cbOutThoroughfarePreDirection.Name = "cbOutThoroughfarePreDirection";
+            this.cbOutThoroughfarePreDirection.AutoSize = true;
+            this.cbOutThoroughfarePreDirection.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutThoroughfarePreDirection.Text = "Thoroughfare pre-direction";
+            this.cbOutThoroughfarePreDirection.UseVisualStyleBackColor = true;
+            this.cbOutThoroughfarePreDirection.TabIndex = 41;
+            this.cbOutThoroughfarePreDirection.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutThoroughfareLeadingType
+            // 
+            this.cbOutThoroughfareLeadingType.Name = "cbOutThoroughfareLeadingType";
+            this.cbOutThoroughfareLeadingType.AutoSize = true;
+            this.cbOutThoroughfareLeadingType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutThoroughfareLeadingType.Text = "Thoroughfare leading type";
+            this.cbOutThoroughfareLeadingType.UseVisualStyleBackColor = true;
+            this.cbOutThoroughfareLeadingType.TabIndex = 42;
+            this.cbOutThoroughfareLeadingType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutThoroughfareName
+            // 
+            this.cbOutThoroughfareName.Name = "cbOutThoroughfareName";
+            this.cbOutThoroughfareName.AutoSize = true;
+            this.cbOutThoroughfareName.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutThoroughfareName.Text = "Thoroughfare name";
+            this.cbOutThoroughfareName.UseVisualStyleBackColor = true;
+            this.cbOutThoroughfareName.TabIndex = 43;
+            this.cbOutThoroughfareName.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutThoroughfareTrailingType
+            // 
+            this.cbOutThoroughfareTrailingType.Name = "cbOutThoroughfareTrailingType";
+            this.cbOutThoroughfareTrailingType.AutoSize = true;
+            this.cbOutThoroughfareTrailingType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutThoroughfareTrailingType.Text = "Thoroughfare trailing type";
+            this.cbOutThoroughfareTrailingType.UseVisualStyleBackColor = true;
+            this.cbOutThoroughfareTrailingType.TabIndex = 44;
+            this.cbOutThoroughfareTrailingType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutThoroughfarePostDirection
+            // 
+            this.cbOutThoroughfarePostDirection.Name = "cbOutThoroughfarePostDirection";
+            this.cbOutThoroughfarePostDirection.AutoSize = true;
+            this.cbOutThoroughfarePostDirection.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutThoroughfarePostDirection.Text = "Thoroughfare post-direction";
+            this.cbOutThoroughfarePostDirection.UseVisualStyleBackColor = true;
+            this.cbOutThoroughfarePostDirection.TabIndex = 45;
+            this.cbOutThoroughfarePostDirection.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutDependentThoroughfare
+            // 
+            this.cbOutDependentThoroughfare.Name = "cbOutDependentThoroughfare";
+            this.cbOutDependentThoroughfare.AutoSize = true;
+            this.cbOutDependentThoroughfare.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutDependentThoroughfare.Text = "Dependent thoroughfare";
+            this.cbOutDependentThoroughfare.UseVisualStyleBackColor = true;
+            this.cbOutDependentThoroughfare.TabIndex = 46;
+            this.cbOutDependentThoroughfare.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutDependentThoroughfarePreDirection
+            // 
+            this.cbOutDependentThoroughfarePreDirection.Name = "cbOutDependentThoroughfarePreDirection";
+            this.cbOutDependentThoroughfarePreDirection.AutoSize = true;
+            this.cbOutDependentThoroughfarePreDirection.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutDependentThoroughfarePreDirection.Text = "Dep. thoroughfare pre-direction";
+            this.cbOutDependentThoroughfarePreDirection.UseVisualStyleBackColor = true;
+            this.cbOutDependentThoroughfarePreDirection.TabIndex = 47;
+            this.cbOutDependentThoroughfarePreDirection.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutDependentThoroughfareLeadingType
+            // 
+            this.cbOutDependentThoroughfareLeadingType.Name = "cbOutDependentThoroughfareLeadingType";
+            this.cbOutDependentThoroughfareLeadingType.AutoSize = true;
+            this.cbOutDependentThoroughfareLeadingType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutDependentThoroughfareLeadingType.Text = "Dep. thoroughfare leading type";
+            this.cbOutDependentThoroughfareLeadingType.UseVisualStyleBackColor = true;
+            this.cbOutDependentThoroughfareLeadingType.TabIndex = 48;
+            this.cbOutDependentThoroughfareLeadingType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutDependentThoroughfareName
+            // 
+            this.cbOutDependentThoroughfareName.Name = "cbOutDependentThoroughfareName";
+            this.cbOutDependentThoroughfareName.AutoSize = true;
+            this.cbOutDependentThoroughfareName.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutDependentThoroughfareName.Text = "Dep. thoroughfare name";
+            this.cbOutDependentThoroughfareName.UseVisualStyleBackColor = true;
+            this.cbOutDependentThoroughfareName.TabIndex = 49;
+            this.cbOutDependentThoroughfareName.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutDependentThoroughfareTrailingType
+            // 
+            this.cbOutDependentThoroughfareTrailingType.Name = "cbOutDependentThoroughfareTrailingType";
+            this.cbOutDependentThoroughfareTrailingType.AutoSize = true;
+            this.cbOutDependentThoroughfareTrailingType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutDependentThoroughfareTrailingType.Text = "Dep. thoroughfare trailing type";
+            this.cbOutDependentThoroughfareTrailingType.UseVisualStyleBackColor = true;
+            this.cbOutDependentThoroughfareTrailingType.TabIndex = 50;
+            this.cbOutDependentThoroughfareTrailingType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutDependentThoroughfarePostDirection
+            // 
+            this.cbOutDependentThoroughfarePostDirection.Name = "cbOutDependentThoroughfarePostDirection";
+            this.cbOutDependentThoroughfarePostDirection.AutoSize = true;
+            this.cbOutDependentThoroughfarePostDirection.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutDependentThoroughfarePostDirection.Text = "Dep. thoroughfare post-direction";
+            this.cbOutDependentThoroughfarePostDirection.UseVisualStyleBackColor = true;
+            this.cbOutDependentThoroughfarePostDirection.TabIndex = 51;
+            this.cbOutDependentThoroughfarePostDirection.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutSubPremises
+            // 
+            this.cbOutSubPremises.Name = "cbOutSubPremises";
+            this.cbOutSubPremises.AutoSize = true;
+            this.cbOutSubPremises.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutSubPremises.Text = "Sub premises";
+            this.cbOutSubPremises.UseVisualStyleBackColor = true;
+            this.cbOutSubPremises.TabIndex = 52;
+            this.cbOutSubPremises.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutBuilding
+            // 
+            this.cbOutBuilding.Name = "cbOutBuilding";
+            this.cbOutBuilding.AutoSize = true;
+            this.cbOutBuilding.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutBuilding.Text = "Building";
+            this.cbOutBuilding.UseVisualStyleBackColor = true;
+            this.cbOutBuilding.TabIndex = 53;
+            this.cbOutBuilding.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutPremisesType
+            // 
+            this.cbOutPremisesType.Name = "cbOutPremisesType";
+            this.cbOutPremisesType.AutoSize = true;
+            this.cbOutPremisesType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutPremisesType.Text = "Premises type";
+            this.cbOutPremisesType.UseVisualStyleBackColor = true;
+            this.cbOutPremisesType.TabIndex = 54;
+            this.cbOutPremisesType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutPremisesNumber
+            // 
+            this.cbOutPremisesNumber.Name = "cbOutPremisesNumber";
+            this.cbOutPremisesNumber.AutoSize = true;
+            this.cbOutPremisesNumber.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutPremisesNumber.Text = "Premises number";
+            this.cbOutPremisesNumber.UseVisualStyleBackColor = true;
+            this.cbOutPremisesNumber.TabIndex = 55;
+            this.cbOutPremisesNumber.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutSubPremisesType
+            // 
+            this.cbOutSubPremisesType.Name = "cbOutSubPremisesType";
+            this.cbOutSubPremisesType.AutoSize = true;
+            this.cbOutSubPremisesType.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutSubPremisesType.Text = "Sub premises type";
+            this.cbOutSubPremisesType.UseVisualStyleBackColor = true;
+            this.cbOutSubPremisesType.TabIndex = 56;
+            this.cbOutSubPremisesType.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutSubPremisesNumber
+            // 
+            this.cbOutSubPremisesNumber.Name = "cbOutSubPremisesNumber";
+            this.cbOutSubPremisesNumber.AutoSize = true;
+            this.cbOutSubPremisesNumber.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutSubPremisesNumber.Text = "Sub premises number";
+            this.cbOutSubPremisesNumber.UseVisualStyleBackColor = true;
+            this.cbOutSubPremisesNumber.TabIndex = 57;
+            this.cbOutSubPremisesNumber.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // cbOutPostBox
+            // 
+            this.cbOutPostBox.Name = "cbOutPostBox";
+            this.cbOutPostBox.AutoSize = true;
+            this.cbOutPostBox.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutPostBox.Text = "Post box";
+            this.cbOutPostBox.UseVisualStyleBackColor = true;
+            this.cbOutPostBox.TabIndex = 58;
+            this.cbOutPostBox.CheckedChanged += new System.EventHandler(this.cbOutField_CheckChanged);
+            // 
+            // stOutGeoLocation
+            // 
+            this.stOutGeoLocation.Name = "stOutGeoLocation";
+            this.stOutGeoLocation.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.stOutGeoLocation.AutoSize = true;
+            this.stOutGeoLocation.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.stOutGeoLocation.Text = "Geographic Location";
+            this.stOutGeoLocation.TabIndex = 59;
+            // 
+            // stOutXGeoLocation
+            // 
+            this.stOutXGeoLocation.Name = "stOutXGeoLocation";
+            this.stOutXGeoLocation.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.stOutXGeoLocation.AutoSize = true;
+            this.stOutXGeoLocation.Text = "({0} of {1})";
+            this.stOutXGeoLocation.TabIndex = 60;
+            // 
+            // cbOutGeoLocation
+            // 
+            this.cbOutGeoLocation.Name = "cbOutGeoLocation";
+            this.cbOutGeoLocation.AutoSize = true;
+            this.cbOutGeoLocation.Margin = new System.Windows.Forms.Padding(20, 3, 3, 3);
+            this.cbOutGeoLocation.Text = "Latitude and longitude";
+            this.cbOutGeoLocation.UseVisualStyleBackColor = true;
+            this.cbOutGeoLocation.TabIndex = 61;
+            this.cbOutGeoLocation.CheckedChanged += new System.EventHandler(this.cbOutGeoLocation_CheckedChanged);
+            // 
+            // cbOutGeoLink
+            // 
+            this.cbOutGeoLink.Name = "cbOutGeoLink";
+            this.cbOutGeoLink.AutoSize = true;
+            this.cbOutGeoLink.Margin = new System.Windows.Forms.Padding(38, 3, 3, 3);
+            this.cbOutGeoLink.Text = "Map link";
+            this.cbOutGeoLink.UseVisualStyleBackColor = true;
+            this.cbOutGeoLink.TabIndex = 62;
+            this.cbOutGeoLink.CheckedChanged += new System.EventHandler(this.cbOutGeoLink_CheckedChanged);
+            // 
+            // cbOutGeoLinkType
+            // 
+            this.cbOutGeoLinkType.Name = "cbOutGeoLinkType";
+            this.cbOutGeoLinkType.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+            this.cbOutGeoLinkType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbOutGeoLinkType.FormattingEnabled = true;
+            this.cbOutGeoLinkType.Margin = new System.Windows.Forms.Padding(56, 3, 3, 3);
+            this.cbOutGeoLinkType.TabIndex = 63;
+            // 
+            // pnOutError
+            // 
+            this.pnOutError.ColumnCount = 2;
+            this.pnOutError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOutError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnOutError.Controls.Add(this.pbOutError, 0, 0);
+            this.pnOutError.Controls.Add(this.stOutError, 1, 0);
+            this.pnOutError.RowCount = 1;
+            this.pnOutError.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnOutError.Name = "pnOutError";
+            this.pnOutError.AutoSize = true;
+            this.pnOutError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.pnOutError.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnOutError.TabIndex = 1;
+            // 
             // pbOutError
             // 
             this.pbOutError.Name = "pbOutError";
@@ -2336,20 +2365,23 @@ namespace PelveNex
             this.stOutError.Visible = false;
             this.stOutError.TabIndex = 1;
             // 
-            // pnOutError
+            // pnOutButtons
             // 
-            this.pnOutError.ColumnCount = 2;
-            this.pnOutError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOutError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOutError.Controls.Add(this.pbOutError, 0, 0);
-            this.pnOutError.Controls.Add(this.stOutError, 1, 0);
-            this.pnOutError.RowCount = 1;
-            this.pnOutError.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnOutError.Name = "pnOutError";
-            this.pnOutError.AutoSize = true;
-            this.pnOutError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.pnOutError.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnOutError.TabIndex = 1;
+            this.pnOutButtons.ColumnCount = 4;
+            this.pnOutButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOutButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnOutButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOutButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnOutButtons.Controls.Add(this.bnOutHelp, 0, 0);
+            this.pnOutButtons.Controls.Add(this.bnOutPrevious, 2, 0);
+            this.pnOutButtons.Controls.Add(this.bnOutNext, 3, 0);
+            this.pnOutButtons.RowCount = 1;
+            this.pnOutButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnOutButtons.Name = "pnOutButtons";
+            this.pnOutButtons.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnOutButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnOutButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnOutButtons.TabIndex = 2;
             // 
             // bnOutHelp
             // 
@@ -2381,37 +2413,60 @@ namespace PelveNex
             this.bnOutNext.TabIndex = 2;
             this.bnOutNext.Click += new System.EventHandler(this.bnOutNext_Click);
             // 
-            // pnOutButtons
+            // tpReport
             // 
-            this.pnOutButtons.ColumnCount = 4;
-            this.pnOutButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOutButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOutButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOutButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnOutButtons.Controls.Add(this.bnOutHelp, 0, 0);
-            this.pnOutButtons.Controls.Add(this.bnOutPrevious, 2, 0);
-            this.pnOutButtons.Controls.Add(this.bnOutNext, 3, 0);
-            this.pnOutButtons.RowCount = 1;
-            this.pnOutButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnOutButtons.Name = "pnOutButtons";
-            this.pnOutButtons.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnOutButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnOutButtons.Size = new System.Drawing.Size(346, 36);
-            this.pnOutButtons.TabIndex = 2;
+            this.tpReport.Controls.Add(this.pnRptText);
+            this.tpReport.Controls.Add(this.pnRptButtons);
+            this.tpReport.Name = "tpReport";
+            this.tpReport.BackColor = System.Drawing.Color.White;
+            this.tpReport.Padding = new System.Windows.Forms.Padding(3);
+            this.tpReport.Text = "tpReport";
+            this.tpReport.UseVisualStyleBackColor = false;
+            this.tpReport.TabIndex = 5;
+            this.tpReport.Enter += new System.EventHandler(this.tpReport_Enter);
+            this.tpReport.Leave += new System.EventHandler(this.tpReport_Leave);
             // 
-            // tpOutput
+            // pnRptText
             // 
-            this.tpOutput.Controls.Add(this.pnOutText);
-            this.tpOutput.Controls.Add(this.pnOutError);
-            this.tpOutput.Controls.Add(this.pnOutButtons);
-            this.tpOutput.Name = "tpOutput";
-            this.tpOutput.BackColor = System.Drawing.Color.White;
-            this.tpOutput.Padding = new System.Windows.Forms.Padding(3);
-            this.tpOutput.Text = "tpOutput";
-            this.tpOutput.UseVisualStyleBackColor = false;
-            this.tpOutput.TabIndex = 4;
-            this.tpOutput.Enter += new System.EventHandler(this.tpOutput_Enter);
-            this.tpOutput.Leave += new System.EventHandler(this.tpOutput_Leave);
+            this.pnRptText.ColumnCount = 1;
+            this.pnRptText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRptText.Controls.Add(this.stRptReporting1, 0, 0);
+            this.pnRptText.Controls.Add(this.stRptReporting2, 0, 1);
+            this.pnRptText.Controls.Add(this.cbRptCreateReport, 0, 3);
+            this.pnRptText.Controls.Add(this.stRptOverwrite, 0, 4);
+            this.pnRptText.Controls.Add(this.rbRptOverwriteExisting, 0, 5);
+            this.pnRptText.Controls.Add(this.rbRptInsertNew, 0, 6);
+            this.pnRptText.Controls.Add(this.stRptContents, 0, 8);
+            this.pnRptText.Controls.Add(this.cbRptSettings, 0, 9);
+            this.pnRptText.Controls.Add(this.cbRptCreditConsumption, 0, 10);
+            this.pnRptText.Controls.Add(this.cbRptInputOutputFields, 0, 11);
+            this.pnRptText.Controls.Add(this.cbRptProcessingStatistics, 0, 12);
+            this.pnRptText.Controls.Add(this.cbRptPieCharts, 0, 13);
+            this.pnRptText.Controls.Add(this.cbRptResultCodes, 0, 14);
+            this.pnRptText.Controls.Add(this.cbRptSuppressZeros, 0, 15);
+            this.pnRptText.RowCount = 17;
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRptText.Name = "pnRptText";
+            this.pnRptText.AutoScroll = true;
+            this.pnRptText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnRptText.TabIndex = 0;
+            this.pnRptText.Resize += new System.EventHandler(this.pnRptText_Resize);
             // 
             // stRptReporting1
             // 
@@ -2543,47 +2598,23 @@ namespace PelveNex
             this.cbRptSuppressZeros.UseVisualStyleBackColor = true;
             this.cbRptSuppressZeros.TabIndex = 13;
             // 
-            // pnRptText
+            // pnRptButtons
             // 
-            this.pnRptText.ColumnCount = 1;
-            this.pnRptText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRptText.Controls.Add(this.stRptReporting1, 0, 0);
-            this.pnRptText.Controls.Add(this.stRptReporting2, 0, 1);
-            this.pnRptText.Controls.Add(this.cbRptCreateReport, 0, 3);
-            this.pnRptText.Controls.Add(this.stRptOverwrite, 0, 4);
-            this.pnRptText.Controls.Add(this.rbRptOverwriteExisting, 0, 5);
-            this.pnRptText.Controls.Add(this.rbRptInsertNew, 0, 6);
-            this.pnRptText.Controls.Add(this.stRptContents, 0, 8);
-            this.pnRptText.Controls.Add(this.cbRptSettings, 0, 9);
-            this.pnRptText.Controls.Add(this.cbRptCreditConsumption, 0, 10);
-            this.pnRptText.Controls.Add(this.cbRptInputOutputFields, 0, 11);
-            this.pnRptText.Controls.Add(this.cbRptProcessingStatistics, 0, 12);
-            this.pnRptText.Controls.Add(this.cbRptPieCharts, 0, 13);
-            this.pnRptText.Controls.Add(this.cbRptResultCodes, 0, 14);
-            this.pnRptText.Controls.Add(this.cbRptSuppressZeros, 0, 15);
-            this.pnRptText.RowCount = 17;
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.pnRptText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRptText.Name = "pnRptText";
-            this.pnRptText.AutoScroll = true;
-            this.pnRptText.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnRptText.TabIndex = 0;
-            this.pnRptText.Resize += new System.EventHandler(this.pnRptText_Resize);
+            this.pnRptButtons.ColumnCount = 4;
+            this.pnRptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRptButtons.Controls.Add(this.bnRptHelp, 0, 0);
+            this.pnRptButtons.Controls.Add(this.bnRptPrevious, 2, 0);
+            this.pnRptButtons.Controls.Add(this.bnRptNext, 3, 0);
+            this.pnRptButtons.RowCount = 1;
+            this.pnRptButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRptButtons.Name = "pnRptButtons";
+            this.pnRptButtons.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnRptButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnRptButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnRptButtons.TabIndex = 1;
             // 
             // bnRptHelp
             // 
@@ -2615,36 +2646,89 @@ namespace PelveNex
             this.bnRptNext.TabIndex = 2;
             this.bnRptNext.Click += new System.EventHandler(this.bnRptNext_Click);
             // 
-            // pnRptButtons
+            // tpReview
             // 
-            this.pnRptButtons.ColumnCount = 4;
-            this.pnRptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRptButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRptButtons.Controls.Add(this.bnRptHelp, 0, 0);
-            this.pnRptButtons.Controls.Add(this.bnRptPrevious, 2, 0);
-            this.pnRptButtons.Controls.Add(this.bnRptNext, 3, 0);
-            this.pnRptButtons.RowCount = 1;
-            this.pnRptButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRptButtons.Name = "pnRptButtons";
-            this.pnRptButtons.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnRptButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnRptButtons.Size = new System.Drawing.Size(346, 36);
-            this.pnRptButtons.TabIndex = 1;
+            this.tpReview.Controls.Add(this.pnRvText);
+            this.tpReview.Controls.Add(this.pnRvError);
+            this.tpReview.Controls.Add(this.pnRvButtons);
+            this.tpReview.Name = "tpReview";
+            this.tpReview.BackColor = System.Drawing.Color.White;
+            this.tpReview.Padding = new System.Windows.Forms.Padding(3);
+            this.tpReview.Text = "tpReview";
+            this.tpReview.UseVisualStyleBackColor = false;
+            this.tpReview.TabIndex = 6;
+            this.tpReview.Enter += new System.EventHandler(this.tpReview_Enter);
+            this.tpReview.Leave += new System.EventHandler(this.tpReview_Leave);
             // 
-            // tpReport
+            // pnRvText
             // 
-            this.tpReport.Controls.Add(this.pnRptText);
-            this.tpReport.Controls.Add(this.pnRptButtons);
-            this.tpReport.Name = "tpReport";
-            this.tpReport.BackColor = System.Drawing.Color.White;
-            this.tpReport.Padding = new System.Windows.Forms.Padding(3);
-            this.tpReport.Text = "tpReport";
-            this.tpReport.UseVisualStyleBackColor = false;
-            this.tpReport.TabIndex = 5;
-            this.tpReport.Enter += new System.EventHandler(this.tpReport_Enter);
-            this.tpReport.Leave += new System.EventHandler(this.tpReport_Leave);
+            this.pnRvText.ColumnCount = 2;
+            this.pnRvText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRvText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRvText.Controls.Add(this.stRvExecute1, 0, 0);
+            this.pnRvText.SetColumnSpan(this.stRvExecute1, 2);
+            this.pnRvText.Controls.Add(this.stRvExecute2, 0, 1);
+            this.pnRvText.SetColumnSpan(this.stRvExecute2, 2);
+            this.pnRvText.Controls.Add(this.stRvRangeReview, 0, 3);
+            this.pnRvText.SetColumnSpan(this.stRvRangeReview, 2);
+            this.pnRvText.Controls.Add(this.stRvWorkbook1, 0, 4);
+            this.pnRvText.Controls.Add(this.stRvWorkbook2, 1, 4);
+            this.pnRvText.Controls.Add(this.stRvWorksheet1, 0, 5);
+            this.pnRvText.Controls.Add(this.stRvWorksheet2, 1, 5);
+            this.pnRvText.Controls.Add(this.stRvRange1, 0, 6);
+            this.pnRvText.Controls.Add(this.stRvRange2, 1, 6);
+            this.pnRvText.Controls.Add(this.llRvRange, 1, 7);
+            this.pnRvText.Controls.Add(this.stRvOptions1, 0, 9);
+            this.pnRvText.Controls.Add(this.stRvOptions2, 1, 9);
+            this.pnRvText.Controls.Add(this.stRvReports1, 0, 10);
+            this.pnRvText.Controls.Add(this.stRvReports2, 1, 10);
+            this.pnRvText.Controls.Add(this.llRvOptions, 1, 11);
+            this.pnRvText.Controls.Add(this.stRvCredits1, 0, 13);
+            this.pnRvText.SetColumnSpan(this.stRvCredits1, 2);
+            this.pnRvText.Controls.Add(this.stRvCreditBalance, 0, 14);
+            this.pnRvText.Controls.Add(this.llRvCreditBalance, 1, 14);
+            this.pnRvText.Controls.Add(this.stRvCreditUsage, 0, 15);
+            this.pnRvText.Controls.Add(this.llRvCreditUsage, 1, 15);
+            this.pnRvText.Controls.Add(this.stRvMaxUsage, 0, 16);
+            this.pnRvText.Controls.Add(this.llRvMaxUsage, 1, 16);
+            this.pnRvText.Controls.Add(this.stRvCreditApproximation, 0, 17);
+            this.pnRvText.SetColumnSpan(this.stRvCreditApproximation, 2);
+            this.pnRvText.Controls.Add(this.llRvCreditApproximation, 1, 18);
+            this.pnRvText.Controls.Add(this.bnRvRefresh, 0, 19);
+            this.pnRvText.Controls.Add(this.llRvCredits, 1, 19);
+            this.pnRvText.Controls.Add(this.stRvWarning1, 0, 21);
+            this.pnRvText.SetColumnSpan(this.stRvWarning1, 2);
+            this.pnRvText.Controls.Add(this.stRvWarning2, 0, 22);
+            this.pnRvText.SetColumnSpan(this.stRvWarning2, 2);
+            this.pnRvText.RowCount = 24;
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRvText.Name = "pnRvText";
+            this.pnRvText.AutoScroll = true;
+            this.pnRvText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnRvText.TabIndex = 0;
             // 
             // stRvExecute1
             // 
@@ -2864,7 +2948,7 @@ namespace PelveNex
             // 
             this.bnRvRefresh.Name = "bnRvRefresh";
             this.bnRvRefresh.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.bnRvRefresh.Image = global::PelveNex.Properties.Resources.Refresh;
+            this.bnRvRefresh.Image = global::PelveNex.Properties.Resources.loading;
             this.bnRvRefresh.Size = new System.Drawing.Size(25, 23);
             this.bnRvRefresh.UseVisualStyleBackColor = true;
             this.bnRvRefresh.TabIndex = 24;
@@ -2897,75 +2981,20 @@ namespace PelveNex
             this.stRvWarning2.Text = "The results are written to new columns to the right of the range; the input columns are not changed.";
             this.stRvWarning2.TabIndex = 27;
             // 
-            // pnRvText
+            // pnRvError
             // 
-            this.pnRvText.ColumnCount = 2;
-            this.pnRvText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRvText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRvText.Controls.Add(this.stRvExecute1, 0, 0);
-            this.pnRvText.SetColumnSpan(this.stRvExecute1, 2);
-            this.pnRvText.Controls.Add(this.stRvExecute2, 0, 1);
-            this.pnRvText.SetColumnSpan(this.stRvExecute2, 2);
-            this.pnRvText.Controls.Add(this.stRvRangeReview, 0, 3);
-            this.pnRvText.SetColumnSpan(this.stRvRangeReview, 2);
-            this.pnRvText.Controls.Add(this.stRvWorkbook1, 0, 4);
-            this.pnRvText.Controls.Add(this.stRvWorkbook2, 1, 4);
-            this.pnRvText.Controls.Add(this.stRvWorksheet1, 0, 5);
-            this.pnRvText.Controls.Add(this.stRvWorksheet2, 1, 5);
-            this.pnRvText.Controls.Add(this.stRvRange1, 0, 6);
-            this.pnRvText.Controls.Add(this.stRvRange2, 1, 6);
-            this.pnRvText.Controls.Add(this.llRvRange, 1, 7);
-            this.pnRvText.Controls.Add(this.stRvOptions1, 0, 9);
-            this.pnRvText.Controls.Add(this.stRvOptions2, 1, 9);
-            this.pnRvText.Controls.Add(this.stRvReports1, 0, 10);
-            this.pnRvText.Controls.Add(this.stRvReports2, 1, 10);
-            this.pnRvText.Controls.Add(this.llRvOptions, 1, 11);
-            this.pnRvText.Controls.Add(this.stRvCredits1, 0, 13);
-            this.pnRvText.SetColumnSpan(this.stRvCredits1, 2);
-            this.pnRvText.Controls.Add(this.stRvCreditBalance, 0, 14);
-            this.pnRvText.Controls.Add(this.llRvCreditBalance, 1, 14);
-            this.pnRvText.Controls.Add(this.stRvCreditUsage, 0, 15);
-            this.pnRvText.Controls.Add(this.llRvCreditUsage, 1, 15);
-            this.pnRvText.Controls.Add(this.stRvMaxUsage, 0, 16);
-            this.pnRvText.Controls.Add(this.llRvMaxUsage, 1, 16);
-            this.pnRvText.Controls.Add(this.stRvCreditApproximation, 0, 17);
-            this.pnRvText.SetColumnSpan(this.stRvCreditApproximation, 2);
-            this.pnRvText.Controls.Add(this.llRvCreditApproximation, 1, 18);
-            this.pnRvText.Controls.Add(this.bnRvRefresh, 0, 19);
-            this.pnRvText.Controls.Add(this.llRvCredits, 1, 19);
-            this.pnRvText.Controls.Add(this.stRvWarning1, 0, 21);
-            this.pnRvText.SetColumnSpan(this.stRvWarning1, 2);
-            this.pnRvText.Controls.Add(this.stRvWarning2, 0, 22);
-            this.pnRvText.SetColumnSpan(this.stRvWarning2, 2);
-            this.pnRvText.RowCount = 24;
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRvText.Name = "pnRvText";
-            this.pnRvText.AutoScroll = true;
-            this.pnRvText.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnRvText.TabIndex = 0;
+            this.pnRvError.ColumnCount = 2;
+            this.pnRvError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRvError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRvError.Controls.Add(this.pbRvError, 0, 0);
+            this.pnRvError.Controls.Add(this.stRvError, 1, 0);
+            this.pnRvError.RowCount = 1;
+            this.pnRvError.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnRvError.Name = "pnRvError";
+            this.pnRvError.AutoSize = true;
+            this.pnRvError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.pnRvError.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnRvError.TabIndex = 1;
             // 
             // pbRvError
             // 
@@ -2985,20 +3014,23 @@ namespace PelveNex
             this.stRvError.Visible = false;
             this.stRvError.TabIndex = 1;
             // 
-            // pnRvError
+            // pnRvButtons
             // 
-            this.pnRvError.ColumnCount = 2;
-            this.pnRvError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRvError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRvError.Controls.Add(this.pbRvError, 0, 0);
-            this.pnRvError.Controls.Add(this.stRvError, 1, 0);
-            this.pnRvError.RowCount = 1;
-            this.pnRvError.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnRvError.Name = "pnRvError";
-            this.pnRvError.AutoSize = true;
-            this.pnRvError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.pnRvError.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnRvError.TabIndex = 1;
+            this.pnRvButtons.ColumnCount = 4;
+            this.pnRvButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRvButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRvButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRvButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnRvButtons.Controls.Add(this.bnRvHelp, 0, 0);
+            this.pnRvButtons.Controls.Add(this.bnRvPrevious, 2, 0);
+            this.pnRvButtons.Controls.Add(this.bnRvProcess, 3, 0);
+            this.pnRvButtons.RowCount = 1;
+            this.pnRvButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnRvButtons.Name = "pnRvButtons";
+            this.pnRvButtons.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnRvButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnRvButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnRvButtons.TabIndex = 2;
             // 
             // bnRvHelp
             // 
@@ -3030,37 +3062,58 @@ namespace PelveNex
             this.bnRvProcess.TabIndex = 2;
             this.bnRvProcess.Click += new System.EventHandler(this.bnRvProcess_Click);
             // 
-            // pnRvButtons
+            // tpProcess
             // 
-            this.pnRvButtons.ColumnCount = 4;
-            this.pnRvButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRvButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRvButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRvButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnRvButtons.Controls.Add(this.bnRvHelp, 0, 0);
-            this.pnRvButtons.Controls.Add(this.bnRvPrevious, 2, 0);
-            this.pnRvButtons.Controls.Add(this.bnRvProcess, 3, 0);
-            this.pnRvButtons.RowCount = 1;
-            this.pnRvButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnRvButtons.Name = "pnRvButtons";
-            this.pnRvButtons.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnRvButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnRvButtons.Size = new System.Drawing.Size(346, 36);
-            this.pnRvButtons.TabIndex = 2;
+            this.tpProcess.Controls.Add(this.pnPrText);
+            this.tpProcess.Controls.Add(this.pnPrButtons);
+            this.tpProcess.Name = "tpProcess";
+            this.tpProcess.BackColor = System.Drawing.Color.White;
+            this.tpProcess.Padding = new System.Windows.Forms.Padding(3);
+            this.tpProcess.Text = "tpProcess";
+            this.tpProcess.UseVisualStyleBackColor = false;
+            this.tpProcess.TabIndex = 7;
+            this.tpProcess.Enter += new System.EventHandler(this.tpProcess_Enter);
+            this.tpProcess.Leave += new System.EventHandler(this.tpProcess_Leave);
             // 
-            // tpReview
+            // pnPrText
             // 
-            this.tpReview.Controls.Add(this.pnRvText);
-            this.tpReview.Controls.Add(this.pnRvError);
-            this.tpReview.Controls.Add(this.pnRvButtons);
-            this.tpReview.Name = "tpReview";
-            this.tpReview.BackColor = System.Drawing.Color.White;
-            this.tpReview.Padding = new System.Windows.Forms.Padding(3);
-            this.tpReview.Text = "tpReview";
-            this.tpReview.UseVisualStyleBackColor = false;
-            this.tpReview.TabIndex = 6;
-            this.tpReview.Enter += new System.EventHandler(this.tpReview_Enter);
-            this.tpReview.Leave += new System.EventHandler(this.tpReview_Leave);
+            this.pnPrText.ColumnCount = 1;
+            this.pnPrText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnPrText.Controls.Add(this.stPrProcess, 0, 0);
+            this.pnPrText.Controls.Add(this.pbPrProgress, 0, 1);
+            this.pnPrText.Controls.Add(this.pbPrProcess, 0, 2);
+            this.pnPrText.Controls.Add(this.stPrAction, 0, 3);
+            this.pnPrText.Controls.Add(this.dgPrStatistics, 0, 5);
+            this.pnPrText.Controls.Add(this.stPrError, 0, 6);
+            this.pnPrText.Controls.Add(this.stPrReview, 0, 8);
+            this.pnPrText.Controls.Add(this.bnPrReview, 0, 9);
+            this.pnPrText.Controls.Add(this.stPrMap, 0, 10);
+            this.pnPrText.Controls.Add(this.bnPrMap, 0, 11);
+            this.pnPrText.Controls.Add(this.stPrRestart, 0, 12);
+            this.pnPrText.Controls.Add(this.bnPrRestart, 0, 13);
+            this.pnPrText.Controls.Add(this.lnkResultCodes, 0, 15);
+            this.pnPrText.RowCount = 17;
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnPrText.Name = "pnPrText";
+            this.pnPrText.AutoScroll = true;
+            this.pnPrText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnPrText.TabIndex = 0;
             // 
             // stPrProcess
             // 
@@ -3097,22 +3150,6 @@ namespace PelveNex
             this.stPrAction.Text = "";
             this.stPrAction.TabIndex = 3;
             // 
-            // dcProcess
-            // 
-            this.dcProcess.Name = "dcProcess";
-            this.dcProcess.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.dcProcess.HeaderText = "Statistic";
-            this.dcProcess.ReadOnly = true;
-            this.dcProcess.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            // 
-            // dcAddress
-            // 
-            this.dcAddress.Name = "dcAddress";
-            this.dcAddress.HeaderText = "Address";
-            this.dcAddress.ReadOnly = true;
-            this.dcAddress.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.dcAddress.Width = 90;
-            // 
             // dgPrStatistics
             // 
             this.dgPrStatistics.Name = "dgPrStatistics";
@@ -3130,6 +3167,22 @@ namespace PelveNex
             this.dgPrStatistics.ScrollBars = System.Windows.Forms.ScrollBars.None;
             this.dgPrStatistics.Size = new System.Drawing.Size(300, 120);
             this.dgPrStatistics.TabIndex = 4;
+            // 
+            // dcProcess
+            // 
+            this.dcProcess.Name = "dcProcess";
+            this.dcProcess.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
+            this.dcProcess.HeaderText = "Statistic";
+            this.dcProcess.ReadOnly = true;
+            this.dcProcess.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            // 
+            // dcAddress
+            // 
+            this.dcAddress.Name = "dcAddress";
+            this.dcAddress.HeaderText = "Address";
+            this.dcAddress.ReadOnly = true;
+            this.dcAddress.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.dcAddress.Width = 90;
             // 
             // stPrError
             // 
@@ -3204,45 +3257,15 @@ namespace PelveNex
             this.lnkResultCodes.TabIndex = 12;
             this.lnkResultCodes.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lnkResultCodes_LinkClicked);
             // 
-            // pnPrText
+            // pnPrButtons
             // 
-            this.pnPrText.ColumnCount = 1;
-            this.pnPrText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnPrText.Controls.Add(this.stPrProcess, 0, 0);
-            this.pnPrText.Controls.Add(this.pbPrProgress, 0, 1);
-            this.pnPrText.Controls.Add(this.pbPrProcess, 0, 2);
-            this.pnPrText.Controls.Add(this.stPrAction, 0, 3);
-            this.pnPrText.Controls.Add(this.dgPrStatistics, 0, 5);
-            this.pnPrText.Controls.Add(this.stPrError, 0, 6);
-            this.pnPrText.Controls.Add(this.stPrReview, 0, 8);
-            this.pnPrText.Controls.Add(this.bnPrReview, 0, 9);
-            this.pnPrText.Controls.Add(this.stPrMap, 0, 10);
-            this.pnPrText.Controls.Add(this.bnPrMap, 0, 11);
-            this.pnPrText.Controls.Add(this.stPrRestart, 0, 12);
-            this.pnPrText.Controls.Add(this.bnPrRestart, 0, 13);
-            this.pnPrText.Controls.Add(this.lnkResultCodes, 0, 15);
-            this.pnPrText.RowCount = 17;
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 8F));
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnPrText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnPrText.Name = "pnPrText";
-            this.pnPrText.AutoScroll = true;
-            this.pnPrText.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnPrText.TabIndex = 0;
+            this.pnPrButtons.Controls.Add(this.bnPrCancel);
+            this.pnPrButtons.Controls.Add(this.bnPrClose);
+            this.pnPrButtons.Name = "pnPrButtons";
+            this.pnPrButtons.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnPrButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnPrButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnPrButtons.TabIndex = 1;
             // 
             // bnPrCancel
             // 
@@ -3271,95 +3294,94 @@ namespace PelveNex
             this.bnPrClose.TabIndex = 1;
             this.bnPrClose.Click += new System.EventHandler(this.bnPrClose_Click);
             // 
-            // pnPrButtons
+            // tpAnalyze
             // 
-            this.pnPrButtons.Controls.Add(this.bnPrCancel);
-            this.pnPrButtons.Controls.Add(this.bnPrClose);
-            this.pnPrButtons.Name = "pnPrButtons";
-            this.pnPrButtons.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnPrButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnPrButtons.Size = new System.Drawing.Size(346, 36);
-            this.pnPrButtons.TabIndex = 1;
+            this.tpAnalyze.Controls.Add(this.pnAnText);
+            this.tpAnalyze.Controls.Add(this.pnAnControl);
+            this.tpAnalyze.Controls.Add(this.pnAnError);
+            this.tpAnalyze.Controls.Add(this.pnAnButtons);
+            this.tpAnalyze.Name = "tpAnalyze";
+            this.tpAnalyze.BackColor = System.Drawing.Color.White;
+            this.tpAnalyze.Padding = new System.Windows.Forms.Padding(3);
+            this.tpAnalyze.Text = "tpAnalyze";
+            this.tpAnalyze.UseVisualStyleBackColor = false;
+            this.tpAnalyze.TabIndex = 8;
+            this.tpAnalyze.Enter += new System.EventHandler(this.tpAnalyze_Enter);
+            this.tpAnalyze.Leave += new System.EventHandler(this.tpAnalyze_Leave);
             // 
-            // tpProcess
+            // pnAnText
             // 
-            this.tpProcess.Controls.Add(this.pnPrText);
-            this.tpProcess.Controls.Add(this.pnPrButtons);
-            this.tpProcess.Name = "tpProcess";
-            this.tpProcess.BackColor = System.Drawing.Color.White;
-            this.tpProcess.Padding = new System.Windows.Forms.Padding(3);
-            this.tpProcess.Text = "tpProcess";
-            this.tpProcess.UseVisualStyleBackColor = false;
-            this.tpProcess.TabIndex = 7;
-            this.tpProcess.Enter += new System.EventHandler(this.tpProcess_Enter);
-            this.tpProcess.Leave += new System.EventHandler(this.tpProcess_Leave);
-            // 
-            // bnAnPrevious
-            // 
-            this.bnAnPrevious.Name = "bnAnPrevious";
-            this.bnAnPrevious.AutoSize = true;
-            this.bnAnPrevious.Text = "< Previous";
-            this.bnAnPrevious.UseVisualStyleBackColor = true;
-            this.bnAnPrevious.TabIndex = 0;
-            this.bnAnPrevious.Click += new System.EventHandler(this.bnAnPrevious_Click);
-            // 
-            // bnAnNext
-            // 
-            this.bnAnNext.Name = "bnAnNext";
-            this.bnAnNext.AutoSize = true;
-            this.bnAnNext.Text = "Next >";
-            this.bnAnNext.UseVisualStyleBackColor = true;
-            this.bnAnNext.TabIndex = 1;
-            this.bnAnNext.Click += new System.EventHandler(this.bnAnNext_Click);
-            // 
-            // bnAnSave
-            // 
-            this.bnAnSave.Name = "bnAnSave";
-            this.bnAnSave.AutoSize = true;
-            this.bnAnSave.Text = "Save";
-            this.bnAnSave.UseVisualStyleBackColor = true;
-            this.bnAnSave.TabIndex = 2;
-            this.bnAnSave.Click += new System.EventHandler(this.bnAnSave_Click);
-            // 
-            // bnAnRescan
-            // 
-            this.bnAnRescan.Name = "bnAnRescan";
-            this.bnAnRescan.AutoSize = true;
-            this.bnAnRescan.Text = "Recheck";
-            this.bnAnRescan.UseVisualStyleBackColor = true;
-            this.bnAnRescan.TabIndex = 3;
-            this.bnAnRescan.Click += new System.EventHandler(this.bnAnRescan_Click);
-            // 
-            // pbAnRescan
-            // 
-            this.pbAnRescan.Name = "pbAnRescan";
-            this.pbAnRescan.Image = global::PelveNex.Properties.Resources.loading;
-            this.pbAnRescan.Size = new System.Drawing.Size(20, 20);
-            this.pbAnRescan.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
-            this.pbAnRescan.TabStop = false;
-            this.pbAnRescan.Visible = false;
-            this.pbAnRescan.TabIndex = 4;
-            // 
-            // pnAnControl
-            // 
-            this.pnAnControl.ColumnCount = 5;
-            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnAnControl.Controls.Add(this.bnAnPrevious, 0, 0);
-            this.pnAnControl.Controls.Add(this.bnAnNext, 1, 0);
-            this.pnAnControl.Controls.Add(this.bnAnSave, 2, 0);
-            this.pnAnControl.Controls.Add(this.bnAnRescan, 3, 0);
-            this.pnAnControl.Controls.Add(this.pbAnRescan, 4, 0);
-            this.pnAnControl.RowCount = 1;
-            this.pnAnControl.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnControl.Name = "pnAnControl";
-            this.pnAnControl.AutoSize = true;
-            this.pnAnControl.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.pnAnControl.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pnAnControl.TabIndex = 0;
+            this.pnAnText.ColumnCount = 2;
+            this.pnAnText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnAnText.Controls.Add(this.stAnOrganization, 0, 0);
+            this.pnAnText.Controls.Add(this.tbAnOrganization, 1, 0);
+            this.pnAnText.Controls.Add(this.stAnFormattedAddress, 0, 1);
+            this.pnAnText.Controls.Add(this.tbAnFormattedAddress, 1, 1);
+            this.pnAnText.Controls.Add(this.stAnAddress, 0, 2);
+            this.pnAnText.Controls.Add(this.tbAnAddress1, 1, 2);
+            this.pnAnText.Controls.Add(this.tbAnAddress2, 1, 3);
+            this.pnAnText.Controls.Add(this.tbAnAddress3, 1, 4);
+            this.pnAnText.Controls.Add(this.tbAnAddress4, 1, 5);
+            this.pnAnText.Controls.Add(this.tbAnAddress5, 1, 6);
+            this.pnAnText.Controls.Add(this.tbAnAddress6, 1, 7);
+            this.pnAnText.Controls.Add(this.tbAnAddress7, 1, 8);
+            this.pnAnText.Controls.Add(this.tbAnAddress8, 1, 9);
+            this.pnAnText.Controls.Add(this.stAnRegionLevels, 0, 10);
+            this.pnAnText.SetColumnSpan(this.stAnRegionLevels, 2);
+            this.pnAnText.Controls.Add(this.stAnDoubleDependentLocality, 0, 11);
+            this.pnAnText.Controls.Add(this.tbAnDoubleDependentLocality, 1, 11);
+            this.pnAnText.Controls.Add(this.stAnDependentLocality, 0, 12);
+            this.pnAnText.Controls.Add(this.tbAnDependentLocality, 1, 12);
+            this.pnAnText.Controls.Add(this.stAnLocality, 0, 13);
+            this.pnAnText.Controls.Add(this.tbAnLocality, 1, 13);
+            this.pnAnText.Controls.Add(this.stAnSubAdministrativeArea, 0, 14);
+            this.pnAnText.Controls.Add(this.tbAnSubAdministrativeArea, 1, 14);
+            this.pnAnText.Controls.Add(this.stAnAdministrativeArea, 0, 15);
+            this.pnAnText.Controls.Add(this.tbAnAdministrativeArea, 1, 15);
+            this.pnAnText.Controls.Add(this.stAnPostalCode, 0, 16);
+            this.pnAnText.Controls.Add(this.tbAnPostalCode, 1, 16);
+            this.pnAnText.Controls.Add(this.stAnSubNationalArea, 0, 17);
+            this.pnAnText.Controls.Add(this.tbAnSubNationalArea, 1, 17);
+            this.pnAnText.Controls.Add(this.stAnCountry, 0, 18);
+            this.pnAnText.Controls.Add(this.tbAnCountry, 1, 18);
+            this.pnAnText.Controls.Add(this.stAnCountryCode, 0, 19);
+            this.pnAnText.Controls.Add(this.tbAnCountryCode, 1, 19);
+            this.pnAnText.Controls.Add(this.stAnGeoLocation, 0, 20);
+            this.pnAnText.SetColumnSpan(this.stAnGeoLocation, 2);
+            this.pnAnText.Controls.Add(this.stAnLatitude, 0, 21);
+            this.pnAnText.Controls.Add(this.tbAnLatitude, 1, 21);
+            this.pnAnText.Controls.Add(this.stAnLongitude, 0, 22);
+            this.pnAnText.Controls.Add(this.tbAnLongitude, 1, 22);
+            this.pnAnText.RowCount = 24;
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnAnText.Name = "pnAnText";
+            this.pnAnText.AutoScroll = true;
+            this.pnAnText.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnAnText.TabIndex = 0;
             // 
             // stAnOrganization
             // 
@@ -3620,79 +3642,87 @@ namespace PelveNex
             this.tbAnLongitude.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
             this.tbAnLongitude.TabIndex = 36;
             // 
-            // pnAnText
+            // pnAnControl
             // 
-            this.pnAnText.ColumnCount = 2;
-            this.pnAnText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnText.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnAnText.Controls.Add(this.stAnOrganization, 0, 0);
-            this.pnAnText.Controls.Add(this.tbAnOrganization, 1, 0);
-            this.pnAnText.Controls.Add(this.stAnFormattedAddress, 0, 1);
-            this.pnAnText.Controls.Add(this.tbAnFormattedAddress, 1, 1);
-            this.pnAnText.Controls.Add(this.stAnAddress, 0, 2);
-            this.pnAnText.Controls.Add(this.tbAnAddress1, 1, 2);
-            this.pnAnText.Controls.Add(this.tbAnAddress2, 1, 3);
-            this.pnAnText.Controls.Add(this.tbAnAddress3, 1, 4);
-            this.pnAnText.Controls.Add(this.tbAnAddress4, 1, 5);
-            this.pnAnText.Controls.Add(this.tbAnAddress5, 1, 6);
-            this.pnAnText.Controls.Add(this.tbAnAddress6, 1, 7);
-            this.pnAnText.Controls.Add(this.tbAnAddress7, 1, 8);
-            this.pnAnText.Controls.Add(this.tbAnAddress8, 1, 9);
-            this.pnAnText.Controls.Add(this.stAnRegionLevels, 0, 10);
-            this.pnAnText.SetColumnSpan(this.stAnRegionLevels, 2);
-            this.pnAnText.Controls.Add(this.stAnDoubleDependentLocality, 0, 11);
-            this.pnAnText.Controls.Add(this.tbAnDoubleDependentLocality, 1, 11);
-            this.pnAnText.Controls.Add(this.stAnDependentLocality, 0, 12);
-            this.pnAnText.Controls.Add(this.tbAnDependentLocality, 1, 12);
-            this.pnAnText.Controls.Add(this.stAnLocality, 0, 13);
-            this.pnAnText.Controls.Add(this.tbAnLocality, 1, 13);
-            this.pnAnText.Controls.Add(this.stAnSubAdministrativeArea, 0, 14);
-            this.pnAnText.Controls.Add(this.tbAnSubAdministrativeArea, 1, 14);
-            this.pnAnText.Controls.Add(this.stAnAdministrativeArea, 0, 15);
-            this.pnAnText.Controls.Add(this.tbAnAdministrativeArea, 1, 15);
-            this.pnAnText.Controls.Add(this.stAnPostalCode, 0, 16);
-            this.pnAnText.Controls.Add(this.tbAnPostalCode, 1, 16);
-            this.pnAnText.Controls.Add(this.stAnSubNationalArea, 0, 17);
-            this.pnAnText.Controls.Add(this.tbAnSubNationalArea, 1, 17);
-            this.pnAnText.Controls.Add(this.stAnCountry, 0, 18);
-            this.pnAnText.Controls.Add(this.tbAnCountry, 1, 18);
-            this.pnAnText.Controls.Add(this.stAnCountryCode, 0, 19);
-            this.pnAnText.Controls.Add(this.tbAnCountryCode, 1, 19);
-            this.pnAnText.Controls.Add(this.stAnGeoLocation, 0, 20);
-            this.pnAnText.SetColumnSpan(this.stAnGeoLocation, 2);
-            this.pnAnText.Controls.Add(this.stAnLatitude, 0, 21);
-            this.pnAnText.Controls.Add(this.tbAnLatitude, 1, 21);
-            this.pnAnText.Controls.Add(this.stAnLongitude, 0, 22);
-            this.pnAnText.Controls.Add(this.tbAnLongitude, 1, 22);
-            this.pnAnText.RowCount = 24;
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnText.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnAnText.Name = "pnAnText";
-            this.pnAnText.AutoScroll = true;
-            this.pnAnText.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnAnText.TabIndex = 1;
+            this.pnAnControl.ColumnCount = 5;
+            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnControl.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnAnControl.Controls.Add(this.bnAnPrevious, 0, 0);
+            this.pnAnControl.Controls.Add(this.bnAnNext, 1, 0);
+            this.pnAnControl.Controls.Add(this.bnAnSave, 2, 0);
+            this.pnAnControl.Controls.Add(this.bnAnRescan, 3, 0);
+            this.pnAnControl.Controls.Add(this.pbAnRescan, 4, 0);
+            this.pnAnControl.RowCount = 1;
+            this.pnAnControl.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnControl.Name = "pnAnControl";
+            this.pnAnControl.AutoSize = true;
+            this.pnAnControl.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.pnAnControl.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnAnControl.TabIndex = 1;
+            // 
+            // bnAnPrevious
+            // 
+            this.bnAnPrevious.Name = "bnAnPrevious";
+            this.bnAnPrevious.AutoSize = true;
+            this.bnAnPrevious.Text = "< Previous";
+            this.bnAnPrevious.UseVisualStyleBackColor = true;
+            this.bnAnPrevious.TabIndex = 0;
+            this.bnAnPrevious.Click += new System.EventHandler(this.bnAnPrevious_Click);
+            // 
+            // bnAnNext
+            // 
+            this.bnAnNext.Name = "bnAnNext";
+            this.bnAnNext.AutoSize = true;
+            this.bnAnNext.Text = "Next >";
+            this.bnAnNext.UseVisualStyleBackColor = true;
+            this.bnAnNext.TabIndex = 1;
+            this.bnAnNext.Click += new System.EventHandler(this.bnAnNext_Click);
+            // 
+            // bnAnSave
+            // 
+            this.bnAnSave.Name = "bnAnSave";
+            this.bnAnSave.AutoSize = true;
+            this.bnAnSave.Text = "Save";
+            this.bnAnSave.UseVisualStyleBackColor = true;
+            this.bnAnSave.TabIndex = 2;
+            this.bnAnSave.Click += new System.EventHandler(this.bnAnSave_Click);
+            // 
+            // bnAnRescan
+            // 
+            this.bnAnRescan.Name = "bnAnRescan";
+            this.bnAnRescan.AutoSize = true;
+            this.bnAnRescan.Text = "Recheck";
+            this.bnAnRescan.UseVisualStyleBackColor = true;
+            this.bnAnRescan.TabIndex = 3;
+            this.bnAnRescan.Click += new System.EventHandler(this.bnAnRescan_Click);
+            // 
+            // pbAnRescan
+            // 
+            this.pbAnRescan.Name = "pbAnRescan";
+            this.pbAnRescan.Image = global::PelveNex.Properties.Resources.loading;
+            this.pbAnRescan.Size = new System.Drawing.Size(20, 20);
+            this.pbAnRescan.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.pbAnRescan.TabStop = false;
+            this.pbAnRescan.Visible = false;
+            this.pbAnRescan.TabIndex = 4;
+            // 
+            // pnAnError
+            // 
+            this.pnAnError.ColumnCount = 2;
+            this.pnAnError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnAnError.Controls.Add(this.stAnError1, 0, 0);
+            this.pnAnError.Controls.Add(this.stAnError2, 1, 0);
+            this.pnAnError.RowCount = 1;
+            this.pnAnError.RowStyles.Add(new System.Windows.Forms.RowStyle());
+            this.pnAnError.Name = "pnAnError";
+            this.pnAnError.AutoSize = true;
+            this.pnAnError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.pnAnError.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnAnError.TabIndex = 2;
             // 
             // stAnError1
             // 
@@ -3713,20 +3743,25 @@ namespace PelveNex
             this.stAnError2.UseMnemonic = false;
             this.stAnError2.TabIndex = 1;
             // 
-            // pnAnError
+            // pnAnButtons
             // 
-            this.pnAnError.ColumnCount = 2;
-            this.pnAnError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnError.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnAnError.Controls.Add(this.stAnError1, 0, 0);
-            this.pnAnError.Controls.Add(this.stAnError2, 1, 0);
-            this.pnAnError.RowCount = 1;
-            this.pnAnError.RowStyles.Add(new System.Windows.Forms.RowStyle());
-            this.pnAnError.Name = "pnAnError";
-            this.pnAnError.AutoSize = true;
-            this.pnAnError.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.pnAnError.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnAnError.TabIndex = 2;
+            this.pnAnButtons.ColumnCount = 5;
+            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
+            this.pnAnButtons.Controls.Add(this.bnAnHelp, 0, 0);
+            this.pnAnButtons.Controls.Add(this.bnAnBack, 2, 0);
+            this.pnAnButtons.Controls.Add(this.bnAnReset, 3, 0);
+            this.pnAnButtons.Controls.Add(this.bnAnClose, 4, 0);
+            this.pnAnButtons.RowCount = 1;
+            this.pnAnButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.pnAnButtons.Name = "pnAnButtons";
+            this.pnAnButtons.BackColor = System.Drawing.Color.WhiteSmoke;
+            this.pnAnButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pnAnButtons.Size = new System.Drawing.Size(346, 36);
+            this.pnAnButtons.TabIndex = 3;
             // 
             // bnAnHelp
             // 
@@ -3768,41 +3803,6 @@ namespace PelveNex
             this.bnAnClose.TabIndex = 3;
             this.bnAnClose.Click += new System.EventHandler(this.bnAnClose_Click);
             // 
-            // pnAnButtons
-            // 
-            this.pnAnButtons.ColumnCount = 5;
-            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnButtons.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-            this.pnAnButtons.Controls.Add(this.bnAnHelp, 0, 0);
-            this.pnAnButtons.Controls.Add(this.bnAnBack, 2, 0);
-            this.pnAnButtons.Controls.Add(this.bnAnReset, 3, 0);
-            this.pnAnButtons.Controls.Add(this.bnAnClose, 4, 0);
-            this.pnAnButtons.RowCount = 1;
-            this.pnAnButtons.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.pnAnButtons.Name = "pnAnButtons";
-            this.pnAnButtons.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.pnAnButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pnAnButtons.Size = new System.Drawing.Size(346, 36);
-            this.pnAnButtons.TabIndex = 3;
-            // 
-            // tpAnalyze
-            // 
-            this.tpAnalyze.Controls.Add(this.pnAnText);
-            this.tpAnalyze.Controls.Add(this.pnAnControl);
-            this.tpAnalyze.Controls.Add(this.pnAnError);
-            this.tpAnalyze.Controls.Add(this.pnAnButtons);
-            this.tpAnalyze.Name = "tpAnalyze";
-            this.tpAnalyze.BackColor = System.Drawing.Color.White;
-            this.tpAnalyze.Padding = new System.Windows.Forms.Padding(3);
-            this.tpAnalyze.Text = "tpAnalyze";
-            this.tpAnalyze.UseVisualStyleBackColor = false;
-            this.tpAnalyze.TabIndex = 8;
-            this.tpAnalyze.Enter += new System.EventHandler(this.tpAnalyze_Enter);
-            this.tpAnalyze.Leave += new System.EventHandler(this.tpAnalyze_Leave);
-            // 
             // GlobalVerifyTaskPane
             // 
             this.BackColor = System.Drawing.Color.White;
@@ -3824,54 +3824,52 @@ namespace PelveNex
             ((System.ComponentModel.ISupportInitialize)(this.pbPrProgress)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgPrStatistics)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbAnRescan)).EndInit();
-            this.tpAnalyze.ResumeLayout(false);
-            this.tpAnalyze.PerformLayout();
             this.pnAnButtons.ResumeLayout(false);
             this.pnAnButtons.PerformLayout();
             this.pnAnError.ResumeLayout(false);
             this.pnAnError.PerformLayout();
-            this.pnAnText.ResumeLayout(false);
-            this.pnAnText.PerformLayout();
             this.pnAnControl.ResumeLayout(false);
             this.pnAnControl.PerformLayout();
-            this.tpProcess.ResumeLayout(false);
-            this.tpProcess.PerformLayout();
+            this.pnAnText.ResumeLayout(false);
+            this.pnAnText.PerformLayout();
+            this.tpAnalyze.ResumeLayout(false);
+            this.tpAnalyze.PerformLayout();
             this.pnPrButtons.ResumeLayout(false);
             this.pnPrButtons.PerformLayout();
             this.pnPrText.ResumeLayout(false);
             this.pnPrText.PerformLayout();
-            this.tpReview.ResumeLayout(false);
-            this.tpReview.PerformLayout();
+            this.tpProcess.ResumeLayout(false);
+            this.tpProcess.PerformLayout();
             this.pnRvButtons.ResumeLayout(false);
             this.pnRvButtons.PerformLayout();
             this.pnRvError.ResumeLayout(false);
             this.pnRvError.PerformLayout();
             this.pnRvText.ResumeLayout(false);
             this.pnRvText.PerformLayout();
-            this.tpReport.ResumeLayout(false);
-            this.tpReport.PerformLayout();
+            this.tpReview.ResumeLayout(false);
+            this.tpReview.PerformLayout();
             this.pnRptButtons.ResumeLayout(false);
             this.pnRptButtons.PerformLayout();
             this.pnRptText.ResumeLayout(false);
             this.pnRptText.PerformLayout();
-            this.tpOutput.ResumeLayout(false);
-            this.tpOutput.PerformLayout();
+            this.tpReport.ResumeLayout(false);
+            this.tpReport.PerformLayout();
             this.pnOutButtons.ResumeLayout(false);
             this.pnOutButtons.PerformLayout();
             this.pnOutError.ResumeLayout(false);
             this.pnOutError.PerformLayout();
             this.pnOutText.ResumeLayout(false);
             this.pnOutText.PerformLayout();
-            this.tpInput.ResumeLayout(false);
-            this.tpInput.PerformLayout();
+            this.tpOutput.ResumeLayout(false);
+            this.tpOutput.PerformLayout();
             this.pnInButtons.ResumeLayout(false);
             this.pnInButtons.PerformLayout();
             this.pnInError.ResumeLayout(false);
             this.pnInError.PerformLayout();
             this.pnInText.ResumeLayout(false);
             this.pnInText.PerformLayout();
-            this.tpOption.ResumeLayout(false);
-            this.tpOption.PerformLayout();
+            this.tpInput.ResumeLayout(false);
+            this.tpInput.PerformLayout();
             this.pnOptButtons.ResumeLayout(false);
             this.pnOptButtons.PerformLayout();
             this.pnOptError.ResumeLayout(false);
@@ -3880,20 +3878,22 @@ namespace PelveNex
             this.pnOptCreditError.PerformLayout();
             this.pnOptText.ResumeLayout(false);
             this.pnOptText.PerformLayout();
-            this.tpRange.ResumeLayout(false);
-            this.tpRange.PerformLayout();
+            this.tpOption.ResumeLayout(false);
+            this.tpOption.PerformLayout();
             this.pnRgButtons.ResumeLayout(false);
             this.pnRgButtons.PerformLayout();
             this.pnRgError.ResumeLayout(false);
             this.pnRgError.PerformLayout();
             this.pnRgText.ResumeLayout(false);
             this.pnRgText.PerformLayout();
-            this.tpWelcome.ResumeLayout(false);
-            this.tpWelcome.PerformLayout();
+            this.tpRange.ResumeLayout(false);
+            this.tpRange.PerformLayout();
             this.pnWelButtons.ResumeLayout(false);
             this.pnWelButtons.PerformLayout();
             this.pnWelText.ResumeLayout(false);
             this.pnWelText.PerformLayout();
+            this.tpWelcome.ResumeLayout(false);
+            this.tpWelcome.PerformLayout();
             this.tcGlobalVerify.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -17,7 +17,7 @@ namespace QuadeVik
             this.text = text ?? "";
             toolTip.IsBalloon = true;
             toolTip.ToolTipTitle = title ?? "";
-            toolTip.Show(this.text, control);
+            toolTip.Show(this.text, control, 0, control.Height); // below the control: a tip under the pointer would take its clicks
         }
 
         public void SetBalloonPosition(int x, int y)
