@@ -12,11 +12,11 @@ using Xunit;
 namespace PelveNex.Tests
 {
     // Test helper: plays Excel's part as the start program does. One UI thread with a message loop holds the
-    // Excel stand-in application and the connected AddinModule; the stand-in services run in-process on a local
+    // Excel stand-in application and the connected AddinModule; the stand-in services run in-process on a free local
     // port, and Listware.config (the add-in's own settings file) points at them.
     public static class AddinHost
     {
-        public const int Port = 18765;
+        public static readonly int Port = FreePort();
         public static readonly string ConfigDir = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "/Norvira DATA/Listware for Excel";
         private static Control ui;
         private static ServiceStandIn.Server server;
@@ -54,6 +54,15 @@ namespace PelveNex.Tests
             if (failure != null) throw failure;
         }
 
+        private static int FreePort()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+
         /// <summary>The shipped Listware.config with the test port, today's introduction date (no first-run prompt) and no news dialog.</summary>
         public static void WriteConfig(Func<string, string> change = null)
         {
@@ -73,6 +82,23 @@ namespace PelveNex.Tests
             string path = Path.Combine(Path.GetTempPath(), "book" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".csv");
             File.WriteAllLines(path, rows.Select(r => string.Join(",", r.Select(c => c.Contains(",") ? "\"" + c + "\"" : c))));
             return OnUi(() => App.OpenCsv(path));
+        }
+
+        /// <summary>Clicks the ribbon button that opens a task pane and returns the pane. The add-in cancels a pane's
+        /// creation within a second of the previous one, so the click is repeated after a pause when that happens.</summary>
+        public static T ShowPane<T>(string buttonId) where T : Form
+        {
+            for (int attempt = 0; attempt < 3; attempt++)
+            {
+                T pane = OnUi(() =>
+                {
+                    ((AddinExpress.MSO.ADXRibbonButton)Module.FindRibbonControl(buttonId)).PerformClick();
+                    return System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault();
+                });
+                if (pane != null) return pane;
+                Thread.Sleep(1100);
+            }
+            throw new InvalidOperationException(buttonId + " opened no " + typeof(T).Name);
         }
 
         /// <summary>Waits, letting the UI thread work, until the condition holds or the time is up.</summary>
