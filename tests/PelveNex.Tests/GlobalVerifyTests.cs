@@ -107,6 +107,62 @@ namespace PelveNex.Tests
         private static int Ole(GlobalVerifyData.eAnnotationColors color) { return ColorTranslator.ToOle(GlobalVerifyData.annotationColors[(int)color]); }
 
         [Fact]
+        public void PaneStepsThroughItsPagesAndProcessStopsAtTheLicenceGate()
+        {
+            Workbook book = AddinHost.OpenBook(new[] { "Company", "Address", "City", "Postal Code", "Country" },
+                new[] { "Acme GmbH", "Hauptstrasse 12", "Berlin", "10115", "Germany" }, new[] { "Gamma SARL", "5 Rue de Rivoli", "Paris", "75001", "" });
+            Worksheet sheet = AddinHost.OnUi(() => (Worksheet)book.Worksheets[1]);
+            Func<string, AddinExpress.MSO.ADXRibbonButton> ribbon = id => (AddinExpress.MSO.ADXRibbonButton)AddinHost.Module.FindRibbonControl(id);
+            AddinHost.OnUi(() => ribbon("bnRegionGlobal").PerformClick());
+            try
+            {
+                ListWareSettings.ShowedIntroductionForm = true;
+                var pane = AddinHost.ShowPane<GlobalVerifyTaskPane>("bnGlobalVerify");
+                var tabs = Find<TabControl>(pane, "tcGlobalVerify");
+                Action<string> click = name => AddinHost.OnUi(() => Find<Button>(pane, name).PerformClick());
+                AddinHost.OnUi(() => sheet.Range["A1:E3"].Select());
+                if (AddinHost.OnUi(() => tabs.SelectedTab.Name) == "tpWelcome") click("bnWelNext");
+                click("bnRgRange");
+                Assert.Equal(string.Format(Resources.ListWare.lwCurrentRangeFormat, "A1", "E3", 2), AddinHost.OnUi(() => Find<Label>(pane, "stRgRange2").Text));
+                click("bnRgNext");
+                AddinHost.OnUi(() => Choose(pane, "cbOptDefaultCountry", GlobalVerifyData.eCountries.FRA));
+                click("bnOptNext");
+                Assert.Equal(GlobalVerifyData.eCountries.FRA, ListWareSettings.GlobalVerify.LastDefaultCountry);
+                Assert.Equal("Country", AddinHost.OnUi(() => Find<ComboBox>(pane, "cbInCountry").Text));
+                click("bnInNext");
+                click("bnOutNext");
+                click("bnRptNext");
+                Assert.Equal("tpReview", AddinHost.OnUi(() => tabs.SelectedTab.Name));
+
+                // Process: the save question is answered No, the credit check closes by itself when the stand-in
+                // refuses the licence, and the refusal's dialog is read and closed.
+                string gate = null;
+                var watcher = new System.Threading.Thread(() =>
+                {
+                    for (DateTime end = DateTime.Now.AddSeconds(40); gate == null && DateTime.Now < end; System.Threading.Thread.Sleep(100))
+                        AddinHost.OnUi(() =>
+                        {
+                            foreach (Form f in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            {
+                                if (f is ProcessingSaveForm) f.DialogResult = DialogResult.No;
+                                if (f is CustomerNotFoundForm) { gate = AddinHost.AllTexts(f); f.DialogResult = DialogResult.OK; }
+                            }
+                        });
+                }) { IsBackground = true };
+                watcher.Start();
+                click("bnRvProcess");
+                watcher.Join();
+                Assert.Contains(Resources.ListWare.lwPhoneSupport, gate);
+                Assert.Equal("tpReview", AddinHost.OnUi(() => tabs.SelectedTab.Name));
+                Assert.Equal("", Cell(sheet, 1, 6));                                  // no output column was made
+            }
+            finally
+            {
+                AddinHost.OnUi(() => ribbon("bnRegionUS").PerformClick());
+            }
+        }
+
+        [Fact]
         public void ProcessingBehindTheGateWritesColumnsColoursCommentsAndReport()
         {
             Assert.True(run.Processed);
@@ -155,14 +211,9 @@ namespace PelveNex.Tests
             Assert.Equal(new long[] { 2, 1, 2, 0 }, address);                   // fully, partially verified, bad, empty
             Assert.Equal(new long[] { 2, 1, 0, 0 }, run.Data.ProcessingStatistics[(int)GlobalVerifyData.eStatOperations.GeoCode]);
 
-            // The pane's grid shows each count in its row, the rows coloured as the cells are
+            // The Process tab's grid shows each count in its row, the rows coloured as the cells are
             DataGridView grid = Find<DataGridView>(run.Pane, "dgPrStatistics");
-            AddinHost.OnUi(() =>
-            {
-                Call(run.Pane, "ResetProcessingGrid");
-                Type columns = typeof(GlobalVerifyTaskPane).GetNestedType("eProcessingGridColumns", BindingFlags.NonPublic);
-                Call(run.Pane, "UpdateProcessingGrid", grid, GlobalVerifyData.eStatOperations.Address, Enum.Parse(columns, "Address"));
-            });
+            AddinHost.OnUi(() => Call(run.Pane, "tpProcess_ResetControls"));
             Assert.Equal(new object[] { "2", "1", "2", "0" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
             Assert.Equal(Resources.ListWare.gvLblRowPartiallyVerified, grid.Rows[1].Cells[0].Value);
             Assert.Equal(GlobalVerifyData.annotationColors[(int)GlobalVerifyData.eAnnotationColors.AddressError], grid.Rows[2].Cells[1].Style.BackColor);
