@@ -455,7 +455,6 @@ namespace PelveNex
             // 
             this.bnWelIntroduction.Name = "bnWelIntroduction";
             this.bnWelIntroduction.Anchor = System.Windows.Forms.AnchorStyles.Top;
-            this.bnWelIntroduction.AutoSize = true;
             this.bnWelIntroduction.AutoSize = false;
             this.bnWelIntroduction.Size = new System.Drawing.Size(189, 23);
             this.bnWelIntroduction.Text = "Go to Tutorial";
@@ -514,7 +513,6 @@ namespace PelveNex
             // 
             this.bnWelNext.Name = "bnWelNext";
             this.bnWelNext.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.bnWelNext.AutoSize = true;
             this.bnWelNext.AutoSize = false;
             this.bnWelNext.Location = new System.Drawing.Point(262, 7);
             this.bnWelNext.Size = new System.Drawing.Size(76, 23);
@@ -709,7 +707,6 @@ namespace PelveNex
             // 
             this.bnRgNext.Name = "bnRgNext";
             this.bnRgNext.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.bnRgNext.AutoSize = true;
             this.bnRgNext.AutoSize = false;
             this.bnRgNext.Location = new System.Drawing.Point(262, 7);
             this.bnRgNext.Size = new System.Drawing.Size(76, 23);
@@ -3128,7 +3125,6 @@ namespace PelveNex
             // 
             this.pbPrProgress.Name = "pbPrProgress";
             this.pbPrProgress.Image = global::PelveNex.Properties.Resources.loading;
-            this.pbPrProgress.Size = new System.Drawing.Size(20, 20);
             this.pbPrProgress.Size = new System.Drawing.Size(32, 32);
             this.pbPrProgress.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.pbPrProgress.TabStop = false;
@@ -3271,7 +3267,6 @@ namespace PelveNex
             // 
             this.bnPrCancel.Name = "bnPrCancel";
             this.bnPrCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.bnPrCancel.AutoSize = true;
             this.bnPrCancel.AutoSize = false;
             this.bnPrCancel.Location = new System.Drawing.Point(262, 7);
             this.bnPrCancel.Size = new System.Drawing.Size(76, 23);
@@ -3284,7 +3279,6 @@ namespace PelveNex
             // 
             this.bnPrClose.Name = "bnPrClose";
             this.bnPrClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.bnPrClose.AutoSize = true;
             this.bnPrClose.AutoSize = false;
             this.bnPrClose.Location = new System.Drawing.Point(262, 7);
             this.bnPrClose.Size = new System.Drawing.Size(76, 23);
@@ -3727,7 +3721,6 @@ namespace PelveNex
             // stAnError1
             // 
             this.stAnError1.Name = "stAnError1";
-            this.stAnError1.Anchor = System.Windows.Forms.AnchorStyles.Right;
             this.stAnError1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)));
             this.stAnError1.AutoSize = true;
             this.stAnError1.Text = "Result:";
