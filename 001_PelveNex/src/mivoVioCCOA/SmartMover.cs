@@ -4,6 +4,7 @@ namespace mivoVioCCOA {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using Response = weldeTra.Response;  // the same reply type as the NCOA proxy (weldeTra), which holds it
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
