@@ -24,7 +24,7 @@ namespace PelveNex
             }
         }
 
-        private enum eBalanceLinks { NoLicense, InvalidLicense, NotSignedUp, NoBalance, MissingCustomerId, Unknown }
+        private enum eBalanceLinks { NoLicense, InvalidLicense, NotSignedUp, NoBalance }
 
         private enum eProcessingGridColumns { Statistic, Address }
         private static string[] processingGridColLabels =

@@ -490,7 +490,7 @@ namespace PelveNex
             }
             else
             if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
-                    ((eBalanceLinks) e.Link.LinkData == eBalanceLinks.Unknown ||
+                    ((eBalanceLinks) e.Link.LinkData == eBalanceLinks.NoLicense ||
                     (eBalanceLinks) e.Link.LinkData == eBalanceLinks.InvalidLicense))
             {
                 addInModule.ShowSettingsTaskPane();

@@ -372,7 +372,7 @@ namespace PelveNex
             {
                 ExecuteLink(Resources.ListWare.urlBuyRecords);
             }
-            else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (((eBalanceLinks)e.Link.LinkData == eBalanceLinks.MissingCustomerId) ||
+            else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (((eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoLicense) ||
                                                                             ((eBalanceLinks)e.Link.LinkData == eBalanceLinks.InvalidLicense)))
             {
                 addInModule.ShowSettingsTaskPane();
