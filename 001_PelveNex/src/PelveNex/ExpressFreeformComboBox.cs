@@ -2,9 +2,7 @@ using System;
 
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Security;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 
 namespace PelveNex
 {
@@ -129,15 +127,6 @@ namespace PelveNex
                 this.SelectionLength = selectionLength;
 
             });
-        }
-
-        [SuppressUnmanagedCodeSecurity]
-        private static class Unmanaged
-        {
-            public const int CB_SHOWDROPDOWN = 0x14F;
-            public const int CB_SETCURSEL = 0x14e;
-            [DllImport("user32", EntryPoint = "SendMessage")]
-            public static extern IntPtr SendMessage(IntPtr hWnd, uint msg, IntPtr wParam, IntPtr lParam);
         }
     }
 }
