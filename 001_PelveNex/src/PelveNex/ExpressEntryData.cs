@@ -490,7 +490,7 @@ namespace PelveNex
 					request.Records[0].State = address.State;
 					request.Records[0].PostalCode = address.PostalCode;
 
-					mdPersonator.ServicemdContactVerifySOAP service = this.CreatePersonatorService();
+					mdPersonator.ServicemdContactVerifySOAP service = CreatePersonatorService();
 					if (service != null)
 					{
 						mdPersonator.Response pcVerify = null;
@@ -523,7 +523,7 @@ namespace PelveNex
 		/// Checked and shared among the several modules of the Excel Express Entry Mode. Creates the SOAP object using the internal values of Listware.
 		/// </summary>
 		/// <returns>The SOAP object of type mdPersonator.</returns>
-		private mdPersonator.ServicemdContactVerifySOAP CreatePersonatorService()
+		internal static mdPersonator.ServicemdContactVerifySOAP CreatePersonatorService()
 		{
 			try
 			{

@@ -395,32 +395,6 @@ namespace PelveNex
     }
 
     #endregion
-    #region Web Services
-
-    private mdPersonator.ServicemdContactVerifySOAP CreatePersonatorService()
-    {
-      try
-      {
-        mdPersonator.ServicemdContactVerifySOAP service = new mdPersonator.ServicemdContactVerifySOAP();
-        service.Url = ListWareSettings.PersonatorURL;
-        if (ListWareSettings.Proxy)
-        {
-          service.Proxy = new System.Net.WebProxy(ListWareSettings.ProxyURL, true);
-          if (ListWareSettings.ProxyUser != "" || ListWareSettings.ProxyPassword != "")
-            service.Proxy.Credentials = new System.Net.NetworkCredential(ListWareSettings.ProxyUser, ListWareSettings.ProxyPassword);
-        }
-        service.EnableDecompression = ListWareSettings.Compression;
-        service.Timeout = ListWareSettings.Timeout;
-        return (service);
-      }
-      catch (Exception e)
-      {
-        AddinModule.excelLogger.WriteToLog(e);
-        return (null);
-      }
-    }
-
-    #endregion
     #region User Interface Controls
 
     public override bool CreateOutputColumns(_Application app, Worksheet inputSheet, Worksheet outputSheet, Microsoft.Office.Interop.Excel.Range inputRange, System.Windows.Forms.Form form)
@@ -665,7 +639,7 @@ namespace PelveNex
       if (!this.CheckProgress())
         return (false);
 
-      mdPersonator.ServicemdContactVerifySOAP service = CreatePersonatorService();
+      mdPersonator.ServicemdContactVerifySOAP service = ExpressEntryData.CreatePersonatorService();
       if (service == null)
         this.webServiceException = (System.Exception)new System.Exception("Communications Error");
       int index;
@@ -1087,7 +1061,7 @@ namespace PelveNex
       };
 
       mdPersonator.Response response = null;
-      mdPersonator.ServicemdContactVerifySOAP service = CreatePersonatorService();
+      mdPersonator.ServicemdContactVerifySOAP service = ExpressEntryData.CreatePersonatorService();
       for (int retry = 0; service != null && retry < ListWareSettings.Retries && response == null; retry++)
       {
         try
