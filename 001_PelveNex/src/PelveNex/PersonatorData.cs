@@ -489,16 +489,10 @@ namespace PelveNex
 
     private bool ReportProgress(string message = null)
     {
-      if (this.worker.CancellationPending)
-      {
-        this.events.Cancel = true;
-      }
-      if (!this.events.Cancel && this.webServiceException == null)
-      {
-        this.worker.ReportProgress((int)(this.processedRecords / Math.Max(this.totalRecords, 1)), message);
-        return (true);
-      }
-      return (false);
+      if (!CheckProgress())
+        return (false);
+      this.worker.ReportProgress((int)(this.processedRecords / Math.Max(this.totalRecords, 1)), message);
+      return (true);
     }
 
     private bool ProcessRange(string token, int row, int transmissionSize)
@@ -730,7 +724,7 @@ namespace PelveNex
 
         lock (this)
         {
-          AddAnnotations(cellAnnotations, record, GetNullableString(rec.Results), rangeContents);
+          AddAnnotations(cellAnnotations, record, values[(int)eOutputFields.AllResults], rangeContents);
           AccumulateCreditStatistics(rec);
           AccumulateResultCodeStatistics(GetNullableString(rec.Results));
         }
@@ -892,9 +886,10 @@ namespace PelveNex
       return (String.Join(",", filtered));
     }
 
+    // results: the record's result codes as filtered for the AllResults column
     private void AddAnnotations(List<QuadeVik.ExcelDataStore.CellAnnotation> annotations, int row, string results, object[,] data)
     {
-      foreach (string code in FilterResults(results, null).Split(','))
+      foreach (string code in results.Split(','))
       {
         if (code == "")
           continue;
@@ -1087,7 +1082,7 @@ namespace PelveNex
           member.SetValue(record, values[(int)field]);
       }
       record.Annotations = new List<QuadeVik.ExcelDataStore.CellAnnotation>();
-      AddAnnotations(record.Annotations, record.Row, GetNullableString(response.Records[0].Results), null);
+      AddAnnotations(record.Annotations, record.Row, values[(int)eOutputFields.AllResults], null);
       return (true);
     }
     #endregion
