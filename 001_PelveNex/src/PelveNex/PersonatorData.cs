@@ -205,6 +205,13 @@ namespace PelveNex
       eOutputFields.DeliveryInstallation, eOutputFields.LockBox,
     };
 
+    static PersonatorData()
+    {
+      // the demographic and property fields, DateOfBirth through MortgageAmount, are text in the rescan too
+      for (eOutputFields field = eOutputFields.DateOfBirth; field <= eOutputFields.MortgageAmount; field++)
+        textFields.Add(field);
+    }
+
     #region Excel Object Processing
 
     private Microsoft.Office.Interop.Excel._Application excelApp;
