@@ -5,6 +5,8 @@ namespace mivoVioCCOA {
     using System;
     using System.Xml.Serialization;
     using Response = weldeTra.Response;  // the same reply type as the NCOA proxy (weldeTra), which holds it
+    using doSmartMoverCompletedEventHandler = weldeTra.doSmartMoverCompletedEventHandler;  // and its completion types
+    using doSmartMoverCompletedEventArgs = weldeTra.doSmartMoverCompletedEventArgs;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1190,29 +1192,6 @@ namespace mivoVioCCOA {
             }
             set {
                 this.monthReturnCodeA_91_92Field = value;
-            }
-        }
-    }
-
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    public delegate void doSmartMoverCompletedEventHandler(object sender, doSmartMoverCompletedEventArgs e);
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    public partial class doSmartMoverCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
-        
-        private object[] results;
-        
-        internal doSmartMoverCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
-                base(exception, cancelled, userState) {
-            this.results = results;
-        }
-        
-        public Response Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((Response)(this.results[0]));
             }
         }
     }
