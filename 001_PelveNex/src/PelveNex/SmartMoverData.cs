@@ -15,7 +15,8 @@ namespace PelveNex
 {
 	// Batch change-of-address update.  US records go to the NCOA service (weldeTra proxy, SmartMoverNCOAURL), Canadian
 	// records to the CCOA service (mivoVioCCOA proxy, SmartMoverCCOAURL).  The two proxies are the same generated client
-	// for two endpoints, so one code path serves both through dynamic.
+	// for two endpoints, so one code path serves both: requests and services through dynamic, the reply as weldeTra.Response,
+	// which both return.
 	public class SmartMoverData : ExcelDataStore
 	{
 		// Same order as ListWareSettings.SmartMover.eFieldGuessType.
@@ -781,7 +782,7 @@ namespace PelveNex
 				if (records.Count == 0)
 					continue;
 
-				dynamic response = ProcessRequestArray(country, CreateRequestArray(country, token, input, records), row);
+				weldeTra.Response response = ProcessRequestArray(country, CreateRequestArray(country, token, input, records), row);
 				if (response == null)
 					return false;
 
@@ -882,9 +883,9 @@ namespace PelveNex
 		}
 
 		// Calls the service of the country with retries; returns its response, or null after an error (kept in webServiceException).
-		private dynamic ProcessRequestArray(eWorkers country, dynamic request, int topRow)
+		private weldeTra.Response ProcessRequestArray(eWorkers country, dynamic request, int topRow)
 		{
-			dynamic response = null;
+			weldeTra.Response response = null;
 			Exception requestException = null;
 
 			if (!CheckProgress())
@@ -901,7 +902,7 @@ namespace PelveNex
 					// an SE01 transmission result is unexpected, log it and retry the request
 					if (response != null && response.TransmissionResults == "SE01")
 					{
-						AddinModule.excelLogger.WriteToLog(String.Format("SmartMoverData.ProcessRequestArray assertion: Unexpected response.TransmissionResults(\"{0}\")\r\n{1}", (string)response.TransmissionResults, Environment.StackTrace));
+						AddinModule.excelLogger.WriteToLog(String.Format("SmartMoverData.ProcessRequestArray assertion: Unexpected response.TransmissionResults(\"{0}\")\r\n{1}", response.TransmissionResults, Environment.StackTrace));
 						continue;
 					}
 				}
@@ -941,8 +942,8 @@ namespace PelveNex
 				webServiceException = requestException;
 			else if (retryCount >= ListWareSettings.Retries)
 				webServiceException = new Exception(String.Format("SmartMover exceeded retry count: Row range {0} to {1}", topRow, topRow + records - 1));
-			else if (((string)response.TransmissionResults ?? "").Trim() != "" && ((string)response.TransmissionResults).Trim() != "GW01")
-				webServiceException = new Exception(String.Format("SmartMover web service error ({0}): Row range {1} to {2}", WSErrorMessage((string)response.TransmissionResults), topRow, topRow + records - 1));
+			else if ((response.TransmissionResults ?? "").Trim() != "" && response.TransmissionResults.Trim() != "GW01")
+				webServiceException = new Exception(String.Format("SmartMover web service error ({0}): Row range {1} to {2}", WSErrorMessage(response.TransmissionResults), topRow, topRow + records - 1));
 
 			return (webServiceException == null) ? response : null;
 		}
@@ -970,67 +971,67 @@ namespace PelveNex
 		#region Create return arrays
 
 		// Fills the output rows of one country's records from its response, with annotations and statistics.
-		private void CreateOutputArray(eWorkers country, dynamic response, List<int> records, object[,] result, List<ExcelDataStore.CellAnnotation> annotations)
+		private void CreateOutputArray(eWorkers country, weldeTra.Response response, List<int> records, object[,] result, List<ExcelDataStore.CellAnnotation> annotations)
 		{
 			long[] statistics = ProcessingStatistics[(int)country];
 			for (int i=0; i<records.Count; i++)
 			{
-				dynamic record = response.Records[i];
+				weldeTra.ResponseRecord record = response.Records[i];
 				int row = records[i];
-				string results = (string)record.Results ?? "";
+				string results = record.Results ?? "";
 				string[] codes = results.Split(',');
 
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutFullName], (string)record.NameFull);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutPrefix], (string)record.NamePrefix);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutFirstName], (string)record.NameFirst);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutMiddleName], (string)record.NameMiddle);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutLastName], (string)record.NameLast);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutSuffix], (string)record.NameSuffix);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCompany], (string)record.CompanyName);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutAddress1], (string)record.AddressLine1);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutAddress2], (string)record.AddressLine2);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCity], (string)record.City);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutState], (string)record.State);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutZipCode], BuildPostalCode(GetNullableString((string)record.PostalCode), GetNullableString((string)record.Plus4)), true);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCountry], (string)record.CountryName);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutAddressKey], (string)record.AddressKey, true);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutMoveDate], (string)record.MoveEffectiveDate, true);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutFullName], record.NameFull);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutPrefix], record.NamePrefix);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutFirstName], record.NameFirst);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutMiddleName], record.NameMiddle);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutLastName], record.NameLast);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutSuffix], record.NameSuffix);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCompany], record.CompanyName);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutAddress1], record.AddressLine1);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutAddress2], record.AddressLine2);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCity], record.City);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutState], record.State);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutZipCode], BuildPostalCode(GetNullableString(record.PostalCode), GetNullableString(record.Plus4)), true);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCountry], record.CountryName);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutAddressKey], record.AddressKey, true);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutMoveDate], record.MoveEffectiveDate, true);
 				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutMoveStatus], CodeText(codes, "smMoveStatus"));
 				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutMoveType], CodeText(codes, "smMoveType"));
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutExtraAddress], (string)record.AddressExtras);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutSuite], (string)record.Suite);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutPrivateMailbox], (string)record.PrivateMailbox);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutUrbanization], (string)record.Urbanization);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCityAbbreviation], (string)record.CityAbbreviation);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCountryCode], (string)record.CountryCode);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCarrierRoute], (string)record.CarrierRoute);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutDeliveryPoint], (string)record.DeliveryPointCode, true);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutHouseNumber], (string)record.AddressHouseNumber, true);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutStreetPreDirectional], (string)record.AddressPreDirection);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutStreetName], (string)record.AddressStreetName);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutStreetSuffix], (string)record.AddressStreetSuffix);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutStreetPostDirectional], (string)record.AddressPostDirection);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutSuiteName], (string)record.AddressSuiteName);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutSuiteNumber], (string)record.AddressSuiteNumber, true);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutPrivateMailboxName], (string)record.AddressPrivateMailboxName);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutPrivateMailboxNumber], (string)record.AddressPrivateMailboxRange, true);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutRouteService], (string)record.AddressRouteService);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutDeliveryInstallation], (string)record.AddressDeliveryInstallation);
-				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutLockBox], (string)record.AddressLockBox);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutExtraAddress], record.AddressExtras);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutSuite], record.Suite);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutPrivateMailbox], record.PrivateMailbox);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutUrbanization], record.Urbanization);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCityAbbreviation], record.CityAbbreviation);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCountryCode], record.CountryCode);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutCarrierRoute], record.CarrierRoute);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutDeliveryPoint], record.DeliveryPointCode, true);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutHouseNumber], record.AddressHouseNumber, true);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutStreetPreDirectional], record.AddressPreDirection);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutStreetName], record.AddressStreetName);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutStreetSuffix], record.AddressStreetSuffix);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutStreetPostDirectional], record.AddressPostDirection);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutSuiteName], record.AddressSuiteName);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutSuiteNumber], record.AddressSuiteNumber, true);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutPrivateMailboxName], record.AddressPrivateMailboxName);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutPrivateMailboxNumber], record.AddressPrivateMailboxRange, true);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutRouteService], record.AddressRouteService);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutDeliveryInstallation], record.AddressDeliveryInstallation);
+				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutLockBox], record.AddressLockBox);
 				PutOutputData(result, row, OutputFields[(int)eOutputFields.OutResults], results);
 
 				lock (ProcessingStatistics)
 				{
 					AddAnnotations(annotations, row, codes, result);
-					AccumulateStatistics(country, statistics, codes, GetNullableString((string)record.State).Trim().ToUpper());
+					AccumulateStatistics(country, statistics, codes, GetNullableString(record.State).Trim().ToUpper());
 				}
 			}
 
 			// the US job's certification reports
 			if (country == eWorkers.USWorker)
 			{
-				NCOAReportLink = GetNullableString((string)response.NCOAReportLink);
-				CASSReportLink = GetNullableString((string)response.CASSReportLink);
+				NCOAReportLink = GetNullableString(response.NCOAReportLink);
+				CASSReportLink = GetNullableString(response.CASSReportLink);
 			}
 		}
 
