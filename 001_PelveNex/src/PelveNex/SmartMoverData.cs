@@ -768,15 +768,19 @@ namespace PelveNex
 			List<ExcelDataStore.CellAnnotation> annotations = new List<ExcelDataStore.CellAnnotation>();
 
 			// each record goes to the worker of its country, if that service was chosen
+			eWorkers[] rowCountries = new eWorkers[input.GetLength(0)];
+			for (int i=0; i<rowCountries.Length; i++)
+				rowCountries[i] = DetermineCountry(GetInputData(input, i, InputFields[(int)eInputFields.InState]), GetInputData(input, i, InputFields[(int)eInputFields.InZipCode]), GetInputData(input, i, InputFields[(int)eInputFields.InCountry]));
+
 			foreach (eWorkers country in Enum.GetValues(typeof(eWorkers)))
 			{
 				if ((ProcessingMode & workerModes[(int)country]) == 0)
 					continue;
 
 				List<int> records = new List<int>();
-				for (int i=0; i<input.GetLength(0); i++)
+				for (int i=0; i<rowCountries.Length; i++)
 				{
-					if (DetermineCountry(GetInputData(input, i, InputFields[(int)eInputFields.InState]), GetInputData(input, i, InputFields[(int)eInputFields.InZipCode]), GetInputData(input, i, InputFields[(int)eInputFields.InCountry])) == country)
+					if (rowCountries[i] == country)
 						records.Add(i);
 				}
 				if (records.Count == 0)
