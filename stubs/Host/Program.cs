@@ -204,8 +204,9 @@ namespace ExcelHost
         /// <summary>The user's selection becomes the application's Selection (raising SheetSelectionChange).</summary>
         private void SelectFromGrid()
         {
+            if (syncing || sheet == null) return;
             int[] b = GridSelection();
-            if (syncing || sheet == null || b.Length == 0) return;
+            if (b.Length == 0) return;
             sheet.get_Range(sheet.Cells[b[0] + 1, b[1] + 1], sheet.Cells[b[2] + 1, b[3] + 1]).Select();
         }
 
