@@ -47,6 +47,7 @@ namespace ExcelHost
         private readonly Panel rightPanes = new Panel { Dock = DockStyle.Right, Width = 360, Visible = false };
         private readonly Label paneCaption = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
         private readonly Panel paneHeader = new Panel { Dock = DockStyle.Top, Height = 24 };
+        private readonly System.Drawing.Font bold;
         private Worksheet sheet;
         private bool viewPending, ribbonPending, syncing, closing;
 
@@ -57,6 +58,8 @@ namespace ExcelHost
             this.createModule = createModule;
             Text = book.Name + " - ExcelHost";
             Size = new Size(1200, 800);
+            bold = new System.Drawing.Font(Font, FontStyle.Bold);
+            Disposed += (s, e) => bold.Dispose();
             var close = new Button { Text = "X", Dock = DockStyle.Right, Width = 28 };
             close.Click += (s, e) => FrontPane()?.Hide();
             paneHeader.Controls.Add(paneCaption);
@@ -152,7 +155,7 @@ namespace ExcelHost
         {
             if ((int)cell.Interior.ColorIndex != -4142) style.BackColor = ColorTranslator.FromOle((int)cell.Interior.Color);
             style.ForeColor = ColorTranslator.FromOle((int)cell.Font.Color);
-            if ((bool)cell.Font.Bold) style.Font = new System.Drawing.Font(grid.Font, FontStyle.Bold);
+            if ((bool)cell.Font.Bold) style.Font = bold;
             int align = (int)cell.HorizontalAlignment;
             if (align == (int)XlHAlign.xlHAlignRight || (align == 1 && cell.Value2 is double)) style.Alignment = DataGridViewContentAlignment.MiddleRight;
             else if (align == (int)XlHAlign.xlHAlignCenter) style.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -218,7 +221,7 @@ namespace ExcelHost
             ribbon.Items.Clear();
             foreach (var tab in module.Items<ADXRibbonTab>().Where(t => t.Visible))
             {
-                ribbon.Items.Add(new ToolStripLabel(tab.Caption) { Font = new System.Drawing.Font(Font, FontStyle.Bold) });
+                ribbon.Items.Add(new ToolStripLabel(tab.Caption) { Font = bold });
                 foreach (var group in tab.Controls.Where(g => g.Visible))
                 {
                     ribbon.Items.Add(new ToolStripSeparator());
