@@ -78,8 +78,8 @@ namespace ExcelHost
             grid.CellFormatting += (s, e) => Format(Cell(e.RowIndex, e.ColumnIndex), e.CellStyle);
             grid.CellToolTipTextNeeded += (s, e) => { var c = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Cell(e.RowIndex, e.ColumnIndex).Comment : null; if (c != null) e.ToolTipText = c.Text(); };
             grid.RowPostPaint += (s, e) => TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), grid.Font, new System.Drawing.Rectangle(e.RowBounds.X, e.RowBounds.Y, grid.RowHeadersWidth, e.RowBounds.Height), Color.Black);
-            grid.CellBeginEdit += (s, e) => app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = false;
-            grid.CellEndEdit += (s, e) => app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = true;
+            grid.CellBeginEdit += (s, e) => EditEnabled(false);
+            grid.CellEndEdit += (s, e) => EditEnabled(true);
             grid.SelectionChanged += (s, e) => SelectFromGrid();
             grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= EditKeyDown; e.Control.KeyDown += EditKeyDown; };
             Resize += (s, e) => app.WindowState = WindowState == FormWindowState.Minimized ? XlWindowState.xlMinimized : XlWindowState.xlNormal;
@@ -133,9 +133,12 @@ namespace ExcelHost
         {
             const int WM_KEYDOWN = 0x100, VK_F1 = 0x70, VK_ESCAPE = 0x1B;
             if (m.Msg == WM_KEYDOWN && (int)m.WParam == VK_ESCAPE && grid.IsCurrentCellInEditMode)
-                BeginInvoke(new Action(() => app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = !grid.IsCurrentCellInEditMode));
+                BeginInvoke(new Action(() => EditEnabled(!grid.IsCurrentCellInEditMode)));
             return m.Msg == WM_KEYDOWN && (int)m.WParam == VK_F1 && module != null && module.RaiseKeyDown(VK_F1);
         }
+
+        /// <summary>Control 18 of the Worksheet Menu Bar is disabled while a cell is edited, as in Excel (the add-in reads it).</summary>
+        private void EditEnabled(bool enabled) { app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = enabled; }
 
         private void Later(ref bool pending, Action action)
         {
