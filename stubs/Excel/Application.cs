@@ -347,7 +347,7 @@ namespace Microsoft.Office.Interop.Excel
                 for (int c = 1; c <= used.C2; c++)
                 {
                     if (c > 1) sb.Append(',');
-                    string s = XlRange.Text(sheet.Cell(r, c, false), true);
+                    string s = XlRange.Text(sheet.Cell(r, c, false));
                     sb.Append(s.IndexOfAny(new[] { ',', '"', '\r', '\n' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s);
                 }
                 sb.Append("\r\n");

@@ -211,17 +211,16 @@ namespace Microsoft.Office.Interop.Excel
 
         private static object CellContent(Cell cell, int what)
         {
-            if (what == 2) return Text(cell, true);
+            if (what == 2) return Text(cell);
             if (cell == null) return null;
             if (cell.Formula != null) return cell.Formula;
             return what == 1 && cell.Value is DateTime ? ((DateTime)cell.Value).ToOADate() : cell.Value;
         }
 
-        /// <summary>A cell's content as text: its formula if it has one (when formula), else its value.</summary>
-        internal static string Text(Cell cell, bool formula)
+        /// <summary>A cell's content as text: its formula if it has one, else its value.</summary>
+        internal static string Text(Cell cell)
         {
             if (cell == null) return "";
-            if (formula && cell.Formula != null) return cell.Formula;
             object v = cell.Formula ?? cell.Value;
             if (v is double) return ((double)v).ToString("R", CultureInfo.InvariantCulture);
             if (v is bool) return (bool)v ? "TRUE" : "FALSE";
@@ -419,7 +418,7 @@ namespace Microsoft.Office.Interop.Excel
                 foreach (var a in Areas_)
                     for (int c = a.C1; c <= a.C2; c++)
                     {
-                        var texts = Sheet.CellsIn(new Area(a.R1, c, a.R2, c)).Select(x => Text(x, false)).ToList();
+                        var texts = Sheet.CellsIn(new Area(a.R1, c, a.R2, c)).Select(x => Text(x)).ToList();
                         if (texts.Count > 0) Sheet.ColWidths[c] = Math.Min(255, texts.Max(t => t.Length) + 1.0);
                     }
             }
