@@ -257,7 +257,7 @@ namespace Microsoft.Office.Interop.Excel
         public dynamic Add(object Before = null, object After = null, object Count = null, object Type = null)
         {
             WorksheetClass sheet = null;
-            int count = Count == null || Count is System.Reflection.Missing ? 1 : Convert.ToInt32(Count);
+            int count = XlRange.Given(Count) ? Convert.ToInt32(Count) : 1;
             lock (ApplicationClass.Sync)
             {
                 for (int i = 0; i < count; i++)

@@ -129,7 +129,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             get { return get(Flag(RowAbsolute, true), Flag(ColumnAbsolute, true), Flag(External, false)); }
         }
-        private static bool Flag(object o, bool dflt) { return o == null || o is System.Reflection.Missing ? dflt : Convert.ToBoolean(o); }
+        private static bool Flag(object o, bool dflt) { return XlRange.Given(o) ? Convert.ToBoolean(o) : dflt; }
     }
 
     public interface Areas : IEnumerable { int Count { get; } }

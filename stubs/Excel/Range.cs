@@ -24,7 +24,8 @@ namespace Microsoft.Office.Interop.Excel
         internal List<Area> Areas { get { return Areas_; } }
         private Area First { get { return Areas_[0]; } }
         private static object Sync { get { return ApplicationClass.Sync; } }
-        private static bool Given(object o) { return o != null && !(o is Missing); }
+        /// <summary>Whether an optional argument was given (neither null nor Missing).</summary>
+        internal static bool Given(object o) { return o != null && !(o is Missing); }
 
         private void Check()
         {
@@ -267,7 +268,7 @@ namespace Microsoft.Office.Interop.Excel
             cell.Value = null;
             var s = v as string;
             double d;
-            if (v == null || v is Missing || v is DBNull) return;
+            if (!Given(v) || v is DBNull) return;
             if (s != null)
             {
                 if (s.StartsWith("=") && s.Length > 1) cell.Formula = s;
@@ -608,13 +609,13 @@ namespace Microsoft.Office.Interop.Excel
         {
             lock (ApplicationClass.Sync)
             {
-                if (Text == null || Text is Missing) return text;
+                if (!XlRange.Given(Text)) return text;
                 string t = Convert.ToString(Text);
-                if (Start == null || Start is Missing) text = t;
+                if (!XlRange.Given(Start)) text = t;
                 else
                 {
                     int at = Math.Max(0, Math.Min(text.Length, Convert.ToInt32(Start) - 1));
-                    bool overwrite = Overwrite != null && !(Overwrite is Missing) && Convert.ToBoolean(Overwrite);
+                    bool overwrite = XlRange.Given(Overwrite) && Convert.ToBoolean(Overwrite);
                     text = text.Substring(0, at) + t + (overwrite ? text.Substring(Math.Min(text.Length, at + t.Length)) : text.Substring(at));
                 }
                 return text;
@@ -637,7 +638,7 @@ namespace Microsoft.Office.Interop.Excel
                 cell.Link = Address;
                 empty = cell.Value == null && cell.Formula == null;
             }
-            if (TextToDisplay != null && !(TextToDisplay is Missing)) range.Value2 = Convert.ToString(TextToDisplay);
+            if (XlRange.Given(TextToDisplay)) range.Value2 = Convert.ToString(TextToDisplay);
             else if (empty) range.Value2 = Address;
             return new HyperlinkClass { Address = Address };
         }
@@ -787,7 +788,7 @@ namespace Microsoft.Office.Interop.Excel
             var columns = new List<XlRange>();
             foreach (var area in this.Source.Areas)
                 for (int c = area.C1; c <= area.C2; c++) columns.Add(new XlRange(this.Source.Sheet, new Area(area.R1, c, area.R2, c)));
-            bool categories = CategoryLabels != null && !(CategoryLabels is Missing) && Convert.ToInt32(CategoryLabels) > 0 && columns.Count > 1;
+            bool categories = XlRange.Given(CategoryLabels) && Convert.ToInt32(CategoryLabels) > 0 && columns.Count > 1;
             foreach (var column in columns.Skip(categories ? 1 : 0))
                 Series.Add(new SeriesClass { Values = column.Value2, XValues = categories ? columns[0].Value2 : null });
         }
@@ -795,7 +796,7 @@ namespace Microsoft.Office.Interop.Excel
         public dynamic SeriesCollection(object Index = null)
         {
             var collection = new SeriesCollectionClass(Series);
-            return Index == null || Index is Missing ? (object)collection : collection.Item(Index);
+            return XlRange.Given(Index) ? collection.Item(Index) : (object)collection;
         }
     }
 

@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -65,7 +64,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public dynamic ChartObjects(object Index = null)
         {
-            if (Index == null || Index is Missing) return new ChartObjectsClass(this);
+            if (!XlRange.Given(Index)) return new ChartObjectsClass(this);
             lock (ApplicationClass.Sync) return Charts[Convert.ToInt32(Index) - 1];
         }
 
@@ -75,7 +74,7 @@ namespace Microsoft.Office.Interop.Excel
             {
                 CheckAlive();
                 var first = Cell1 is XlRange ? ((XlRange)Cell1).Areas : A1.Parse(Convert.ToString(Cell1));
-                if (Cell2 == null || Cell2 is Missing) return new XlRange(this, first);
+                if (!XlRange.Given(Cell2)) return new XlRange(this, first);
                 var second = Cell2 is XlRange ? ((XlRange)Cell2).Areas : A1.Parse(Convert.ToString(Cell2));
                 var all = first.Concat(second).ToList();
                 return new XlRange(this, new Area(all.Min(a => a.R1), all.Min(a => a.C1), all.Max(a => a.R2), all.Max(a => a.C2)));
