@@ -131,8 +131,13 @@ namespace Microsoft.Office.Interop.Excel
         internal Area UsedArea()
         {
             if (CellMap.Count == 0) return new Area(1, 1, 1, 1);
-            var cells = CellMap.Values;
-            return new Area(cells.Min(x => x.R), cells.Min(x => x.C), cells.Max(x => x.R), cells.Max(x => x.C));
+            var used = new Area(int.MaxValue, int.MaxValue, 0, 0);
+            foreach (var x in CellMap.Values)
+            {
+                used.R1 = Math.Min(used.R1, x.R); used.C1 = Math.Min(used.C1, x.C);
+                used.R2 = Math.Max(used.R2, x.R); used.C2 = Math.Max(used.C2, x.C);
+            }
+            return used;
         }
 
         /// <summary>Moves the cells at and after the area right (or down) by its width (or height).</summary>
