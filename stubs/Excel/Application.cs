@@ -148,6 +148,19 @@ namespace Microsoft.Office.Interop.Excel
             if (screenUpdating) Changed?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>A collection's item by name (ignoring case) or by 1-based index.</summary>
+        internal static T Item<T>(List<T> items, object index, Func<T, string> name) where T : class
+        {
+            lock (Sync)
+            {
+                var item = index is string
+                    ? items.FirstOrDefault(x => string.Equals(name(x), (string)index, StringComparison.OrdinalIgnoreCase))
+                    : items.ElementAtOrDefault(Convert.ToInt32(index) - 1);
+                if (item == null) throw Error("Subscript out of range");
+                return item;
+            }
+        }
+
         internal static COMException Error(string message) { return new COMException(message, unchecked((int)0x800A03EC)); }
     }
 
@@ -215,20 +228,7 @@ namespace Microsoft.Office.Interop.Excel
         private readonly ApplicationClass app;
         internal WorkbooksClass(ApplicationClass app) { this.app = app; }
         public int Count { get { lock (ApplicationClass.Sync) return app.Books.Count; } }
-        public Workbook this[object Index]
-        {
-            get
-            {
-                lock (ApplicationClass.Sync)
-                {
-                    var book = Index is string
-                        ? app.Books.FirstOrDefault(b => string.Equals(b.Name, (string)Index, StringComparison.OrdinalIgnoreCase))
-                        : app.Books.ElementAtOrDefault(Convert.ToInt32(Index) - 1);
-                    if (book == null) throw ApplicationClass.Error("Subscript out of range");
-                    return book;
-                }
-            }
-        }
+        public Workbook this[object Index] { get { return ApplicationClass.Item(app.Books, Index, b => b.Name); } }
         public IEnumerator GetEnumerator() { lock (ApplicationClass.Sync) return app.Books.ToList().GetEnumerator(); }
     }
 
@@ -238,20 +238,7 @@ namespace Microsoft.Office.Interop.Excel
         internal SheetsClass(WorkbookClass book) { this.book = book; }
         public int Count { get { lock (ApplicationClass.Sync) return book.Sheets.Count; } }
 
-        public dynamic this[object Index]
-        {
-            get
-            {
-                lock (ApplicationClass.Sync)
-                {
-                    var sheet = Index is string
-                        ? book.Sheets.FirstOrDefault(s => string.Equals(s.Name, (string)Index, StringComparison.OrdinalIgnoreCase))
-                        : book.Sheets.ElementAtOrDefault(Convert.ToInt32(Index) - 1);
-                    if (sheet == null) throw ApplicationClass.Error("Subscript out of range");
-                    return sheet;
-                }
-            }
-        }
+        public dynamic this[object Index] { get { return ApplicationClass.Item(book.Sheets, Index, s => s.Name); } }
 
         /// <summary>Adds sheets before Before, after After, or else before the active sheet; the (last) new sheet becomes active.</summary>
         public dynamic Add(object Before = null, object After = null, object Count = null, object Type = null)

@@ -15,14 +15,13 @@ namespace Microsoft.Office.Interop.Excel
     {
         internal enum Mode { Cells, Rows, Columns }
         internal readonly WorksheetClass Sheet;
-        internal readonly List<Area> Areas_;
+        internal readonly List<Area> Areas;
         internal readonly Mode Kind;
 
         internal XlRange(WorksheetClass sheet, Area area, Mode kind = Mode.Cells) : this(sheet, new List<Area> { area }, kind) { }
-        internal XlRange(WorksheetClass sheet, List<Area> areas, Mode kind = Mode.Cells) { Sheet = sheet; Areas_ = areas; Kind = kind; }
+        internal XlRange(WorksheetClass sheet, List<Area> areas, Mode kind = Mode.Cells) { Sheet = sheet; Areas = areas; Kind = kind; }
 
-        internal List<Area> Areas { get { return Areas_; } }
-        private Area First { get { return Areas_[0]; } }
+        private Area First { get { return Areas[0]; } }
         private static object Sync { get { return ApplicationClass.Sync; } }
         /// <summary>Whether an optional argument was given (neither null nor Missing).</summary>
         internal static bool Given(object o) { return o != null && !(o is Missing); }
@@ -33,7 +32,7 @@ namespace Microsoft.Office.Interop.Excel
             if (!Sheet.Book.App.Books.Contains(Sheet.Book)) throw ApplicationClass.Error("Object has been deleted.");
         }
 
-        private List<Cell> ExistingCells() { return Areas_.SelectMany(a => Sheet.CellsIn(a)).ToList(); }
+        private List<Cell> ExistingCells() { return Areas.SelectMany(a => Sheet.CellsIn(a)).ToList(); }
 
         // ----- navigation -----
 
@@ -66,11 +65,11 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        public Range Cells { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas_); } } }
-        public Range Rows { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas_, Mode.Rows); } } }
-        public Range Columns { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas_, Mode.Columns); } } }
-        public Range EntireColumn { get { return new XlRange(Sheet, Areas_.Select(a => new Area(1, a.C1, A1.MaxRows, a.C2)).ToList(), Mode.Columns); } }
-        Areas Range.Areas { get { return new AreasClass(Areas_.Select(a => new XlRange(Sheet, a)).ToList()); } }
+        public Range Cells { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas); } } }
+        public Range Rows { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas, Mode.Rows); } } }
+        public Range Columns { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas, Mode.Columns); } } }
+        public Range EntireColumn { get { return new XlRange(Sheet, Areas.Select(a => new Area(1, a.C1, A1.MaxRows, a.C2)).ToList(), Mode.Columns); } }
+        Areas Range.Areas { get { return new AreasClass(Areas.Select(a => new XlRange(Sheet, a)).ToList()); } }
         public int Row { get { lock (Sync) { Check(); return First.R1; } } }
         public int Column { get { lock (Sync) { Check(); return First.C1; } } }
 
@@ -81,7 +80,7 @@ namespace Microsoft.Office.Interop.Excel
                 lock (Sync)
                 {
                     Check();
-                    return Kind == Mode.Rows ? First.Rows : Kind == Mode.Columns ? First.Columns : (int)Math.Min(int.MaxValue, Areas_.Sum(a => (long)a.Rows * a.Columns));
+                    return Kind == Mode.Rows ? First.Rows : Kind == Mode.Columns ? First.Columns : (int)Math.Min(int.MaxValue, Areas.Sum(a => (long)a.Rows * a.Columns));
                 }
             }
         }
@@ -101,7 +100,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             lock (Sync)
             {
-                string text = string.Join(",", Areas_.Select(a => A1.Format(a, rowAbs, colAbs)));
+                string text = string.Join(",", Areas.Select(a => A1.Format(a, rowAbs, colAbs)));
                 if (!external) return text;
                 string prefix = "[" + Sheet.Book.Name + "]" + Sheet.Name;
                 return (prefix.IndexOfAny(" -',".ToCharArray()) >= 0 ? "'" + prefix.Replace("'", "''") + "'" : prefix) + "!" + text;
@@ -114,7 +113,7 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 Check();
-                foreach (var a in Areas_)
+                foreach (var a in Areas)
                 {
                     if (Kind == Mode.Rows) for (int r = a.R1; r <= a.R2; r++) items.Add(new XlRange(Sheet, new Area(r, a.C1, r, a.C2), Mode.Rows));
                     else if (Kind == Mode.Columns) for (int c = a.C1; c <= a.C2; c++) items.Add(new XlRange(Sheet, new Area(a.R1, c, a.R2, c), Mode.Columns));
@@ -130,10 +129,10 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 if (list.Any(r => r.Sheet != list[0].Sheet)) throw ApplicationClass.Error("Intersect: ranges are on different sheets.");
-                var areas = list[0].Areas_;
+                var areas = list[0].Areas;
                 foreach (var r in list.Skip(1))
                     areas = (from a in areas
-                             from b in r.Areas_
+                             from b in r.Areas
                              let x = new Area(Math.Max(a.R1, b.R1), Math.Max(a.C1, b.C1), Math.Min(a.R2, b.R2), Math.Min(a.C2, b.C2))
                              where x.R1 <= x.R2 && x.C1 <= x.C2
                              select x).ToList();
@@ -147,7 +146,7 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 if (list.Any(r => r.Sheet != list[0].Sheet)) throw ApplicationClass.Error("Union: ranges are on different sheets.");
-                return new XlRange(list[0].Sheet, Normalize(list.SelectMany(r => r.Areas_).ToList()));
+                return new XlRange(list[0].Sheet, Normalize(list.SelectMany(r => r.Areas).ToList()));
             }
         }
 
@@ -181,7 +180,7 @@ namespace Microsoft.Office.Interop.Excel
             {
                 Check();
                 if (Sheet.Book.ActiveSheet != Sheet || Sheet.Book.App.Active != Sheet.Book) throw ApplicationClass.Error("Select method of Range class failed");
-                Sheet.Selection = new XlRange(Sheet, Areas_);
+                Sheet.Selection = new XlRange(Sheet, Areas);
             }
             Sheet.Book.App.OnSelectionChanged(Sheet, Sheet.Selection);
             return true;
@@ -236,7 +235,7 @@ namespace Microsoft.Office.Interop.Excel
             {
                 Check();
                 var array = value as Array;
-                foreach (var a in Areas_)
+                foreach (var a in Areas)
                     for (int r = a.R1; r <= a.R2; r++)
                         for (int c = a.C1; c <= a.C2; c++)
                         {
@@ -332,7 +331,7 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 Check();
-                foreach (var a in Areas_)
+                foreach (var a in Areas)
                 {
                     if (a.R1 == 1 && a.R2 == A1.MaxRows)
                         for (int c = a.C1; c <= a.C2; c++)
@@ -379,7 +378,7 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 Check();
-                foreach (var a in Areas_.Where(a => a.R1 == 1 && a.R2 == A1.MaxRows))
+                foreach (var a in Areas.Where(a => a.R1 == 1 && a.R2 == A1.MaxRows))
                     for (int c = a.C1; c <= a.C2; c++) Sheet.ColStyles.Remove(c);
                 foreach (var cell in ExistingCells()) { cell.Style = null; Sheet.Drop(cell); }
             }
@@ -405,7 +404,7 @@ namespace Microsoft.Office.Interop.Excel
             set
             {
                 double w = Convert.ToDouble(value);
-                lock (Sync) foreach (var a in Areas_) for (int c = a.C1; c <= a.C2; c++) Sheet.ColWidths[c] = w;
+                lock (Sync) foreach (var a in Areas) for (int c = a.C1; c <= a.C2; c++) Sheet.ColWidths[c] = w;
                 Sheet.Book.App.OnChanged();
             }
         }
@@ -416,7 +415,7 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 Check();
-                foreach (var a in Areas_)
+                foreach (var a in Areas)
                     for (int c = a.C1; c <= a.C2; c++)
                     {
                         var texts = Sheet.CellsIn(new Area(a.R1, c, a.R2, c)).Select(x => Text(x)).ToList();
