@@ -52,7 +52,7 @@ namespace AddinExpress.MSO
         /// <summary>Posts the message to the thread that created the module, where OnSendMessage is raised.</summary>
         public void SendMessage(int msg, IntPtr wParam, IntPtr lParam)
         {
-            marshal.BeginInvoke(new Action(() => OnSendMessage?.Invoke(this, new ADXSendMessageEventArgs(msg, wParam, lParam))));
+            marshal.BeginInvoke(new Action(() => OnSendMessage?.Invoke(this, new ADXSendMessageEventArgs(msg, lParam))));
         }
 
         /// <summary>Stand-in only: the host loads the add-in into the application: app events are hooked, AddinStartupComplete is raised.</summary>
@@ -224,9 +224,8 @@ namespace AddinExpress.MSO
 
     public class ADXSendMessageEventArgs : EventArgs
     {
-        public ADXSendMessageEventArgs(int message, IntPtr wParam, IntPtr lParam) { Message = message; WParam = wParam; LParam = lParam; }
+        public ADXSendMessageEventArgs(int message, IntPtr lParam) { Message = message; LParam = lParam; }
         public int Message { get; }
-        public IntPtr WParam { get; }
         public IntPtr LParam { get; }
     }
 

@@ -229,7 +229,6 @@ namespace Microsoft.Office.Interop.Excel
         internal WorkbooksClass(ApplicationClass app) { this.app = app; }
         public int Count { get { lock (ApplicationClass.Sync) return app.Books.Count; } }
         public Workbook this[object Index] { get { return ApplicationClass.Item(app.Books, Index, b => b.Name); } }
-        public IEnumerator GetEnumerator() { lock (ApplicationClass.Sync) return app.Books.ToList().GetEnumerator(); }
     }
 
     public class SheetsClass : Sheets

@@ -1,12 +1,11 @@
 // Stand-in for Office's interop assembly (Microsoft.Office.Core): command bars and language settings of the
 // Excel stand-in application.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 
 namespace Microsoft.Office.Core
 {
-    public interface CommandBars : IEnumerable { CommandBar this[object Index] { get; } }
+    public interface CommandBars { CommandBar this[object Index] { get; } }
     public interface CommandBar
     {
         CommandBarControl FindControl(object Type = null, object Id = null, object Tag = null, object Visible = null, object Recursive = null);
@@ -46,7 +45,6 @@ namespace Microsoft.Office.Core
                 }
             }
         }
-        public IEnumerator GetEnumerator() { lock (bars) return new List<CommandBarClass>(bars.Values).GetEnumerator(); }
     }
     public class CommandBarClass : CommandBar
     {

@@ -39,7 +39,7 @@ namespace Microsoft.Office.Interop.Excel
         Sheets Worksheets { get; }
     }
     public interface Workbook : _Workbook { }
-    public interface Workbooks : IEnumerable
+    public interface Workbooks
     {
         int Count { get; }
         Workbook this[object Index] { get; }
@@ -143,7 +143,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         bool Show(object Arg1 = null, object Arg2 = null, object Arg3 = null, object Arg4 = null, object Arg5 = null, object Arg6 = null, object Arg7 = null, object Arg8 = null, object Arg9 = null, object Arg10 = null, object Arg11 = null, object Arg12 = null, object Arg13 = null, object Arg14 = null, object Arg15 = null, object Arg16 = null, object Arg17 = null, object Arg18 = null, object Arg19 = null, object Arg20 = null, object Arg21 = null, object Arg22 = null, object Arg23 = null, object Arg24 = null, object Arg25 = null, object Arg26 = null, object Arg27 = null, object Arg28 = null, object Arg29 = null, object Arg30 = null);
     }
-    public interface Borders : IEnumerable
+    public interface Borders
     {
         Border this[XlBordersIndex Index] { get; }
         dynamic Color { get; set; }
@@ -193,7 +193,7 @@ namespace Microsoft.Office.Interop.Excel
     {
         Shape AddPicture(string Filename, Microsoft.Office.Core.MsoTriState LinkToFile, Microsoft.Office.Core.MsoTriState SaveWithDocument, float Left, float Top, float Width, float Height);
     }
-    public interface ShapeRange : IEnumerable { ShapeRange Ungroup(); }
+    public interface ShapeRange { ShapeRange Ungroup(); }
     public interface FillFormat
     {
         ColorFormat ForeColor { get; }
@@ -202,7 +202,7 @@ namespace Microsoft.Office.Interop.Excel
         Microsoft.Office.Core.MsoTriState Visible { get; set; }
     }
     public interface ColorFormat { int RGB { get; set; } }
-    public interface FormatConditions : IEnumerable
+    public interface FormatConditions
     {
         dynamic Add(XlFormatConditionType Type, object Operator = null, object Formula1 = null, object Formula2 = null, object String = null, object TextOperator = null, object DateOperator = null, object ScopeType = null);
     }
@@ -224,10 +224,10 @@ namespace Microsoft.Office.Interop.Excel
         Legend Legend { get; }
         dynamic SeriesCollection(object Index = null);
     }
-    public interface ChartObjects : IEnumerable { ChartObject Add(double Left, double Top, double Width, double Height); }
+    public interface ChartObjects { ChartObject Add(double Left, double Top, double Width, double Height); }
     public interface ChartObject { Chart Chart { get; } }
     public interface Series { dynamic XValues { get; set; } }
-    public interface SeriesCollection : IEnumerable { Series Item(object Index); }
+    public interface SeriesCollection { Series Item(object Index); }
     public interface Legend
     {
         double Left { get; set; }

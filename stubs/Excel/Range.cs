@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Excel
         /// <summary>Whether an optional argument was given (neither null nor Missing).</summary>
         internal static bool Given(object o) { return o != null && !(o is Missing); }
 
-        private void Check()
+        internal void Check()
         {
             Sheet.CheckAlive();
             if (!Sheet.Book.App.Books.Contains(Sheet.Book)) throw ApplicationClass.Error("Object has been deleted.");
@@ -367,7 +367,7 @@ namespace Microsoft.Office.Interop.Excel
         public Font Font { get { return new FontClass(FirstStyle, ApplyStyle); } }
         public Interior Interior { get { return new InteriorClass(FirstStyle, ApplyStyle); } }
         public Borders Borders { get { return new BordersClass(this); } }
-        public FormatConditions FormatConditions { get { return new FormatConditionsClass(this); } }
+        public FormatConditions FormatConditions { get { return new FormatConditionsClass(); } }
         public dynamic NumberFormat { get { return FirstStyle().NumberFormat; } set { string v = Convert.ToString(value); ApplyStyle(s => s.NumberFormat = v); } }
         public dynamic HorizontalAlignment { get { return FirstStyle().HAlign; } set { int v = Convert.ToInt32(value); ApplyStyle(s => s.HAlign = v); } }
         public dynamic VerticalAlignment { get { return FirstStyle().VAlign; } set { int v = Convert.ToInt32(value); ApplyStyle(s => s.VAlign = v); } }
@@ -386,15 +386,10 @@ namespace Microsoft.Office.Interop.Excel
             return true;
         }
 
+        /// <summary>Merged cells are not kept: the sheet is checked and its view told of the change.</summary>
         public void Merge(object Across = null)
         {
-            lock (Sync)
-            {
-                Check();
-                var a = First;
-                Sheet.Merges.RemoveAll(m => m.R1 <= a.R2 && m.R2 >= a.R1 && m.C1 <= a.C2 && m.C2 >= a.C1);
-                Sheet.Merges.Add(a);
-            }
+            lock (Sync) Check();
             Sheet.Book.App.OnChanged();
         }
 
@@ -519,7 +514,6 @@ namespace Microsoft.Office.Interop.Excel
         public dynamic Color { get { return All.Color; } set { All.Color = value; } }
         public dynamic ColorIndex { get { return All.ColorIndex; } set { All.ColorIndex = value; } }
         public dynamic LineStyle { get { return All.LineStyle; } set { All.LineStyle = value; } }
-        public IEnumerator GetEnumerator() { return edges.Select(i => this[i]).GetEnumerator(); }
     }
 
     public class BorderClass : Border
@@ -574,25 +568,12 @@ namespace Microsoft.Office.Interop.Excel
 
     public class FormatConditionsClass : FormatConditions
     {
-        private readonly XlRange range;
-        internal FormatConditionsClass(XlRange range) { this.range = range; }
-
-        public dynamic Add(XlFormatConditionType Type, object Operator = null, object Formula1 = null, object Formula2 = null, object String = null, object TextOperator = null, object DateOperator = null, object ScopeType = null)
-        {
-            var condition = new FormatConditionClass { Range = range, Type = Type, Formula1 = Convert.ToString(Formula1) };
-            lock (ApplicationClass.Sync) range.Sheet.Conditions.Add(condition);
-            return condition;
-        }
-
-        public IEnumerator GetEnumerator() { lock (ApplicationClass.Sync) return range.Sheet.Conditions.Where(c => c.Range.Areas.SequenceEqual(range.Areas)).ToList().GetEnumerator(); }
+        public dynamic Add(XlFormatConditionType Type, object Operator = null, object Formula1 = null, object Formula2 = null, object String = null, object TextOperator = null, object DateOperator = null, object ScopeType = null) { return new FormatConditionClass(); }
     }
 
-    /// <summary>A conditional format: kept with its formula and fill (not evaluated).</summary>
+    /// <summary>A conditional format: only its fill is kept (it is not evaluated).</summary>
     public class FormatConditionClass : FormatCondition
     {
-        internal XlRange Range;
-        internal XlFormatConditionType Type;
-        internal string Formula1;
         internal readonly Style Style = Style.Default.Clone();
         public Interior Interior { get { return new InteriorClass(() => Style, f => { lock (ApplicationClass.Sync) f(Style); }); } }
     }
@@ -639,11 +620,11 @@ namespace Microsoft.Office.Interop.Excel
             }
             if (XlRange.Given(TextToDisplay)) range.Value2 = Convert.ToString(TextToDisplay);
             else if (empty) range.Value2 = Address;
-            return new HyperlinkClass { Address = Address };
+            return new HyperlinkClass();
         }
     }
 
-    public class HyperlinkClass : Hyperlink { public string Address { get; internal set; } }
+    public class HyperlinkClass : Hyperlink { }
 
     public class HPageBreaksClass : HPageBreaks
     {
@@ -651,7 +632,7 @@ namespace Microsoft.Office.Interop.Excel
         internal HPageBreaksClass(WorksheetClass sheet) { this.sheet = sheet; }
         public HPageBreak Add(object Before)
         {
-            lock (ApplicationClass.Sync) sheet.PageBreaks.Add(((XlRange)Before).Row);
+            lock (ApplicationClass.Sync) ((XlRange)Before).Check();
             return new HPageBreakClass();
         }
     }
@@ -677,7 +658,7 @@ namespace Microsoft.Office.Interop.Excel
                 }
             }
             catch { }
-            var shape = new ShapeClass(Width < 0 ? w : Width, Height < 0 ? h : Height) { File = Filename, Left = Left, Top = Top };
+            var shape = new ShapeClass(Width < 0 ? w : Width, Height < 0 ? h : Height);
             lock (ApplicationClass.Sync) sheet.ShapeList.Add(shape);
             sheet.Book.App.OnChanged();
             return shape;
@@ -686,12 +667,10 @@ namespace Microsoft.Office.Interop.Excel
         public IEnumerator GetEnumerator() { lock (ApplicationClass.Sync) return sheet.ShapeList.ToList().GetEnumerator(); }
     }
 
-    /// <summary>A picture or comment box. A picture does not break into parts: Ungroup gives the shape itself.</summary>
+    /// <summary>A picture or comment box. A picture does not break into parts: Ungroup gives a shape range that ungroups to itself.</summary>
     public class ShapeClass : Shape
     {
         private readonly float originalWidth;
-        internal string File;
-        internal float Left, Top;
         private readonly FillFormatClass fill = new FillFormatClass();
         private readonly TextFrameClass frame = new TextFrameClass();
         internal ShapeClass(float width, float height) { Width = originalWidth = width; Height = height; }
@@ -700,7 +679,7 @@ namespace Microsoft.Office.Interop.Excel
         public float Height { get; set; }
         public FillFormat Fill { get { return fill; } }
         public TextFrame TextFrame { get { return frame; } }
-        public ShapeRange Ungroup() { return new ShapeRangeClass(this); }
+        public ShapeRange Ungroup() { return new ShapeRangeClass(); }
 
         /// <summary>Scales the width (and the height with it, the aspect ratio being locked).</summary>
         public void ScaleWidth(float Factor, MsoTriState RelativeToOriginalSize, object Scale = null)
@@ -711,21 +690,14 @@ namespace Microsoft.Office.Interop.Excel
         }
     }
 
-    public class ShapeRangeClass : ShapeRange
-    {
-        private readonly ShapeClass shape;
-        internal ShapeRangeClass(ShapeClass shape) { this.shape = shape; }
-        public ShapeRange Ungroup() { return this; }
-        public IEnumerator GetEnumerator() { return new[] { shape }.GetEnumerator(); }
-    }
+    public class ShapeRangeClass : ShapeRange { public ShapeRange Ungroup() { return this; } }
 
     public class FillFormatClass : FillFormat
     {
         public ColorFormat ForeColor { get; } = new ColorFormatClass();
         public float Transparency { get; set; }
         public MsoTriState Visible { get; set; } = MsoTriState.msoTrue;
-        public bool IsSolid { get; private set; }
-        public void Solid() { IsSolid = true; }
+        public void Solid() { }
     }
 
     public class ColorFormatClass : ColorFormat { public int RGB { get; set; } }
@@ -753,12 +725,9 @@ namespace Microsoft.Office.Interop.Excel
         public ChartObject Add(double Left, double Top, double Width, double Height)
         {
             var chart = new ChartObjectClass(new ChartClass(Width));
-            lock (ApplicationClass.Sync) sheet.Charts.Add(chart);
             sheet.Book.App.OnChanged();
             return chart;
         }
-
-        public IEnumerator GetEnumerator() { lock (ApplicationClass.Sync) return sheet.Charts.ToList().GetEnumerator(); }
     }
 
     public class ChartObjectClass : ChartObject
@@ -767,29 +736,26 @@ namespace Microsoft.Office.Interop.Excel
         public Chart Chart { get; }
     }
 
-    /// <summary>A chart: keeps its source, type, title and series (first column or area = categories, the others = values).</summary>
+    /// <summary>A chart: keeps its series, one a column of the source (less the first, which gives the categories when CategoryLabels is set).</summary>
     public class ChartClass : Chart
     {
         internal readonly List<SeriesClass> Series = new List<SeriesClass>();
-        internal XlRange Source;
-        internal object ChartType, Title;
 
         internal ChartClass(double width) { Legend = new LegendClass { Left = width * 0.7, Width = width * 0.25 }; }
         public Legend Legend { get; }
 
         public void ChartWizard(object Source = null, object Gallery = null, object Format = null, object PlotBy = null, object CategoryLabels = null, object SeriesLabels = null, object HasLegend = null, object Title = null, object CategoryTitle = null, object ValueTitle = null, object ExtraTitle = null)
         {
-            this.Source = Source as XlRange;
-            ChartType = Gallery;
-            this.Title = Title;
+            var source = Source as XlRange;
             Series.Clear();
-            if (this.Source == null) return;
+            if (source == null) return;
+            lock (ApplicationClass.Sync) source.Check();
             var columns = new List<XlRange>();
-            foreach (var area in this.Source.Areas)
-                for (int c = area.C1; c <= area.C2; c++) columns.Add(new XlRange(this.Source.Sheet, new Area(area.R1, c, area.R2, c)));
+            foreach (var area in source.Areas)
+                for (int c = area.C1; c <= area.C2; c++) columns.Add(new XlRange(source.Sheet, new Area(area.R1, c, area.R2, c)));
             bool categories = XlRange.Given(CategoryLabels) && Convert.ToInt32(CategoryLabels) > 0 && columns.Count > 1;
             foreach (var column in columns.Skip(categories ? 1 : 0))
-                Series.Add(new SeriesClass { Values = column.Value2, XValues = categories ? columns[0].Value2 : null });
+                Series.Add(new SeriesClass { XValues = categories ? columns[0].Value2 : null });
         }
 
         public dynamic SeriesCollection(object Index = null)
@@ -809,14 +775,9 @@ namespace Microsoft.Office.Interop.Excel
             if (i < 1 || i > series.Count) throw ApplicationClass.Error("Invalid series index.");
             return series[i - 1];
         }
-        public IEnumerator GetEnumerator() { return series.GetEnumerator(); }
     }
 
-    public class SeriesClass : Series
-    {
-        public dynamic XValues { get; set; }
-        internal object Values;
-    }
+    public class SeriesClass : Series { public dynamic XValues { get; set; } }
 
     public class LegendClass : Legend
     {

@@ -1,5 +1,5 @@
 // Stand-in for Excel's interop: a worksheet of the in-memory workbook (cells, per-cell formats, column widths,
-// merges, page breaks, hyperlinks, charts and pictures), plus A1 addresses and Excel's 56-colour palette.
+// hyperlinks and pictures), plus A1 addresses and Excel's 56-colour palette.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,11 +13,7 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly Dictionary<long, Cell> CellMap = new Dictionary<long, Cell>();
         internal readonly Dictionary<int, double> ColWidths = new Dictionary<int, double>();
         internal readonly Dictionary<int, Style> ColStyles = new Dictionary<int, Style>();
-        internal readonly List<Area> Merges = new List<Area>();
-        internal readonly List<int> PageBreaks = new List<int>();
-        internal readonly List<ChartObjectClass> Charts = new List<ChartObjectClass>();
         internal readonly List<ShapeClass> ShapeList = new List<ShapeClass>();
-        internal readonly List<FormatConditionClass> Conditions = new List<FormatConditionClass>();
         internal XlRange Selection;
         internal bool Deleted;
         private string name;
@@ -62,11 +58,7 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        public dynamic ChartObjects(object Index = null)
-        {
-            if (!XlRange.Given(Index)) return new ChartObjectsClass(this);
-            lock (ApplicationClass.Sync) return Charts[Convert.ToInt32(Index) - 1];
-        }
+        public dynamic ChartObjects(object Index = null) { return new ChartObjectsClass(this); }
 
         public Range get_Range(object Cell1, object Cell2 = null)
         {
