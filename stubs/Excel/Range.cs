@@ -15,24 +15,24 @@ namespace Microsoft.Office.Interop.Excel
     {
         internal enum Mode { Cells, Rows, Columns }
         internal readonly WorksheetClass Sheet;
-        internal readonly List<Area> Areas_;
+        internal readonly List<Area> Areas;
         internal readonly Mode Kind;
 
         internal XlRange(WorksheetClass sheet, Area area, Mode kind = Mode.Cells) : this(sheet, new List<Area> { area }, kind) { }
-        internal XlRange(WorksheetClass sheet, List<Area> areas, Mode kind = Mode.Cells) { Sheet = sheet; Areas_ = areas; Kind = kind; }
+        internal XlRange(WorksheetClass sheet, List<Area> areas, Mode kind = Mode.Cells) { Sheet = sheet; Areas = areas; Kind = kind; }
 
-        internal List<Area> Areas { get { return Areas_; } }
-        private Area First { get { return Areas_[0]; } }
+        private Area First { get { return Areas[0]; } }
         private static object Sync { get { return ApplicationClass.Sync; } }
-        private static bool Given(object o) { return o != null && !(o is Missing); }
+        /// <summary>Whether an optional argument was given (neither null nor Missing).</summary>
+        internal static bool Given(object o) { return o != null && !(o is Missing); }
 
-        private void Check()
+        internal void Check()
         {
             Sheet.CheckAlive();
             if (!Sheet.Book.App.Books.Contains(Sheet.Book)) throw ApplicationClass.Error("Object has been deleted.");
         }
 
-        private List<Cell> ExistingCells() { return Areas_.SelectMany(a => Sheet.CellsIn(a)).ToList(); }
+        private List<Cell> ExistingCells() { return Areas.SelectMany(a => Sheet.CellsIn(a)).ToList(); }
 
         // ----- navigation -----
 
@@ -65,11 +65,11 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        public Range Cells { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas_); } } }
-        public Range Rows { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas_, Mode.Rows); } } }
-        public Range Columns { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas_, Mode.Columns); } } }
-        public Range EntireColumn { get { return new XlRange(Sheet, Areas_.Select(a => new Area(1, a.C1, A1.MaxRows, a.C2)).ToList(), Mode.Columns); } }
-        Areas Range.Areas { get { return new AreasClass(Areas_.Select(a => new XlRange(Sheet, a)).ToList()); } }
+        public Range Cells { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas); } } }
+        public Range Rows { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas, Mode.Rows); } } }
+        public Range Columns { get { lock (Sync) { Check(); return new XlRange(Sheet, Areas, Mode.Columns); } } }
+        public Range EntireColumn { get { return new XlRange(Sheet, Areas.Select(a => new Area(1, a.C1, A1.MaxRows, a.C2)).ToList(), Mode.Columns); } }
+        Areas Range.Areas { get { return new AreasClass(Areas.Select(a => new XlRange(Sheet, a)).ToList()); } }
         public int Row { get { lock (Sync) { Check(); return First.R1; } } }
         public int Column { get { lock (Sync) { Check(); return First.C1; } } }
 
@@ -80,7 +80,7 @@ namespace Microsoft.Office.Interop.Excel
                 lock (Sync)
                 {
                     Check();
-                    return Kind == Mode.Rows ? First.Rows : Kind == Mode.Columns ? First.Columns : (int)Math.Min(int.MaxValue, Areas_.Sum(a => (long)a.Rows * a.Columns));
+                    return Kind == Mode.Rows ? First.Rows : Kind == Mode.Columns ? First.Columns : (int)Math.Min(int.MaxValue, Areas.Sum(a => (long)a.Rows * a.Columns));
                 }
             }
         }
@@ -100,7 +100,7 @@ namespace Microsoft.Office.Interop.Excel
         {
             lock (Sync)
             {
-                string text = string.Join(",", Areas_.Select(a => A1.Format(a, rowAbs, colAbs)));
+                string text = string.Join(",", Areas.Select(a => A1.Format(a, rowAbs, colAbs)));
                 if (!external) return text;
                 string prefix = "[" + Sheet.Book.Name + "]" + Sheet.Name;
                 return (prefix.IndexOfAny(" -',".ToCharArray()) >= 0 ? "'" + prefix.Replace("'", "''") + "'" : prefix) + "!" + text;
@@ -113,7 +113,7 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 Check();
-                foreach (var a in Areas_)
+                foreach (var a in Areas)
                 {
                     if (Kind == Mode.Rows) for (int r = a.R1; r <= a.R2; r++) items.Add(new XlRange(Sheet, new Area(r, a.C1, r, a.C2), Mode.Rows));
                     else if (Kind == Mode.Columns) for (int c = a.C1; c <= a.C2; c++) items.Add(new XlRange(Sheet, new Area(a.R1, c, a.R2, c), Mode.Columns));
@@ -129,10 +129,10 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 if (list.Any(r => r.Sheet != list[0].Sheet)) throw ApplicationClass.Error("Intersect: ranges are on different sheets.");
-                var areas = list[0].Areas_;
+                var areas = list[0].Areas;
                 foreach (var r in list.Skip(1))
                     areas = (from a in areas
-                             from b in r.Areas_
+                             from b in r.Areas
                              let x = new Area(Math.Max(a.R1, b.R1), Math.Max(a.C1, b.C1), Math.Min(a.R2, b.R2), Math.Min(a.C2, b.C2))
                              where x.R1 <= x.R2 && x.C1 <= x.C2
                              select x).ToList();
@@ -146,7 +146,7 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 if (list.Any(r => r.Sheet != list[0].Sheet)) throw ApplicationClass.Error("Union: ranges are on different sheets.");
-                return new XlRange(list[0].Sheet, Normalize(list.SelectMany(r => r.Areas_).ToList()));
+                return new XlRange(list[0].Sheet, Normalize(list.SelectMany(r => r.Areas).ToList()));
             }
         }
 
@@ -180,7 +180,7 @@ namespace Microsoft.Office.Interop.Excel
             {
                 Check();
                 if (Sheet.Book.ActiveSheet != Sheet || Sheet.Book.App.Active != Sheet.Book) throw ApplicationClass.Error("Select method of Range class failed");
-                Sheet.Selection = new XlRange(Sheet, Areas_);
+                Sheet.Selection = new XlRange(Sheet, Areas);
             }
             Sheet.Book.App.OnSelectionChanged(Sheet, Sheet.Selection);
             return true;
@@ -211,17 +211,16 @@ namespace Microsoft.Office.Interop.Excel
 
         private static object CellContent(Cell cell, int what)
         {
-            if (what == 2) return Text(cell, true);
+            if (what == 2) return Text(cell);
             if (cell == null) return null;
             if (cell.Formula != null) return cell.Formula;
             return what == 1 && cell.Value is DateTime ? ((DateTime)cell.Value).ToOADate() : cell.Value;
         }
 
-        /// <summary>A cell's content as text: its formula if it has one (when formula), else its value.</summary>
-        internal static string Text(Cell cell, bool formula)
+        /// <summary>A cell's content as text: its formula if it has one, else its value.</summary>
+        internal static string Text(Cell cell)
         {
             if (cell == null) return "";
-            if (formula && cell.Formula != null) return cell.Formula;
             object v = cell.Formula ?? cell.Value;
             if (v is double) return ((double)v).ToString("R", CultureInfo.InvariantCulture);
             if (v is bool) return (bool)v ? "TRUE" : "FALSE";
@@ -236,7 +235,7 @@ namespace Microsoft.Office.Interop.Excel
             {
                 Check();
                 var array = value as Array;
-                foreach (var a in Areas_)
+                foreach (var a in Areas)
                     for (int r = a.R1; r <= a.R2; r++)
                         for (int c = a.C1; c <= a.C2; c++)
                         {
@@ -268,7 +267,7 @@ namespace Microsoft.Office.Interop.Excel
             cell.Value = null;
             var s = v as string;
             double d;
-            if (v == null || v is Missing || v is DBNull) return;
+            if (!Given(v) || v is DBNull) return;
             if (s != null)
             {
                 if (s.StartsWith("=") && s.Length > 1) cell.Formula = s;
@@ -332,7 +331,7 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 Check();
-                foreach (var a in Areas_)
+                foreach (var a in Areas)
                 {
                     if (a.R1 == 1 && a.R2 == A1.MaxRows)
                         for (int c = a.C1; c <= a.C2; c++)
@@ -368,7 +367,7 @@ namespace Microsoft.Office.Interop.Excel
         public Font Font { get { return new FontClass(FirstStyle, ApplyStyle); } }
         public Interior Interior { get { return new InteriorClass(FirstStyle, ApplyStyle); } }
         public Borders Borders { get { return new BordersClass(this); } }
-        public FormatConditions FormatConditions { get { return new FormatConditionsClass(this); } }
+        public FormatConditions FormatConditions { get { return new FormatConditionsClass(); } }
         public dynamic NumberFormat { get { return FirstStyle().NumberFormat; } set { string v = Convert.ToString(value); ApplyStyle(s => s.NumberFormat = v); } }
         public dynamic HorizontalAlignment { get { return FirstStyle().HAlign; } set { int v = Convert.ToInt32(value); ApplyStyle(s => s.HAlign = v); } }
         public dynamic VerticalAlignment { get { return FirstStyle().VAlign; } set { int v = Convert.ToInt32(value); ApplyStyle(s => s.VAlign = v); } }
@@ -379,7 +378,7 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 Check();
-                foreach (var a in Areas_.Where(a => a.R1 == 1 && a.R2 == A1.MaxRows))
+                foreach (var a in Areas.Where(a => a.R1 == 1 && a.R2 == A1.MaxRows))
                     for (int c = a.C1; c <= a.C2; c++) Sheet.ColStyles.Remove(c);
                 foreach (var cell in ExistingCells()) { cell.Style = null; Sheet.Drop(cell); }
             }
@@ -387,15 +386,10 @@ namespace Microsoft.Office.Interop.Excel
             return true;
         }
 
+        /// <summary>Merged cells are not kept: the sheet is checked and its view told of the change.</summary>
         public void Merge(object Across = null)
         {
-            lock (Sync)
-            {
-                Check();
-                var a = First;
-                Sheet.Merges.RemoveAll(m => m.R1 <= a.R2 && m.R2 >= a.R1 && m.C1 <= a.C2 && m.C2 >= a.C1);
-                Sheet.Merges.Add(a);
-            }
+            lock (Sync) Check();
             Sheet.Book.App.OnChanged();
         }
 
@@ -405,7 +399,7 @@ namespace Microsoft.Office.Interop.Excel
             set
             {
                 double w = Convert.ToDouble(value);
-                lock (Sync) foreach (var a in Areas_) for (int c = a.C1; c <= a.C2; c++) Sheet.ColWidths[c] = w;
+                lock (Sync) foreach (var a in Areas) for (int c = a.C1; c <= a.C2; c++) Sheet.ColWidths[c] = w;
                 Sheet.Book.App.OnChanged();
             }
         }
@@ -416,10 +410,10 @@ namespace Microsoft.Office.Interop.Excel
             lock (Sync)
             {
                 Check();
-                foreach (var a in Areas_)
+                foreach (var a in Areas)
                     for (int c = a.C1; c <= a.C2; c++)
                     {
-                        var texts = Sheet.CellsIn(new Area(a.R1, c, a.R2, c)).Select(x => Text(x, false)).ToList();
+                        var texts = Sheet.CellsIn(new Area(a.R1, c, a.R2, c)).Select(x => Text(x)).ToList();
                         if (texts.Count > 0) Sheet.ColWidths[c] = Math.Min(255, texts.Max(t => t.Length) + 1.0);
                     }
             }
@@ -520,7 +514,6 @@ namespace Microsoft.Office.Interop.Excel
         public dynamic Color { get { return All.Color; } set { All.Color = value; } }
         public dynamic ColorIndex { get { return All.ColorIndex; } set { All.ColorIndex = value; } }
         public dynamic LineStyle { get { return All.LineStyle; } set { All.LineStyle = value; } }
-        public IEnumerator GetEnumerator() { return edges.Select(i => this[i]).GetEnumerator(); }
     }
 
     public class BorderClass : Border
@@ -575,25 +568,12 @@ namespace Microsoft.Office.Interop.Excel
 
     public class FormatConditionsClass : FormatConditions
     {
-        private readonly XlRange range;
-        internal FormatConditionsClass(XlRange range) { this.range = range; }
-
-        public dynamic Add(XlFormatConditionType Type, object Operator = null, object Formula1 = null, object Formula2 = null, object String = null, object TextOperator = null, object DateOperator = null, object ScopeType = null)
-        {
-            var condition = new FormatConditionClass { Range = range, Type = Type, Formula1 = Convert.ToString(Formula1) };
-            lock (ApplicationClass.Sync) range.Sheet.Conditions.Add(condition);
-            return condition;
-        }
-
-        public IEnumerator GetEnumerator() { lock (ApplicationClass.Sync) return range.Sheet.Conditions.Where(c => c.Range.Areas.SequenceEqual(range.Areas)).ToList().GetEnumerator(); }
+        public dynamic Add(XlFormatConditionType Type, object Operator = null, object Formula1 = null, object Formula2 = null, object String = null, object TextOperator = null, object DateOperator = null, object ScopeType = null) { return new FormatConditionClass(); }
     }
 
-    /// <summary>A conditional format: kept with its formula and fill (not evaluated).</summary>
+    /// <summary>A conditional format: only its fill is kept (it is not evaluated).</summary>
     public class FormatConditionClass : FormatCondition
     {
-        internal XlRange Range;
-        internal XlFormatConditionType Type;
-        internal string Formula1;
         internal readonly Style Style = Style.Default.Clone();
         public Interior Interior { get { return new InteriorClass(() => Style, f => { lock (ApplicationClass.Sync) f(Style); }); } }
     }
@@ -609,13 +589,13 @@ namespace Microsoft.Office.Interop.Excel
         {
             lock (ApplicationClass.Sync)
             {
-                if (Text == null || Text is Missing) return text;
+                if (!XlRange.Given(Text)) return text;
                 string t = Convert.ToString(Text);
-                if (Start == null || Start is Missing) text = t;
+                if (!XlRange.Given(Start)) text = t;
                 else
                 {
                     int at = Math.Max(0, Math.Min(text.Length, Convert.ToInt32(Start) - 1));
-                    bool overwrite = Overwrite != null && !(Overwrite is Missing) && Convert.ToBoolean(Overwrite);
+                    bool overwrite = XlRange.Given(Overwrite) && Convert.ToBoolean(Overwrite);
                     text = text.Substring(0, at) + t + (overwrite ? text.Substring(Math.Min(text.Length, at + t.Length)) : text.Substring(at));
                 }
                 return text;
@@ -638,13 +618,13 @@ namespace Microsoft.Office.Interop.Excel
                 cell.Link = Address;
                 empty = cell.Value == null && cell.Formula == null;
             }
-            if (TextToDisplay != null && !(TextToDisplay is Missing)) range.Value2 = Convert.ToString(TextToDisplay);
+            if (XlRange.Given(TextToDisplay)) range.Value2 = Convert.ToString(TextToDisplay);
             else if (empty) range.Value2 = Address;
-            return new HyperlinkClass { Address = Address };
+            return new HyperlinkClass();
         }
     }
 
-    public class HyperlinkClass : Hyperlink { public string Address { get; internal set; } }
+    public class HyperlinkClass : Hyperlink { }
 
     public class HPageBreaksClass : HPageBreaks
     {
@@ -652,7 +632,7 @@ namespace Microsoft.Office.Interop.Excel
         internal HPageBreaksClass(WorksheetClass sheet) { this.sheet = sheet; }
         public HPageBreak Add(object Before)
         {
-            lock (ApplicationClass.Sync) sheet.PageBreaks.Add(((XlRange)Before).Row);
+            lock (ApplicationClass.Sync) ((XlRange)Before).Check();
             return new HPageBreakClass();
         }
     }
@@ -678,7 +658,7 @@ namespace Microsoft.Office.Interop.Excel
                 }
             }
             catch { }
-            var shape = new ShapeClass(Width < 0 ? w : Width, Height < 0 ? h : Height) { File = Filename, Left = Left, Top = Top };
+            var shape = new ShapeClass(Width < 0 ? w : Width, Height < 0 ? h : Height);
             lock (ApplicationClass.Sync) sheet.ShapeList.Add(shape);
             sheet.Book.App.OnChanged();
             return shape;
@@ -687,12 +667,10 @@ namespace Microsoft.Office.Interop.Excel
         public IEnumerator GetEnumerator() { lock (ApplicationClass.Sync) return sheet.ShapeList.ToList().GetEnumerator(); }
     }
 
-    /// <summary>A picture or comment box. A picture does not break into parts: Ungroup gives the shape itself.</summary>
+    /// <summary>A picture or comment box. A picture does not break into parts: Ungroup gives a shape range that ungroups to itself.</summary>
     public class ShapeClass : Shape
     {
         private readonly float originalWidth;
-        internal string File;
-        internal float Left, Top;
         private readonly FillFormatClass fill = new FillFormatClass();
         private readonly TextFrameClass frame = new TextFrameClass();
         internal ShapeClass(float width, float height) { Width = originalWidth = width; Height = height; }
@@ -701,7 +679,7 @@ namespace Microsoft.Office.Interop.Excel
         public float Height { get; set; }
         public FillFormat Fill { get { return fill; } }
         public TextFrame TextFrame { get { return frame; } }
-        public ShapeRange Ungroup() { return new ShapeRangeClass(this); }
+        public ShapeRange Ungroup() { return new ShapeRangeClass(); }
 
         /// <summary>Scales the width (and the height with it, the aspect ratio being locked).</summary>
         public void ScaleWidth(float Factor, MsoTriState RelativeToOriginalSize, object Scale = null)
@@ -712,21 +690,14 @@ namespace Microsoft.Office.Interop.Excel
         }
     }
 
-    public class ShapeRangeClass : ShapeRange
-    {
-        private readonly ShapeClass shape;
-        internal ShapeRangeClass(ShapeClass shape) { this.shape = shape; }
-        public ShapeRange Ungroup() { return this; }
-        public IEnumerator GetEnumerator() { return new[] { shape }.GetEnumerator(); }
-    }
+    public class ShapeRangeClass : ShapeRange { public ShapeRange Ungroup() { return this; } }
 
     public class FillFormatClass : FillFormat
     {
         public ColorFormat ForeColor { get; } = new ColorFormatClass();
         public float Transparency { get; set; }
         public MsoTriState Visible { get; set; } = MsoTriState.msoTrue;
-        public bool IsSolid { get; private set; }
-        public void Solid() { IsSolid = true; }
+        public void Solid() { }
     }
 
     public class ColorFormatClass : ColorFormat { public int RGB { get; set; } }
@@ -754,12 +725,9 @@ namespace Microsoft.Office.Interop.Excel
         public ChartObject Add(double Left, double Top, double Width, double Height)
         {
             var chart = new ChartObjectClass(new ChartClass(Width));
-            lock (ApplicationClass.Sync) sheet.Charts.Add(chart);
             sheet.Book.App.OnChanged();
             return chart;
         }
-
-        public IEnumerator GetEnumerator() { lock (ApplicationClass.Sync) return sheet.Charts.ToList().GetEnumerator(); }
     }
 
     public class ChartObjectClass : ChartObject
@@ -768,35 +736,32 @@ namespace Microsoft.Office.Interop.Excel
         public Chart Chart { get; }
     }
 
-    /// <summary>A chart: keeps its source, type, title and series (first column or area = categories, the others = values).</summary>
+    /// <summary>A chart: keeps its series, one a column of the source (less the first, which gives the categories when CategoryLabels is set).</summary>
     public class ChartClass : Chart
     {
         internal readonly List<SeriesClass> Series = new List<SeriesClass>();
-        internal XlRange Source;
-        internal object ChartType, Title;
 
         internal ChartClass(double width) { Legend = new LegendClass { Left = width * 0.7, Width = width * 0.25 }; }
         public Legend Legend { get; }
 
         public void ChartWizard(object Source = null, object Gallery = null, object Format = null, object PlotBy = null, object CategoryLabels = null, object SeriesLabels = null, object HasLegend = null, object Title = null, object CategoryTitle = null, object ValueTitle = null, object ExtraTitle = null)
         {
-            this.Source = Source as XlRange;
-            ChartType = Gallery;
-            this.Title = Title;
+            var source = Source as XlRange;
             Series.Clear();
-            if (this.Source == null) return;
+            if (source == null) return;
+            lock (ApplicationClass.Sync) source.Check();
             var columns = new List<XlRange>();
-            foreach (var area in this.Source.Areas)
-                for (int c = area.C1; c <= area.C2; c++) columns.Add(new XlRange(this.Source.Sheet, new Area(area.R1, c, area.R2, c)));
-            bool categories = CategoryLabels != null && !(CategoryLabels is Missing) && Convert.ToInt32(CategoryLabels) > 0 && columns.Count > 1;
+            foreach (var area in source.Areas)
+                for (int c = area.C1; c <= area.C2; c++) columns.Add(new XlRange(source.Sheet, new Area(area.R1, c, area.R2, c)));
+            bool categories = XlRange.Given(CategoryLabels) && Convert.ToInt32(CategoryLabels) > 0 && columns.Count > 1;
             foreach (var column in columns.Skip(categories ? 1 : 0))
-                Series.Add(new SeriesClass { Values = column.Value2, XValues = categories ? columns[0].Value2 : null });
+                Series.Add(new SeriesClass { XValues = categories ? columns[0].Value2 : null });
         }
 
         public dynamic SeriesCollection(object Index = null)
         {
             var collection = new SeriesCollectionClass(Series);
-            return Index == null || Index is Missing ? (object)collection : collection.Item(Index);
+            return XlRange.Given(Index) ? collection.Item(Index) : (object)collection;
         }
     }
 
@@ -810,14 +775,9 @@ namespace Microsoft.Office.Interop.Excel
             if (i < 1 || i > series.Count) throw ApplicationClass.Error("Invalid series index.");
             return series[i - 1];
         }
-        public IEnumerator GetEnumerator() { return series.GetEnumerator(); }
     }
 
-    public class SeriesClass : Series
-    {
-        public dynamic XValues { get; set; }
-        internal object Values;
-    }
+    public class SeriesClass : Series { public dynamic XValues { get; set; } }
 
     public class LegendClass : Legend
     {

@@ -1,10 +1,9 @@
 // Stand-in for Excel's interop: a worksheet of the in-memory workbook (cells, per-cell formats, column widths,
-// merges, page breaks, hyperlinks, charts and pictures), plus A1 addresses and Excel's 56-colour palette.
+// hyperlinks and pictures), plus A1 addresses and Excel's 56-colour palette.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -14,11 +13,7 @@ namespace Microsoft.Office.Interop.Excel
         internal readonly Dictionary<long, Cell> CellMap = new Dictionary<long, Cell>();
         internal readonly Dictionary<int, double> ColWidths = new Dictionary<int, double>();
         internal readonly Dictionary<int, Style> ColStyles = new Dictionary<int, Style>();
-        internal readonly List<Area> Merges = new List<Area>();
-        internal readonly List<int> PageBreaks = new List<int>();
-        internal readonly List<ChartObjectClass> Charts = new List<ChartObjectClass>();
         internal readonly List<ShapeClass> ShapeList = new List<ShapeClass>();
-        internal readonly List<FormatConditionClass> Conditions = new List<FormatConditionClass>();
         internal XlRange Selection;
         internal bool Deleted;
         private string name;
@@ -63,11 +58,7 @@ namespace Microsoft.Office.Interop.Excel
             }
         }
 
-        public dynamic ChartObjects(object Index = null)
-        {
-            if (Index == null || Index is Missing) return new ChartObjectsClass(this);
-            lock (ApplicationClass.Sync) return Charts[Convert.ToInt32(Index) - 1];
-        }
+        public dynamic ChartObjects(object Index = null) { return new ChartObjectsClass(this); }
 
         public Range get_Range(object Cell1, object Cell2 = null)
         {
@@ -75,7 +66,7 @@ namespace Microsoft.Office.Interop.Excel
             {
                 CheckAlive();
                 var first = Cell1 is XlRange ? ((XlRange)Cell1).Areas : A1.Parse(Convert.ToString(Cell1));
-                if (Cell2 == null || Cell2 is Missing) return new XlRange(this, first);
+                if (!XlRange.Given(Cell2)) return new XlRange(this, first);
                 var second = Cell2 is XlRange ? ((XlRange)Cell2).Areas : A1.Parse(Convert.ToString(Cell2));
                 var all = first.Concat(second).ToList();
                 return new XlRange(this, new Area(all.Min(a => a.R1), all.Min(a => a.C1), all.Max(a => a.R2), all.Max(a => a.C2)));
@@ -132,8 +123,13 @@ namespace Microsoft.Office.Interop.Excel
         internal Area UsedArea()
         {
             if (CellMap.Count == 0) return new Area(1, 1, 1, 1);
-            var cells = CellMap.Values;
-            return new Area(cells.Min(x => x.R), cells.Min(x => x.C), cells.Max(x => x.R), cells.Max(x => x.C));
+            var used = new Area(int.MaxValue, int.MaxValue, 0, 0);
+            foreach (var x in CellMap.Values)
+            {
+                used.R1 = Math.Min(used.R1, x.R); used.C1 = Math.Min(used.C1, x.C);
+                used.R2 = Math.Max(used.R2, x.R); used.C2 = Math.Max(used.C2, x.C);
+            }
+            return used;
         }
 
         /// <summary>Moves the cells at and after the area right (or down) by its width (or height).</summary>

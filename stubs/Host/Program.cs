@@ -47,6 +47,7 @@ namespace ExcelHost
         private readonly Panel rightPanes = new Panel { Dock = DockStyle.Right, Width = 360, Visible = false };
         private readonly Label paneCaption = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft };
         private readonly Panel paneHeader = new Panel { Dock = DockStyle.Top, Height = 24 };
+        private readonly System.Drawing.Font bold;
         private Worksheet sheet;
         private bool viewPending, ribbonPending, syncing, closing;
 
@@ -57,6 +58,8 @@ namespace ExcelHost
             this.createModule = createModule;
             Text = book.Name + " - ExcelHost";
             Size = new Size(1200, 800);
+            bold = new System.Drawing.Font(Font, FontStyle.Bold);
+            Disposed += (s, e) => bold.Dispose();
             var close = new Button { Text = "X", Dock = DockStyle.Right, Width = 28 };
             close.Click += (s, e) => FrontPane()?.Hide();
             paneHeader.Controls.Add(paneCaption);
@@ -75,8 +78,8 @@ namespace ExcelHost
             grid.CellFormatting += (s, e) => Format(Cell(e.RowIndex, e.ColumnIndex), e.CellStyle);
             grid.CellToolTipTextNeeded += (s, e) => { var c = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? Cell(e.RowIndex, e.ColumnIndex).Comment : null; if (c != null) e.ToolTipText = c.Text(); };
             grid.RowPostPaint += (s, e) => TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), grid.Font, new System.Drawing.Rectangle(e.RowBounds.X, e.RowBounds.Y, grid.RowHeadersWidth, e.RowBounds.Height), Color.Black);
-            grid.CellBeginEdit += (s, e) => app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = false;
-            grid.CellEndEdit += (s, e) => app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = true;
+            grid.CellBeginEdit += (s, e) => EditEnabled(false);
+            grid.CellEndEdit += (s, e) => EditEnabled(true);
             grid.SelectionChanged += (s, e) => SelectFromGrid();
             grid.EditingControlShowing += (s, e) => { e.Control.KeyDown -= EditKeyDown; e.Control.KeyDown += EditKeyDown; };
             Resize += (s, e) => app.WindowState = WindowState == FormWindowState.Minimized ? XlWindowState.xlMinimized : XlWindowState.xlNormal;
@@ -130,9 +133,12 @@ namespace ExcelHost
         {
             const int WM_KEYDOWN = 0x100, VK_F1 = 0x70, VK_ESCAPE = 0x1B;
             if (m.Msg == WM_KEYDOWN && (int)m.WParam == VK_ESCAPE && grid.IsCurrentCellInEditMode)
-                BeginInvoke(new Action(() => app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = !grid.IsCurrentCellInEditMode));
+                BeginInvoke(new Action(() => EditEnabled(!grid.IsCurrentCellInEditMode)));
             return m.Msg == WM_KEYDOWN && (int)m.WParam == VK_F1 && module != null && module.RaiseKeyDown(VK_F1);
         }
+
+        /// <summary>Control 18 of the Worksheet Menu Bar is disabled while a cell is edited, as in Excel (the add-in reads it).</summary>
+        private void EditEnabled(bool enabled) { app.CommandBars["Worksheet Menu Bar"].FindControl(1, 18).Enabled = enabled; }
 
         private void Later(ref bool pending, Action action)
         {
@@ -152,7 +158,7 @@ namespace ExcelHost
         {
             if ((int)cell.Interior.ColorIndex != -4142) style.BackColor = ColorTranslator.FromOle((int)cell.Interior.Color);
             style.ForeColor = ColorTranslator.FromOle((int)cell.Font.Color);
-            if ((bool)cell.Font.Bold) style.Font = new System.Drawing.Font(grid.Font, FontStyle.Bold);
+            if ((bool)cell.Font.Bold) style.Font = bold;
             int align = (int)cell.HorizontalAlignment;
             if (align == (int)XlHAlign.xlHAlignRight || (align == 1 && cell.Value2 is double)) style.Alignment = DataGridViewContentAlignment.MiddleRight;
             else if (align == (int)XlHAlign.xlHAlignCenter) style.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -204,8 +210,9 @@ namespace ExcelHost
         /// <summary>The user's selection becomes the application's Selection (raising SheetSelectionChange).</summary>
         private void SelectFromGrid()
         {
+            if (syncing || sheet == null) return;
             int[] b = GridSelection();
-            if (syncing || sheet == null || b.Length == 0) return;
+            if (b.Length == 0) return;
             sheet.get_Range(sheet.Cells[b[0] + 1, b[1] + 1], sheet.Cells[b[2] + 1, b[3] + 1]).Select();
         }
 
@@ -217,7 +224,7 @@ namespace ExcelHost
             ribbon.Items.Clear();
             foreach (var tab in module.Items<ADXRibbonTab>().Where(t => t.Visible))
             {
-                ribbon.Items.Add(new ToolStripLabel(tab.Caption) { Font = new System.Drawing.Font(Font, FontStyle.Bold) });
+                ribbon.Items.Add(new ToolStripLabel(tab.Caption) { Font = bold });
                 foreach (var group in tab.Controls.Where(g => g.Visible))
                 {
                     ribbon.Items.Add(new ToolStripSeparator());
