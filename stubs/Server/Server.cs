@@ -83,7 +83,6 @@ namespace ServiceStandIn
                 {
                     case "token": Json(ctx, CreditService(last, query)); break;
                     case "bc": Json(ctx, BusinessCoder(body)); break;
-                    case "matchup": Json(ctx, MatchUp(last, query, body)); break;
                     case "rg": Json(ctx, ReverseGeo(query)); break;
                     case "ee": Reply(ctx, "application/xml; charset=utf-8", ExpressEntry(query)); break;
                     case "gv":
@@ -127,11 +126,6 @@ namespace ServiceStandIn
         internal static string Norm(string s)
         {
             return Regex.Replace(s ?? "", @"\s+", " ").Trim().ToUpperInvariant();
-        }
-
-        internal static string Alnum(string s)
-        {
-            return Regex.Replace(Norm(s), "[^A-Z0-9]", "");
         }
 
         internal static string Digits(string s)

@@ -1,6 +1,6 @@
 // Stand-in for the SOAP 1.1 data services: Global Address Verification (GlobalVerifyURL, doGlobalAddress),
 // Personator (PersonatorURL, doContactVerify) and SmartMover (SmartMoverNCOAURL for US records,
-// SmartMoverCCOAURL for Canadian ones: doSmartMover, GetSummaryReportLinks, GetNCOALink_SummaryReport),
+// SmartMoverCCOAURL for Canadian ones: doSmartMover),
 // plus the summary report page its links open. Calls are dispatched by the local name of the first element
 // in soap:Body and answered as <Op>Response/<Op>Result in the request's namespace.
 using System;
@@ -211,26 +211,6 @@ namespace ServiceStandIn
             if (Field(request, "CustomerID").Trim() == "")
                 return Header(request, "GE04", 0);
             int[] counts;
-            lock (moverJobs)
-                moverJobs.TryGetValue(service + ":" + job, out counts);
-            if (op == "GetSummaryReportLinks" || op == "GetNCOALink_SummaryReport")
-            {
-                var reply = new List<XElement>
-                {
-                    new XElement("JobId", job), new XElement("TransmissionReference", Field(request, "TransmissionReference")),
-                    new XElement("TransmissionResults", counts == null ? "SE14" : ""), new XElement("Version", "stand-in"),
-                };
-                if (op == "GetSummaryReportLinks")
-                    reply.AddRange(new[] { new XElement("CASSReportLink", counts == null ? "" : link + "cass"), new XElement("NCOAReportLink", counts == null ? "" : link + "ncoa") });
-                else if (counts != null)
-                    reply.AddRange(new[] { new XElement("TimeStamp", DateTime.Now.ToString("s", CultureInfo.InvariantCulture)),
-                        new XElement("NCOALink", new XElement("Results",
-                            new XElement("Number_of_Records_Proccessed", counts[0]), new XElement("Records_Matched", counts[1]),
-                            new XElement("Records_ZIP4_Coded", canada ? 0 : counts[1]), new XElement("Records_DPV_Confirmed", 0), new XElement("Total_Moved", 0))) });
-                return reply.ToArray();
-            }
-            if (op != "doSmartMover")
-                throw new ArgumentException("unknown SmartMover operation " + op);
             XElement[] input = RequestRecords(request).ToArray();
             var records = new XElement("Records");
             int good = 0;

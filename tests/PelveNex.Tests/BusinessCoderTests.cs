@@ -2,7 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using AddinExpress.MSO;
 using Microsoft.Office.Interop.Excel;
 using QuadeVik;
@@ -222,6 +224,30 @@ namespace PelveNex.Tests
             Assert.Contains("BusinessCoder web service error", run.Error.Message);
             Assert.Equal(0, run.Data.ProcessedRecords());
             Assert.Equal("", Cell(run.Sheet, 2, 8));
+        }
+
+        [Fact]
+        public void CreditLinksWithoutLinkDataDoNothingWithoutALicence()
+        {
+            // With no licence there is no credit estimate: a link without data (the Review page's "Buy credits", the
+            // credit-system link of a balance label) falls to the balance-link tests, which must not throw.
+            var pane = AddinHost.ShowPane<BusinessCoderTaskPane>("bnBusinessCoder");
+            Type type = typeof(BusinessCoderTaskPane);
+            const BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            AddinHost.OnUi(() =>
+            {
+                foreach (string name in new[] { "llRvCredits", "llRvCreditBalance", "llOptCreditBalance" })
+                {
+                    var label = (LinkLabel)type.GetField(name, flags).GetValue(pane);
+                    if (name != "llRvCredits")
+                    {
+                        label.Text = EW.urlCreditSystem;
+                        type.GetMethod("SetCreditBalanceLinkArea", flags).Invoke(pane, new object[] { label });
+                    }
+                    Assert.Null(label.Links[0].LinkData);
+                    typeof(LinkLabel).GetMethod("OnLinkClicked", flags).Invoke(label, new object[] { new LinkLabelLinkClickedEventArgs(label.Links[0]) });
+                }
+            });
         }
     }
 }

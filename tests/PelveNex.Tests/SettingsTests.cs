@@ -73,6 +73,19 @@ namespace PelveNex.Tests
         }
 
         [Fact]
+        public void ResetMessagesShowsEveryWelcomePageAgain()
+        {
+            Form pane = AddinHost.ShowPane<SettingsTaskPane>("bnSettings");
+            AddinHost.WriteConfig(config => config.Replace("</ListWare>", string.Concat(new[] { "Personator", "GlobalVerify", "SmartMover", "BusinessCoder", "MatchUp", "ReverseGeo", "ExpressEntry" }
+                .Select(p => "<" + p + "ShowIntroduction>false</" + p + "ShowIntroduction>")) + "</ListWare>"));
+            ListWareSettings.Load();
+            AddinHost.OnUi(() => { Find<Button>(pane, "bnLicOptions").PerformClick(); Find<Button>(pane, "bnOptDialogReset").PerformClick(); });
+            string xml = File.ReadAllText(ConfigFile);
+            Assert.Equal(7, System.Text.RegularExpressions.Regex.Matches(xml, "ShowIntroduction>True<").Count);
+            Assert.DoesNotContain("ShowIntroduction>False<", xml);
+        }
+
+        [Fact]
         public void SettingsPaneShowsAndKeepsTheLicenceServersRefusal()
         {
             Form pane = ShowPane();

@@ -1249,7 +1249,7 @@ namespace PelveNex
 		private void llOptCreditBalance_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			// If we have no balance available, provide opportunity to buy more records through the link
-			if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance && queryResponse != null && ExcelDataStore.IsRangeValid(inputRange))
+			if (e.Link.LinkData is eBalanceLinks && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance && queryResponse != null && ExcelDataStore.IsRangeValid(inputRange))
 			{
 				long estcreditUsage;
 				long maxcreditUsage;
@@ -1262,15 +1262,15 @@ namespace PelveNex
 			}
 
 			// If we have no balance available, request user visit to the purchasing history URL
-			else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
+			else if (e.Link.LinkData is eBalanceLinks && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
 				ExecuteLink(ListWare.urlBuyRecords);
 
 			// If we have an invalid license, request user visit the seetings page
-			else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && ((eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoLicense || (eBalanceLinks)e.Link.LinkData == eBalanceLinks.InvalidLicense))
+			else if (e.Link.LinkData is eBalanceLinks && ((eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoLicense || (eBalanceLinks)e.Link.LinkData == eBalanceLinks.InvalidLicense))
 				addInModule.ShowSettingsTaskPane();
 
 			// If we are not registered take them to the sign up page
-			else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NotSignedUp)
+			else if (e.Link.LinkData is eBalanceLinks && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NotSignedUp)
 				ExecuteLink(ListWare.urlNewUser);
 		}
 
@@ -2173,14 +2173,14 @@ namespace PelveNex
 			}
 
 			// If we don't have credit estimate information, send the user to check blance
-			else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
+			else if (e.Link.LinkData is eBalanceLinks && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
 				ExecuteLink(ListWare.urlManageAccount);
 		}
 
 		private void llRvCreditBalance_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
 			// If we have no balance available, provide opportunity to buy more records through the link
-			if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance && queryResponse != null && ExcelDataStore.IsRangeValid(inputRange))
+			if (e.Link.LinkData is eBalanceLinks && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance && queryResponse != null && ExcelDataStore.IsRangeValid(inputRange))
 			{
 				long estcreditUsage;
 				long maxcreditUsage;
@@ -2193,15 +2193,15 @@ namespace PelveNex
 			}
 
 			// If we have no balance available, request user visit to the purchasing history URL
-			else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
+			else if (e.Link.LinkData is eBalanceLinks && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
 				ExecuteLink(ListWare.urlBuyRecords);
 
 			// If we have an invalid license, request user visit the seetings page
-			else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && ((eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoLicense || (eBalanceLinks)e.Link.LinkData == eBalanceLinks.InvalidLicense))
+			else if (e.Link.LinkData is eBalanceLinks && ((eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoLicense || (eBalanceLinks)e.Link.LinkData == eBalanceLinks.InvalidLicense))
 				addInModule.ShowSettingsTaskPane();
 
 			// If we are not registered take them to the sign up page
-			else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NotSignedUp)
+			else if (e.Link.LinkData is eBalanceLinks && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NotSignedUp)
 				ExecuteLink(ListWare.urlNewUser);
 		}
 

@@ -346,7 +346,7 @@ namespace PelveNex
                     ExecuteLink(String.Format("{0}?ID={1}&P={2}", Resources.ListWare.urlBuyRecords, queryResponse.CustomerId, TokenServer.ProcessingModeToProductIds(gvData.ProcessingMode)));
                 }
             }
-            else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
+            else if (e.Link.LinkData is eBalanceLinks && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
             {
                 ExecuteLink(Resources.ListWare.urlManageAccount);
             }

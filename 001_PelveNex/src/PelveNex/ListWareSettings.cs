@@ -38,6 +38,7 @@ namespace PelveNex
             SmartMover.ShowIntroduction = true;
             BusinessCoder.ShowIntroduction = true;
             MatchUp.ShowIntroduction = true;
+            ReverseGeo.ShowIntroduction = true;
             ExpressEntry.ShowIntroduction = true;
             ShowedIntroductionForm = false;
             AskUnrecognizedFields = true;

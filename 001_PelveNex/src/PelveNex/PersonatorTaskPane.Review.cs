@@ -212,7 +212,7 @@ namespace PelveNex
 				else
 					ExecuteLink(string.Format("{0}?ID={1}&P={2}", Resources.ListWare.urlBuyRecords, queryResponse.CustomerId, TokenServer.ProcessingModeToProductIds(persData.ProcessingMode)));
 			}
-            else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && ((eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance))
+            else if (e.Link.LinkData is eBalanceLinks && ((eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance))
             {
 				ExecuteLink(Resources.ListWare.urlManageAccount);
             }

@@ -1405,7 +1405,7 @@ namespace PelveNex
             //
             // Specifically requested balanace link.
             //
-            if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
+            if (e.Link.LinkData is eBalanceLinks &&
                     (eBalanceLinks) e.Link.LinkData == eBalanceLinks.NoBalance &&
                     queryResponse != null && ExcelDataStore.IsRangeValid(inputRange)) {
 
@@ -1448,7 +1448,7 @@ namespace PelveNex
             //
             else
 
-            if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
+            if (e.Link.LinkData is eBalanceLinks &&
                     (eBalanceLinks) e.Link.LinkData == eBalanceLinks.NoBalance) {
                 //
                 // The link is blank on ID and Products.
@@ -1460,7 +1460,7 @@ namespace PelveNex
             //
             else
 
-            if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
+            if (e.Link.LinkData is eBalanceLinks &&
                 (((eBalanceLinks) e.Link.LinkData == eBalanceLinks.NoLicense) ||
                  ((eBalanceLinks) e.Link.LinkData == eBalanceLinks.InvalidLicense))) {
 
@@ -1471,7 +1471,7 @@ namespace PelveNex
             //
             else
 
-            if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
+            if (e.Link.LinkData is eBalanceLinks &&
                 (eBalanceLinks) e.Link.LinkData == eBalanceLinks.NotSignedUp) {
 
                 ExecuteLink(Resources.ListWare.urlNewUser);
@@ -2432,7 +2432,7 @@ namespace PelveNex
             }
             else
 
-            if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
+            if (e.Link.LinkData is eBalanceLinks &&
                         (eBalanceLinks) e.Link.LinkData == eBalanceLinks.NoBalance) {
 
                 ExecuteLink(Resources.ListWare.urlManageAccount);
@@ -2445,7 +2445,7 @@ namespace PelveNex
             //
             // Specifically requested balanace link.
             //
-            if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
+            if (e.Link.LinkData is eBalanceLinks &&
                     (eBalanceLinks) e.Link.LinkData == eBalanceLinks.NoBalance &&
                     queryResponse != null && ExcelDataStore.IsRangeValid(inputRange)) {
 
@@ -2486,7 +2486,7 @@ namespace PelveNex
             //
             else
 
-            if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
+            if (e.Link.LinkData is eBalanceLinks &&
                     (eBalanceLinks) e.Link.LinkData == eBalanceLinks.NoBalance) {
                 //
                 // The link is blank on ID and Products.
@@ -2498,7 +2498,7 @@ namespace PelveNex
             //
             else
 
-            if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
+            if (e.Link.LinkData is eBalanceLinks &&
                 (((eBalanceLinks) e.Link.LinkData == eBalanceLinks.NoLicense) ||
                  ((eBalanceLinks) e.Link.LinkData == eBalanceLinks.InvalidLicense))) {
 
@@ -2509,7 +2509,7 @@ namespace PelveNex
             //
             else
 
-            if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) &&
+            if (e.Link.LinkData is eBalanceLinks &&
                 (eBalanceLinks) e.Link.LinkData == eBalanceLinks.NotSignedUp) {
 
                 ExecuteLink(Resources.ListWare.urlNewUser);

@@ -2215,7 +2215,7 @@ namespace PelveNex
         else
           ExecuteLink(String.Format("{0}?ID={1}&P={2}", ListWare.urlBuyRecords, queryResponse.CustomerId, TokenServer.ProcessingModeToProductIds(smData.ProcessingMode)));
       }
-      else if (e.Link.LinkData.GetType() == typeof(eBalanceLinks) && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
+      else if (e.Link.LinkData is eBalanceLinks && (eBalanceLinks)e.Link.LinkData == eBalanceLinks.NoBalance)
         ExecuteLink(ListWare.urlManageAccount);
     }
 
