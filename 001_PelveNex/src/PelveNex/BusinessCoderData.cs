@@ -954,7 +954,7 @@ namespace PelveNex
 				events.Cancel = true;
 			if (events.Cancel == false && webServiceException == null)
 			{
-				worker.ReportProgress((int)(processedRecords/totalRecords), (object)message);
+				worker.ReportProgress((int)(processedRecords*100/totalRecords), (object)message);
 				return true;
 			}
 			return false;
@@ -966,7 +966,7 @@ namespace PelveNex
 				events.Cancel = true;
 			if (events.Cancel == false && webServiceException == null)	// we check for webServiceException here
 			{
-				worker.ReportProgress((int)(processedRecords/totalRecords));							// don't call into the client GUI with webServiceException
+				worker.ReportProgress((int)(processedRecords*100/totalRecords));							// don't call into the client GUI with webServiceException
 				return true;
 			}
 			return false;
@@ -1237,7 +1237,10 @@ namespace PelveNex
 				object[,] output;
                 try
 				{    
-					output = this.CreateOutputArray(bcResponse, annotations, bcRequest);
+					lock (AddinModule.criticalThreadSection)
+					{
+						output = this.CreateOutputArray(bcResponse, annotations, bcRequest);
+					}
 				}
 				catch (Exception e)
 				{
@@ -1259,7 +1262,7 @@ namespace PelveNex
 					webServiceException = e;					
 				}
 
-				processedRecords += output.GetLength(0);
+				Interlocked.Add(ref processedRecords, output.GetLength(0));
 
 				return ReportProgress();
 			}
@@ -1564,7 +1567,7 @@ namespace PelveNex
 		{
 			if (company.Trim() == "" &&
 				addressLine1.Trim() == "" &&
-				addressLine2 == "" &&
+				addressLine2.Trim() == "" &&
 				city.Trim() == "" &&
 				state.Trim() == "" &&
 				postalCode.Trim() == "" &&
@@ -2019,8 +2022,8 @@ namespace PelveNex
 
 			ExcelReporting.PutStatisticValue(sheet, row, 2, ProcessingStatistics[(int)eStatNumbers.Good], ProcessedRecords());
 			ExcelReporting.PutStatisticValue(sheet, row+1, 2, ProcessingStatistics[(int)eStatNumbers.Bad], ProcessedRecords());
-			ExcelReporting.PutStatisticValue(sheet, row+2, 2, ProcessingStatistics[(int)eStatNumbers.Corrected], ProcessedRecords());
-			ExcelReporting.PutStatisticValue(sheet, row+3, 2, ProcessingStatistics[(int)eStatNumbers.Empty], ProcessedRecords());
+			ExcelReporting.PutStatisticValue(sheet, row+2, 2, ProcessingStatistics[(int)eStatNumbers.Empty], ProcessedRecords());
+			ExcelReporting.PutStatisticValue(sheet, row+3, 2, ProcessingStatistics[(int)eStatNumbers.Corrected], ProcessedRecords());
 			ExcelReporting.PutStatisticValue(sheet, row+4, 2, ProcessingStatistics[(int)eStatNumbers.Match], ProcessedRecords());
 			ExcelReporting.PutStatisticValue(sheet, row+5, 2, ProcessingStatistics[(int)eStatNumbers.MultipleMatch], ProcessedRecords());
 			ExcelReporting.PutStatisticValue(sheet, row+6, 2, ProcessingStatistics[(int)eStatNumbers.NoMatch], ProcessedRecords());
