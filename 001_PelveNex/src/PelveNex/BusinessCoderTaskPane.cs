@@ -524,7 +524,7 @@ namespace PelveNex
 				}
 				else
 				{
-					if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT)
+					if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT)
 					{
 						button.Image = Properties.Resources.Refresh;
 						button.Enabled = true;
@@ -1436,7 +1436,7 @@ namespace PelveNex
 				// Add the "no input" entry
 				combo.AddSpecialField(ListWare.bcNoInput, true);
 
-				if (first || combo.Items.Contains(prevSelection))
+				if (first || !combo.Items.Contains(prevSelection))
 				{
 					combo.Text = field.FieldName;
 				}
@@ -2459,7 +2459,7 @@ namespace PelveNex
 
 		private void RefreshCredits()
 		{
-			if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT)
+			if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT)
 			{
 				queryResult = TokenServer.eTokenServerResult.Unknown;
 				UpdateCreditInformation();
