@@ -130,6 +130,7 @@ namespace PelveNex
 					cmsg = new CreateColumnsMessageForm(CreateColumnsMessageForm.eReason.TooManyColumns);
 					this.DialogResult = (cmsg.ShowDialog() == DialogResult.Yes) ? DialogResult.Yes : DialogResult.No;
 				}
+				cmsg.Dispose();
 			}
 			else
 			{
