@@ -43,7 +43,7 @@ namespace PelveNex
 			// pnText
 			// 
 			resources.ApplyResources(this.pnText, "pnText");
-			this.pnText.Controls.Add(this.stEditWarning1, 1, 1);
+			this.pnText.Controls.Add(this.stEditWarning1, 2, 1);
 			this.pnText.Controls.Add(this.pbIcon, 1, 1);
 			this.pnText.Controls.Add(this.stEditWarning2, 2, 3);
 			this.pnText.Controls.Add(this.stEditWarning3, 2, 4);
