@@ -76,7 +76,9 @@ namespace PelveNex
 					EditWarningForm ewForm = new EditWarningForm(retryButton);
 
 					// Show message box, pres OK button to retry (and display modal dialog again) - avoids stack growth
-					if (ewForm.ShowDialog() == DialogResult.Cancel)
+					DialogResult result = ewForm.ShowDialog();
+					ewForm.Dispose();
+					if (result == DialogResult.Cancel)
 					{
 						System.Threading.Monitor.Exit(checkLock);
 						return true;
@@ -95,6 +97,7 @@ namespace PelveNex
 						uint index_dontcare; // signals which is set
 						Unmanaged.CoWaitForMultipleHandles(0, PROCESS_WAIT_INTERVAL, (uint)wait_handles.Length,  // PRENOTE: COM method
 							                                   wait_handles, out index_dontcare);
+						manReset.Close();
 						System.Windows.Forms.Application.DoEvents();
 					}
 				}
@@ -107,6 +110,7 @@ namespace PelveNex
 					// Dialog is modal, scan will stop until the user clicks a button
 					EditWarningForm ewForm = new EditWarningForm(retryButton);
 					ewForm.ShowDialog();
+					ewForm.Dispose();
 					System.Threading.Monitor.Exit(checkLock);
 					return true;
 				}
