@@ -568,10 +568,13 @@ namespace PelveNex
 					request.ContentType = "application/xml";
 					request.Method = "GET";
 					request.AutomaticDecompression = DecompressionMethods.GZip;
-					StreamReader sr = new StreamReader(request.GetResponse().GetResponseStream());
-					System.Xml.Serialization.XmlSerializer xds = new System.Xml.Serialization.XmlSerializer(typeof(ExpressEntryResponse));
-					r = (ExpressEntryResponse)xds.Deserialize(sr);
-					sr.Close();
+					using (WebResponse resp = request.GetResponse())
+					using (StreamReader sr = new StreamReader(resp.GetResponseStream()))
+					{
+						System.Xml.Serialization.XmlSerializer xds = new System.Xml.Serialization.XmlSerializer(typeof(ExpressEntryResponse));
+						r = (ExpressEntryResponse)xds.Deserialize(sr);
+						sr.Close();
+					}
 				}
 				catch (Exception ex)
 				{
