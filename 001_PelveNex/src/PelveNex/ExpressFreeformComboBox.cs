@@ -18,6 +18,7 @@ namespace PelveNex
                 workers[i].WorkerReportsProgress = true;
                 workers[i].DoWork += worker_DoWork;
                 workers[i].ProgressChanged += worker_ProgressChanged;
+                workers[i].RunWorkerCompleted += worker_RunWorkerCompleted;
             }
             DropDownHeight = MaxDropDownItems * ItemHeight;
         }
@@ -33,6 +34,7 @@ namespace PelveNex
         const int minimumSearchSize = 2;
         const int totalWorkers = 10;
         string lastSearch = "";
+        string pendingSearch = null;
         BackgroundWorker[] workers = new BackgroundWorker[totalWorkers];
 
         protected override void OnTextChanged(EventArgs e)
@@ -63,11 +65,24 @@ namespace PelveNex
             {
                 if (!workers[i].IsBusy)
                 {
+                    pendingSearch = null;
                     workers[i].RunWorkerAsync(text);
                     return true;
                 }
             }
+            pendingSearch = text;
             return false;
+        }
+
+        private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (pendingSearch != null)
+            {
+                string text = pendingSearch;
+                pendingSearch = null;
+                if (text == Text)
+                    StartWorker(text);
+            }
         }
 
         private void worker_DoWork(object sender, DoWorkEventArgs e)
@@ -81,7 +96,6 @@ namespace PelveNex
 
             if (response != null && response.ResultCode.Trim().Substring(0, 2) == "XS")
             {
-                lastSearch = search;
                 object[] vals = new object[response.Results.Length];
                 for (int i = 0; !e.Cancel && i < response.Results.Length; i++)
                 {
@@ -90,7 +104,10 @@ namespace PelveNex
                         e.Cancel = true;
                 }
                 if (!e.Cancel)
+                {
+                    lastSearch = search;
                     worker.ReportProgress(100, vals);
+                }
             }
             else if(response != null)
             {
