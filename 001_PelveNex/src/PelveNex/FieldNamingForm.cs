@@ -66,7 +66,7 @@ namespace PelveNex
             rbColumnHeadings.Text = string.Format(rbColumnHeadings.Text, GetFieldName(1, eFieldHeaderModes.ExcelNotation), GetFieldName(2, eFieldHeaderModes.ExcelNotation));
             rbFirstSheetRow.Checked = fieldHeaderMode == eFieldHeaderModes.FirstRow;
             // A saved FirstRow mode with its option hidden falls back to the range's first row.
-            rbFirstRangeRow.Checked = fieldHeaderMode == eFieldHeaderModes.FirstRangeRow || (rbFirstSheetRow.Checked && !rbFirstSheetRow.Visible);
+            rbFirstRangeRow.Checked = fieldHeaderMode == eFieldHeaderModes.FirstRangeRow || (rbFirstSheetRow.Checked && inputRange.Row <= 1);
             rbColumnHeadings.Checked = fieldHeaderMode == eFieldHeaderModes.ExcelNotation;
         }
 
