@@ -393,14 +393,14 @@ namespace PelveNex
           return (false);
 
         ProcessingMode = newProcessingMode;
+        OutputScript = newOutputScript;
+        CountryOfOrigin = newCountryOfOrigin;
+        DefaultCountry = newDefaultCountry;
         if (foundInputFields)
           InputFields = newInputFields;
         if (foundOutputFields)
         {
           OutputFields = newOutputFields;
-          OutputScript = newOutputScript;
-          CountryOfOrigin = newCountryOfOrigin;
-          DefaultCountry = newDefaultCountry;
           CountryCodeFormat = newCountryCodeFormat;
           Template = newTemplate;
         }
@@ -629,7 +629,7 @@ namespace PelveNex
       }
       if (!this.events.Cancel && this.webServiceException == null)
       {
-        this.worker.ReportProgress((int)(this.processedRecords / this.totalRecords), message);
+        this.worker.ReportProgress((int)(this.processedRecords * 100 / this.totalRecords), message);
         return (true);
       }
       return (false);
@@ -643,7 +643,7 @@ namespace PelveNex
       }
       if (!this.events.Cancel && this.webServiceException == null)
       {
-        this.worker.ReportProgress((int)(this.processedRecords / this.totalRecords));
+        this.worker.ReportProgress((int)(this.processedRecords * 100 / this.totalRecords));
         return (true);
       }
       return (false);
@@ -872,7 +872,7 @@ namespace PelveNex
         AddinModule.excelLogger.WriteToLog(ex);
         this.webServiceException = ex;
       }
-      this.processedRecords += (long)rangeContents.GetLength(0);
+      Interlocked.Add(ref this.processedRecords, (long)rangeContents.GetLength(0));
       return (ReportProgress());
     }
 
