@@ -58,8 +58,10 @@ namespace PelveNex
             if (ListWareSettings.License.Trim() == "" && (!ListWareSettings.ShowedIntroductionForm))
             {
                 ListWareSettings.ShowedIntroductionForm = true;
-                IntroductionForm dlg = new IntroductionForm();
-                dlg.ShowDialog();
+                using (IntroductionForm dlg = new IntroductionForm())
+                {
+                    dlg.ShowDialog();
+                }
             }
             RefreshLicenseInformation(ListWareSettings.License, false);
             displayToolTips = ListWareSettings.ToolTips;
