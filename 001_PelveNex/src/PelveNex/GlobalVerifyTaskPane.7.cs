@@ -48,7 +48,7 @@ namespace PelveNex
             int iSelRow = 0;
             try { iSelRow = Math.Max(((Excel.Range)(excelApp.Selection)).Row, inputRange.Row) + 1; } catch { return; } // cell address error when closing
             for (int iInputRowEnd = inputRange.Row + inputRange.Rows.Count;
-                iSelRow <= iInputRowEnd; ++iSelRow, iInputCol = iInputColFirst)
+                iSelRow < iInputRowEnd; ++iSelRow, iInputCol = iInputColFirst)
             {
                 for (; iInputCol <= iInputColLast; ++iInputCol)
                     if (IsErrorCell(inputSheet, iSelRow, iInputCol)) return; // got it, go there now; also stop looking
