@@ -152,6 +152,11 @@ namespace PelveNex
         {
             this.Invoke(new System.Action(() => pbAnRescan.Visible = false));
             this.Invoke(new System.Action(() => bnAnRescan.Enabled = true));
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             RescanPutData((GlobalVerifyData.sRescanRecord)e.Result);
         }
 
