@@ -531,7 +531,7 @@ namespace PelveNex
                (ctl.editControl as CheckBox).Text = column.Label;
             }
 
-            if ( column != null && ctl.editControl != null && ctl.editControl.GetType() == typeof( CheckBox ) && column.Default )
+            if ( column != null && ctl.editControl != null && ctl.editControl.GetType() == typeof( CheckBox ) && column.Default && !exOutput.initializing )
             {
                (ctl.editControl as CheckBox).Checked = true;
             }
