@@ -21,10 +21,13 @@ namespace PelveNex
 
         private static BackgroundWorker worker;
 
+        private static SynchronizationContext uiContext;
+
         public static void CheckForUpdates()
         {
             if (worker != null || (!ListWareSettings.SpecialUpdatePending && (!ListWareSettings.CheckForUpdates || (DateTime.Now - ListWareSettings.LastUpdateCheck).Days < 1))) return;
 
+            uiContext = SynchronizationContext.Current;
             worker = new BackgroundWorker();
             worker.DoWork += worker_DoWork;
             worker.RunWorkerAsync();
@@ -107,29 +110,41 @@ namespace PelveNex
                 releaseDateStr = releaseDate.ToString("MMM d, yyyy");
             }
 
-            if (ListWareSettings.LocalizationOverride != "")
+            SendOrPostCallback showUpdate = delegate(object state)
             {
-                System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(ListWareSettings.LocalizationOverride);
-                System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(ListWareSettings.LocalizationOverride);
+                if (ListWareSettings.LocalizationOverride != "")
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new CultureInfo(ListWareSettings.LocalizationOverride);
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(ListWareSettings.LocalizationOverride);
+                }
+                else
+                {
+                    int localeID = ((AddinModule)AddinExpress.MSO.ADXAddinModule.CurrentInstance).ExcelApp.LanguageSettings.get_LanguageID(Microsoft.Office.Core.MsoAppLanguageID.msoLanguageIDUI);
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(localeID);
+                }
+
+                UpdateAvailableForm updAv = new UpdateAvailableForm();
+
+                updAv.SetCurrentVersion(curentVersion);
+                updAv.SetUpdateVersion(updateResult.VersionNumber.Trim(), releaseDateStr, updateResult.ChangesUrl.Trim(), updateResult.DownloadUrl.Trim());
+                updAv.SetDontShow(false, !ListWareSettings.CheckForUpdates);
+                updAv.SetSpecialUpdate(ListWareSettings.SpecialUpdatePending);
+
+                updAv.ShowDialog();
+
+                ListWareSettings.CheckForUpdates = !updAv.GetDontShow();
+                ListWareSettings.LastUpdateCheck = DateTime.Now;
+                ListWareSettings.Save();
+            };
+
+            if (uiContext != null && SynchronizationContext.Current != uiContext)
+            {
+                uiContext.Send(showUpdate, null);
             }
             else
             {
-                int localeID = ((AddinModule)AddinExpress.MSO.ADXAddinModule.CurrentInstance).ExcelApp.LanguageSettings.get_LanguageID(Microsoft.Office.Core.MsoAppLanguageID.msoLanguageIDUI);
-                System.Threading.Thread.CurrentThread.CurrentUICulture = new CultureInfo(localeID);
+                showUpdate(null);
             }
-
-            UpdateAvailableForm updAv = new UpdateAvailableForm();
-
-            updAv.SetCurrentVersion(curentVersion);
-            updAv.SetUpdateVersion(updateResult.VersionNumber.Trim(), releaseDateStr, updateResult.ChangesUrl.Trim(), updateResult.DownloadUrl.Trim());
-            updAv.SetDontShow(false, !ListWareSettings.CheckForUpdates);
-            updAv.SetSpecialUpdate(ListWareSettings.SpecialUpdatePending);
-
-            updAv.ShowDialog();
-
-            ListWareSettings.CheckForUpdates = !updAv.GetDontShow();
-            ListWareSettings.LastUpdateCheck = DateTime.Now;
-            ListWareSettings.Save();
 
             return true;
         }
