@@ -357,7 +357,7 @@ namespace PelveNex
                 String value = "";
                 value = resourceManager.GetString(key);
                 if (String.IsNullOrEmpty(value))
-                    return "";
+                    return key;
                 else
                     return value;
             }
@@ -368,7 +368,7 @@ namespace PelveNex
                 String value = "";
                 value = resourceManager.GetString(key);
                 if (String.IsNullOrEmpty(value))
-                    return "";
+                    return key;
                 else
                     return value;
             }
@@ -532,8 +532,11 @@ namespace PelveNex
 
                 if (mainNode.GetElementsByTagName("GlobalVerifyTemplates") != null && mainNode.GetElementsByTagName("GlobalVerifyTemplates").Count >= 1)
                 {
-                    foreach (XmlElement element in (XmlElement)mainNode.GetElementsByTagName("GlobalVerifyTemplates")[0])
+                    foreach (XmlNode node in (XmlElement)mainNode.GetElementsByTagName("GlobalVerifyTemplates")[0])
                     {
+                        XmlElement element = node as XmlElement;
+                        if (element == null)
+                            continue;
                         Template t = new Template();
                         if (GetXmlTemplate(element, out t))
                         {
