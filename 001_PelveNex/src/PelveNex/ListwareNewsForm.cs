@@ -327,8 +327,10 @@ namespace PelveNex
 
             try
             {
-                WebClient client = new WebClient();
-                content = client.DownloadString(ListWareSettings.ListwareNewsURL);
+                using (WebClient client = new WebClient())
+                {
+                    content = client.DownloadString(ListWareSettings.ListwareNewsURL);
+                }
                 content = HttpUtility.HtmlDecode(content);
             }
             catch
