@@ -446,7 +446,7 @@ namespace PelveNex
         events.Cancel = true;
 
       if (!events.Cancel && webServiceException == null) {
-        worker.ReportProgress((int)(progressRecords / (totalRecords * 2)), message);
+        worker.ReportProgress(totalRecords > 0 ? (int)(100 * progressRecords / (totalRecords * 2)) : 0, message);
         return true;
       }
       return false;
@@ -460,7 +460,7 @@ namespace PelveNex
         events.Cancel = true;
 
       if (!events.Cancel && webServiceException == null) {
-        worker.ReportProgress((int)(progressRecords / (totalRecords * 2)));
+        worker.ReportProgress(totalRecords > 0 ? (int)(100 * progressRecords / (totalRecords * 2)) : 0);
         return true;
       }
       return false;
@@ -531,7 +531,7 @@ namespace PelveNex
           break;
         }
         else if (response == null || (response.Results != "GE54" && response.Results != "GE55")) {  // Not in queue or processing
-          throw new Exception(string.Format("SubmitJob returned error code: {0}", response.Results));
+          throw new Exception(string.Format("SubmitJob returned error code: {0}", (response == null) ? "" : response.Results));
         }
         else {
           if (response.Results == "GE54") {  // In Queue
@@ -790,8 +790,8 @@ namespace PelveNex
         }
 
         // Show progress incrementally
-        processedRecords += request.Records.Length;
-        progressRecords += request.Records.Length;
+        Interlocked.Add(ref processedRecords, request.Records.Length);
+        Interlocked.Add(ref progressRecords, request.Records.Length);
         return ReportProgress();
       }
       return false;
@@ -951,32 +951,34 @@ namespace PelveNex
               found.results = GetResultCodes(response.Records[j].Results);
               singleResult = found.results;
             }
-            if (singleResult.Contains("MS01")) {
-              this.ProcessingStatistics[(int)eStatNumbers.Unique]++;
-            }
-            else if (singleResult.Contains("MS02")) {
-              this.ProcessingStatistics[(int)eStatNumbers.HasDupes]++;
-            }
-            else if (singleResult.Contains("MS03")) {
-              this.ProcessingStatistics[(int)eStatNumbers.IsDupe]++;
-            }
+            lock (this.matchupRecords) {
+              if (singleResult.Contains("MS01")) {
+                this.ProcessingStatistics[(int)eStatNumbers.Unique]++;
+              }
+              else if (singleResult.Contains("MS02")) {
+                this.ProcessingStatistics[(int)eStatNumbers.HasDupes]++;
+              }
+              else if (singleResult.Contains("MS03")) {
+                this.ProcessingStatistics[(int)eStatNumbers.IsDupe]++;
+              }
 
-            // Accumulate the billable stats
-            if (!string.IsNullOrWhiteSpace(response.Records[j].MatchcodeKey)) {
-              AccumulateCreditStatistics(singleResult);
-            }
+              // Accumulate the billable stats
+              if (!string.IsNullOrWhiteSpace(response.Records[j].MatchcodeKey)) {
+                AccumulateCreditStatistics(singleResult);
+              }
 
-            string[] resultCodes = singleResult.Split(',');
-            foreach (string r in resultCodes) {
-              AddToResultCodeCount(r);
+              string[] resultCodes = singleResult.Split(',');
+              foreach (string r in resultCodes) {
+                AddToResultCodeCount(r);
+              }
             }
           }
         }
 
         // Show progress incrementally
         if (response.Records != null) {
-          progressRecords += response.Records.Length;
-          processedRecords += response.Records.Length;
+          Interlocked.Add(ref progressRecords, response.Records.Length);
+          Interlocked.Add(ref processedRecords, response.Records.Length);
         }
         return ReportProgress();
       }
