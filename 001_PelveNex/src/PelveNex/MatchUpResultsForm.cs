@@ -100,7 +100,8 @@ namespace PelveNex
                 AddColumn(MatchUpData.eAnalyzeColumns.Data + i, GetResourceString(typeof(ListWare), "muLblRv" + Enum.GetName(typeof(MatchUpData.eInputFields), inputMappings[i])));
             }
             if (ListWareSettings.MatchUp.CanOutputMatchKey) AddColumn(MatchUpData.eAnalyzeColumns.Results, ListWare.muLblRvResults);
-            dgResults.Columns[ColumnWithTag(muData.SortColumn)].HeaderCell.SortGlyphDirection = sortAscending ? System.Windows.Forms.SortOrder.Ascending : System.Windows.Forms.SortOrder.Descending;
+            if (ColumnWithTag(sortColumn) < 0) sortColumn = MatchUpData.eAnalyzeColumns.DupeGroup;
+            dgResults.Columns[ColumnWithTag(sortColumn)].HeaderCell.SortGlyphDirection = sortAscending ? System.Windows.Forms.SortOrder.Ascending : System.Windows.Forms.SortOrder.Descending;
 
             pbFilter.Visible = true;
             muData.SortResultList(ref resultList, sortColumn, sortAscending);
@@ -183,6 +184,7 @@ namespace PelveNex
             }
             dgResults.Columns[ColumnWithTag(sortColumn)].HeaderCell.SortGlyphDirection = sortAscending ? System.Windows.Forms.SortOrder.Ascending : System.Windows.Forms.SortOrder.Descending;
             muData.SortResultList(ref resultList, sortColumn, sortAscending);
+            if (filterRecs != null) cbFilter_SelectedIndexChanged(cbFilter, EventArgs.Empty);
             // The grid pulls its cells again from the re-sorted list.
             dgResults.Refresh();
         }
@@ -201,6 +203,7 @@ namespace PelveNex
                 {
                     string res = resultList[i].results;
                     res = res.Replace("MS02", "").Replace("MS03", "");
+                    res = string.Join(",", res.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
                     res = string.Format("{0}{1}MS01", res, !string.IsNullOrWhiteSpace(res) ? "," : "");
                     resultList[i].results = res;
                 }
@@ -208,6 +211,7 @@ namespace PelveNex
                 {
                     string res = resultList[i].results;
                     res = res.Replace("MS01", "");
+                    res = string.Join(",", res.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
                     res = string.Format("{0}{1}MS03", res, !string.IsNullOrWhiteSpace(res) ? "," : "");
                     resultList[i].results = res;
                 }
