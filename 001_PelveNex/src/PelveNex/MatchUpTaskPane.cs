@@ -1543,7 +1543,7 @@ namespace PelveNex
         private void tpOption_InitializeControls()
         {
             // Main screen adjustments.
-            this.pnInText.Padding = new System.Windows.Forms.Padding(0, 0, SystemInformation.VerticalScrollBarWidth, ARBITRARY_VERTICAL_PADDING);
+            this.pnOptText.Padding = new System.Windows.Forms.Padding(0, 0, SystemInformation.VerticalScrollBarWidth, ARBITRARY_VERTICAL_PADDING);
 
             tpOption_SetControlValues();
 
@@ -1750,7 +1750,7 @@ namespace PelveNex
                                                                    inputControls[(int)MatchUpData.eInputFields.FullName].inUse && inputControls[(int)MatchUpData.eInputFields.LastName].inUse;
 
                 stInNameFullFN.Visible = inputControls[(int)MatchUpData.eInputFields.FullName].inUse && inputControls[(int)MatchUpData.eInputFields.FirstName].inUse &&
-                                                                 !inputControls[(int)MatchUpData.eInputFields.FullName].inUse && inputControls[(int)MatchUpData.eInputFields.LastName].inUse;
+                                                                 inputControls[(int)MatchUpData.eInputFields.FullName].inUse && !inputControls[(int)MatchUpData.eInputFields.LastName].inUse;
 
                 stInNameFullLN.Visible = inputControls[(int)MatchUpData.eInputFields.FullName].inUse && !inputControls[(int)MatchUpData.eInputFields.FirstName].inUse && 
                                                                   inputControls[(int)MatchUpData.eInputFields.FullName].inUse && inputControls[(int)MatchUpData.eInputFields.LastName].inUse;
