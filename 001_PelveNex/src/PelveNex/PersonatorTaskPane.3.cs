@@ -68,6 +68,7 @@ namespace PelveNex
     private void UpdateAnimation(Button button)
     {
       try {
+        Image oldImage = button.Image;
         if (queryResult == TokenServer.eTokenServerResult.Unknown) {
           button.Image = PelveNex.Properties.Resources.loading;
           button.Image.SelectActiveFrame(aniDimension, aniFrame);
@@ -76,7 +77,7 @@ namespace PelveNex
           aniFrame = (aniFrame + 1) % aniFrames;
         }
         else {
-          if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT) {
+          if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT) {
             button.Image = PelveNex.Properties.Resources.Refresh;
             button.Enabled = true;
           }
@@ -84,6 +85,9 @@ namespace PelveNex
             button.Image = PelveNex.Properties.Resources.Refresh;
             button.Enabled = false;
           }
+        }
+        if (oldImage != null && oldImage != button.Image) {
+          oldImage.Dispose();
         }
       }
       catch { }
