@@ -293,9 +293,13 @@ namespace PelveNex
         nameForm.SetFieldHeaderMode (ListWareSettings.DefaultFieldHeaderMode);  // "default" mode for this frequency
         nameForm.SetWorksheetAndRange (inputSheet, usedRangeSelection);  // set the readonly info about this context
         if (nameForm.ShowDialog() == DialogResult.Cancel)
+        {
+          nameForm.Dispose();
           return;
+        }
         persData.HeadingMode = ListWareSettings.DefaultFieldHeaderMode = nameForm.GetFieldHeaderMode();
         ListWareSettings.AskUnrecognizedFields = !nameForm.GetAlwaysUse();  // negated double negative means +ve choice
+        nameForm.Dispose();
         ListWareSettings.Save();
       }
       else if (persData.HeadingMode == ExcelDataStore.eFieldHeaderModes.ExcelNotation)
