@@ -22,7 +22,7 @@ namespace PelveNex
    message = "";
 
    // Check that the activesheet is valid
-   if ((Worksheet)excelApp.ActiveSheet != null && inputSheet != null && inputRange != null)
+   if (excelApp.ActiveSheet as Worksheet != null && inputSheet != null && inputRange != null)
    {
     // Check that there is a selection on a valid sheet
     Range selectedRange;
@@ -30,7 +30,7 @@ namespace PelveNex
     catch { return false; }
 
     // Check for worksheet differences
-    if ((Worksheet)excelApp.ActiveSheet != inputSheet)
+    if ((excelApp.ActiveSheet as Worksheet) != inputSheet)
      if (selectedRange.Rows.Count > 1 || selectedRange.Columns.Count > 1) warning = true;
 
     // Check for range differences
