@@ -110,6 +110,7 @@ namespace PelveNex
 						processWorker.CancelAsync();
 					else
 						lastReceivedResponse = DateTime.Now;
+					serviceTimeoutForm.Dispose();
 					serviceTimeoutForm = null;
 				}
 			}
