@@ -95,6 +95,12 @@ namespace PelveNex
 			Invoke(new MethodInvoker(delegate { pbAnRescan.Visible = false; })); // paranoid Invoke
 			Invoke(new MethodInvoker(delegate { bnAnRescan.Enabled = true; }));
 
+			if (e.Error != null)
+			{
+				MessageBox.Show(e.Error.Message);
+				return;
+			}
+
 			RescanPutData((PersonatorData.sRescanRecord)e.Result);
 		}
 
