@@ -68,8 +68,13 @@ namespace PelveNex
       {
         if (!book.Saved)
         {
-          ProcessingSaveForm form = new ProcessingSaveForm(book.Name);
-          var result = form.ShowDialog();
+          DialogResult result;
+          using (ProcessingSaveForm form = new ProcessingSaveForm(book.Name))
+          {
+            result = form.ShowDialog();
+            if (form.pbIcon.Image != null)
+              form.pbIcon.Image.Dispose();
+          }
           // A blank path means the workbook has never been written to a file, so Save has no
           // target and the Save As branch below is used instead.
           if (result == DialogResult.Yes && book.Path.Trim() != "")
