@@ -973,7 +973,7 @@ namespace PelveNex
             }
             if (!events.Cancel && this.webServiceException == null)
             {
-                worker.ReportProgress((int)(processedRecords / totalRecords), message);
+                worker.ReportProgress((int)(processedRecords * 100 / totalRecords), message);
                 return true;
             }
             return false;
@@ -993,7 +993,7 @@ namespace PelveNex
             }
             if (!events.Cancel && this.webServiceException == null)
             {
-                worker.ReportProgress((int)(processedRecords / totalRecords));
+                worker.ReportProgress((int)(processedRecords * 100 / totalRecords));
                 return true;
             }
             return false;
@@ -1126,7 +1126,7 @@ namespace PelveNex
             rgRequestArray.IncludeApartments = this.UseIncludeApartments;
             rgRequestArray.IncludeUndeliverable = this.UseIncludeUndeliverable;
             rgRequestArray.IncludeEmptyLots = this.UseIncludeEmptyLots;
-            rgRequestArray.MaxDistance = this.Distance.ToString();
+            rgRequestArray.MaxDistance = this.Distance.ToString(System.Globalization.CultureInfo.InvariantCulture);
 
             rgRequestArray.Records = new mdReverseGeo.RequestRecord[input.GetLength(0)];
 
@@ -1234,6 +1234,10 @@ namespace PelveNex
                                     AddinModule.excelLogger.WriteToLog(ex);
                                     exception = (Exception)ex;
                                 }
+                                if (ex.Response != null)
+                                {
+                                    ex.Response.Close();
+                                }
                                 continue;
                             }
                             catch (Exception ex)
@@ -1262,7 +1266,7 @@ namespace PelveNex
                             this.webServiceException = new Exception(
                                 string.Format("ReverseGeo exceeded retry count: Row range {0} to {1}",
                                                 (topRow + i),
-                                                (topRow + i + rgRequestArray.Records.Length - 1)));
+                                                (topRow + rgRequestArray.Records.Length - 1)));
                         }
                         else if (output.TransmissionResults.Trim() != "" && output.TransmissionResults.Trim() != "GW01")
                         {
@@ -1323,7 +1327,10 @@ namespace PelveNex
                 
                 try
                 {
-                    outputArray = CreateOutputArray(response, cellAnnotations);
+                    lock (AddinModule.criticalThreadSection)
+                    {
+                        outputArray = CreateOutputArray(response, cellAnnotations);
+                    }
                 }
                 catch (Exception e)
                 {
@@ -1347,7 +1354,10 @@ namespace PelveNex
                     this.webServiceException = e2;
                 }
 
-                processedRecords += outputArray.GetLength(0);
+                lock (AddinModule.criticalThreadSection)
+                {
+                    processedRecords += outputArray.GetLength(0);
+                }
 
                 return ReportProgress();
             }
@@ -2047,6 +2057,12 @@ namespace PelveNex
                 catch (Exception e)
                 {
                     AddinModule.excelLogger.WriteToLog(e);
+                    try
+                    {
+                        File.Delete(tempFileName);
+                    }
+                    catch
+                    { }
                     tempFileName = "";
                 }
                 finally
