@@ -1307,7 +1307,7 @@ namespace PelveNex
             //
             // Set standard padding for profundo scrolling.
             //
-            pnInText.Padding =
+            pnOptText.Padding =
                 new Padding(0, 0, SystemInformation.VerticalScrollBarWidth, 
                                   ARBITRARY_VERTICAL_PADDING);
 
@@ -2178,7 +2178,7 @@ namespace PelveNex
             SetRangeInfoControls(this.stRvWorkbook2, this.stRvWorksheet2, this.stRvRange2, 
                                  this.inputBook, this.inputSheet, this.inputRange, this.rgData);
 
-            stRvOptions2.Text = string.Format(Resources.ListWare.rgLblDistance, rgData.Distance) +
+            stRvOptions2.Text = (string.Format(Resources.ListWare.rgLblDistance, rgData.Distance) +
                                 (rgData.UseIncludeApartments
                                     ? " " + Resources.ListWare.rgLblIncludeApartments 
                                     : "") +
@@ -2187,7 +2187,7 @@ namespace PelveNex
                                     : "") +
                                 (rgData.UseIncludeEmptyLots
                                     ? " " + Resources.ListWare.rgLblIncludeEmptyLots 
-                                    : "").Trim();
+                                    : "")).Trim();
             //
             // Show whether a report is created and how.
             //
@@ -2687,7 +2687,9 @@ namespace PelveNex
                     serviceTimeoutForm = null;
                 }
             }
-            this.tiProcessWait.Start();
+            if (this.processWorker != null && this.processWorker.IsBusy) {
+                this.tiProcessWait.Start();
+            }
         }
 
         private int dgPrStatistics_TipRow = -1;
