@@ -96,8 +96,26 @@ namespace PelveNex
         }
         #endregion
 
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (Visible)
+            {
+                abortAlertTimer.Start();
+            }
+            else
+            {
+                abortAlertTimer.Stop();
+            }
+        }
+
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                abortAlertTimer.Stop();
+                abortAlertTimer.Dispose();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
