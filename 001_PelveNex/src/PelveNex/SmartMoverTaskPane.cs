@@ -535,7 +535,7 @@ namespace PelveNex
           button.Refresh();
           aniFrame = (aniFrame + 1) % aniFrames;
         }
-        else if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT)
+        else if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT)
         {
           button.Image = PelveNex.Properties.Resources.Refresh;
           button.Enabled = true;
@@ -1379,7 +1379,7 @@ namespace PelveNex
     // is supposed to be updating the credit balance.
     private void bnOptRefresh_Click(object sender, EventArgs e)
     {
-      if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT)
+      if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT)
       {
         queryResult = TokenServer.eTokenServerResult.Unknown;
         UpdateCreditInformation();
@@ -2044,7 +2044,7 @@ namespace PelveNex
     // is supposed to be updating the credit balance.
     private void bnRvRefresh_Click(object sender, EventArgs e)
     {
-      if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT)
+      if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT)
       {
         queryResult = TokenServer.eTokenServerResult.Unknown;
         UpdateCreditInformation();
@@ -2278,7 +2278,6 @@ namespace PelveNex
       if (smData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRangeRow)
       {
         startRow++;
-        rowsCovered++;
         totalRows--;
       }
 
