@@ -535,7 +535,7 @@ namespace QuadeVik
 			{
 				cRange1 = sheet.Cells[1, column + 1] as Microsoft.Office.Interop.Excel.Range;
 				cRange2 = cRange1.EntireColumn;
-				cRange2.NumberFormat = ("0.00000000000000000000".Substring(0, decimalPlaces + 2));
+				cRange2.NumberFormat = (decimalPlaces > 0 ? "0.00000000000000000000".Substring(0, decimalPlaces + 2) : "0");
 				return true;
 			}
 			catch (Exception ex)
@@ -796,7 +796,7 @@ namespace QuadeVik
 					ReleaseComObject(range);
 			}
 
-			return true;
+			return false;
 		}
 
 		public static bool DrawOuterBorder(Microsoft.Office.Interop.Excel.Worksheet sheet, int left, int top, int right, int bottom, Microsoft.Office.Interop.Excel.XlBorderWeight outer)
@@ -835,7 +835,7 @@ namespace QuadeVik
 					ReleaseComObject(range);
 			}
 
-			return true;
+			return false;
 		}
 
 		public static double CellRangeToPixelWidth(Microsoft.Office.Interop.Excel.Worksheet sheet, int left, int right)
@@ -985,7 +985,7 @@ namespace QuadeVik
 							Microsoft.Office.Interop.Excel.Font mFont = null;
 							try
 							{
-								mChars = cFrame.Characters(mBold.Groups["BOLD"].Index, mBold.Groups["BOLD"].Length);
+								mChars = cFrame.Characters(mBold.Groups["BOLD"].Index + 1, mBold.Groups["BOLD"].Length);
 								mFont = mChars.Font;
 								mFont.Bold = true;
 							}
@@ -1337,7 +1337,7 @@ namespace QuadeVik
 					// Count the number of fields in the effective search column range
 					foreach (InputField field in inputFields)
 					{
-						if (GuessFieldName(searchRange, regExes[field.GuessFieldType], histories[field.GuessFieldType], null) != "")
+						if (field.GuessFieldType >= 0 && GuessFieldName(searchRange, regExes[field.GuessFieldType], histories[field.GuessFieldType], null) != "")
 						{
 							++counts[i];
 						}
