@@ -72,6 +72,9 @@ namespace QuadeVik
             selectedRange = range; // use all headers
          }
    
+         if(selectedRange == null)
+            return fieldList;
+
          foreach(Microsoft.Office.Interop.Excel.Range col in selectedRange.Columns)
          {
             dynamic cellValue = col.Cells[1,1].Value2;
