@@ -133,8 +133,16 @@ namespace QuadeVik
          this.logFileName = string.Format("{0}/{1}{2:x8}.{3}", path, baseName, uniqifier, extension);
          file = new FileStream(this.logFileName, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite);
          
-         if(file.Length == 0)
-            WriteHeader(file);
+         try
+         {
+            if(file.Length == 0)
+               WriteHeader(file);
+         }
+         catch
+         {
+            file.Close();
+            throw;
+         }
          
          return file;
       }
