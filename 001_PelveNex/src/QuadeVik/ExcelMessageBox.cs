@@ -107,7 +107,7 @@ namespace QuadeVik
             bnYes.Visible = (dialogButtons == eDialogButtons.YesNo || dialogButtons == eDialogButtons.YesNoCancel);
             bnNo.Visible = (dialogButtons == eDialogButtons.YesNo || dialogButtons == eDialogButtons.YesNoCancel);
             bnOK.Visible = (dialogButtons == eDialogButtons.OKCancel || dialogButtons == eDialogButtons.OK);
-            bnCancel.Visible = (dialogButtons == eDialogButtons.OKCancel || dialogButtons == eDialogButtons.Cancel);
+            bnCancel.Visible = (dialogButtons == eDialogButtons.OKCancel || dialogButtons == eDialogButtons.YesNoCancel || dialogButtons == eDialogButtons.Cancel);
             bnClose.Visible = (dialogButtons == eDialogButtons.Close);
 
 
@@ -153,8 +153,10 @@ namespace QuadeVik
 
         public static void ShowInformationDialog(String caption, String title, String message)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Information);
-            msg.ShowDialog();
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Information))
+            {
+                msg.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -163,44 +165,56 @@ namespace QuadeVik
         /// </summary>
         public static void ShowInformationDialog(String caption, String title, String message,String verifyMessage, ref bool verification)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Information);
-            msg.SetDontShow(verification, verifyMessage);
-            msg.ShowDialog();
-            verification = msg.GetDontShow();
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Information))
+            {
+                msg.SetDontShow(verification, verifyMessage);
+                msg.ShowDialog();
+                verification = msg.GetDontShow();
+            }
         }
 
         public static void ShowWarningDialog(String caption, String title, String message)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Warning);
-            msg.ShowDialog();
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Warning))
+            {
+                msg.ShowDialog();
+            }
         }
 
         public static void ShowWarningDialog(String caption, String title, String message, String verifyMessage, ref bool verification)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Warning);
-            msg.SetDontShow(verification, verifyMessage);
-            msg.ShowDialog();
-            verification = msg.GetDontShow();
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Warning))
+            {
+                msg.SetDontShow(verification, verifyMessage);
+                msg.ShowDialog();
+                verification = msg.GetDontShow();
+            }
         }
 
         public static void ShowErrorDialog(String caption, String title, String message)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Error);
-            msg.ShowDialog();
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Error))
+            {
+                msg.ShowDialog();
+            }
         }
 
         public static void ShowErrorDialog(String caption, String title, String message, String verifyMessage, ref bool verification)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Error);
-            msg.SetDontShow(verification, verifyMessage);
-            msg.ShowDialog();
-            verification = msg.GetDontShow();
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OK, eSysIcons.Error))
+            {
+                msg.SetDontShow(verification, verifyMessage);
+                msg.ShowDialog();
+                verification = msg.GetDontShow();
+            }
         }
 
         public static DialogResult ShowYesNoDialog(String caption, String title, String message)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.YesNo, eSysIcons.Question);
-            return msg.ShowDialog();
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.YesNo, eSysIcons.Question))
+            {
+                return msg.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -209,26 +223,32 @@ namespace QuadeVik
         /// </summary>
         public static DialogResult ShowYesNoDialog(String caption, String title, String message, String verifyMessage, ref bool verification)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.YesNo, eSysIcons.Question);
-            msg.SetDontShow(verification, verifyMessage);
-            DialogResult result = msg.ShowDialog();
-            verification = msg.GetDontShow();
-            return result;
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.YesNo, eSysIcons.Question))
+            {
+                msg.SetDontShow(verification, verifyMessage);
+                DialogResult result = msg.ShowDialog();
+                verification = msg.GetDontShow();
+                return result;
+            }
         }
 
         public static DialogResult ShowOKCancelDialog(String caption, String title, String message)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OKCancel, eSysIcons.Question);
-            return msg.ShowDialog();
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OKCancel, eSysIcons.Question))
+            {
+                return msg.ShowDialog();
+            }
         }
 
         public static DialogResult ShowOKCancelDialog(String caption, String title, String message, String verifyMessage, ref bool verification)
         {
-            ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OKCancel, eSysIcons.Question);
-            msg.SetDontShow(verification, verifyMessage);
-            DialogResult result = msg.ShowDialog();
-            verification = msg.GetDontShow();
-            return result;
+            using (ExcelMessageBox msg = new ExcelMessageBox(caption, title, message, eDialogButtons.OKCancel, eSysIcons.Question))
+            {
+                msg.SetDontShow(verification, verifyMessage);
+                DialogResult result = msg.ShowDialog();
+                verification = msg.GetDontShow();
+                return result;
+            }
         }
     }
 }
