@@ -40,11 +40,11 @@ namespace QuadeVik
             ExcelDataStore.SetCellValue(sheet, row, column, title);
             if (headingLevel == 3)
             {
-                ExcelDataStore.SetCellFont(sheet, row, column, "Ariel", 14.0, false, System.Drawing.Color.DarkBlue);
+                ExcelDataStore.SetCellFont(sheet, row, column, "Arial", 14.0, false, System.Drawing.Color.DarkBlue);
             }
             else if (headingLevel == 2)
             {
-                ExcelDataStore.SetCellFont(sheet, row, column, "Ariel", 12.0, false, System.Drawing.Color.DarkBlue);
+                ExcelDataStore.SetCellFont(sheet, row, column, "Arial", 12.0, false, System.Drawing.Color.DarkBlue);
             }
             else
             {
@@ -421,7 +421,7 @@ namespace QuadeVik
             {
                 // read the first column of each used row
                 usedRange = sheet.UsedRange;
-                for (int row = top; row < usedRange.Rows.Count; row++)
+                for (int row = top; row < usedRange.Row + usedRange.Rows.Count; row++)
                 {
                     string value = ExcelDataStore.GetCellValue(sheet, row, 1);
                     if (string.Compare(value, heading, true) == 0)
