@@ -116,6 +116,7 @@ namespace QuadeVik
             }
             else
             {
+                if (picturebox.Image != null) { picturebox.Image.Dispose(); }
                 picturebox.Image = SystemIcons.Error.ToBitmap();
                 picturebox.Visible = true;
                 label.Text = message;
@@ -134,6 +135,7 @@ namespace QuadeVik
             }
             else
             {
+                if (picturebox.Image != null) { picturebox.Image.Dispose(); }
                 picturebox.Image = SystemIcons.Error.ToBitmap();
                 picturebox.Visible = true;
 
@@ -145,7 +147,7 @@ namespace QuadeVik
                 else
                 {
                     linkLabel.Text = string.Format("{0} {1}", message, linkMessage);
-                    int start = linkLabel.Text.ToLower().IndexOf(linkMessage.ToLower());
+                    int start = linkLabel.Text.ToLower().IndexOf(linkMessage.ToLower(), message.Length);
                     if (start >= 0)
                     {
                         linkLabel.Links.Add(start, linkMessage.Length, linkData);
@@ -163,6 +165,7 @@ namespace QuadeVik
             }
             else
             {
+                if (picturebox.Image != null) { picturebox.Image.Dispose(); }
                 picturebox.Image = SystemIcons.Warning.ToBitmap();
                 picturebox.Visible = true;
                 label.Text = message;
@@ -181,6 +184,7 @@ namespace QuadeVik
             }
             else
             {
+                if (picturebox.Image != null) { picturebox.Image.Dispose(); }
                 picturebox.Image = SystemIcons.Warning.ToBitmap();
                 picturebox.Visible = true;
 
@@ -192,7 +196,7 @@ namespace QuadeVik
                 else
                 {
                     linkLabel.Text = string.Format("{0} {1}", message, linkMessage);
-                    int start = linkLabel.Text.ToLower().IndexOf(linkMessage.ToLower());
+                    int start = linkLabel.Text.ToLower().IndexOf(linkMessage.ToLower(), message.Length);
                     if (start >= 0)
                     {
                         linkLabel.Links.Add(start, linkMessage.Length, linkData);
@@ -394,6 +398,9 @@ namespace QuadeVik
                 expandos = expandoList;
                 for (int i = 0; i < expandos.Length; ++i)
                 {
+                    expandos[i].activeChildren = new bool[expandos[i].children.Length];
+                    for (int c = 0; c < expandos[i].activeChildren.Length; ++c) { expandos[i].activeChildren[c] = true; }
+
                     if (expandos[i].status != null)
                     {
                         int checkedChildren;
@@ -410,9 +417,6 @@ namespace QuadeVik
                     expandos[i].heading.MouseUp += this.Expando_MouseUp;
                     expandos[i].heading.MouseDown += this.Expando_MouseDown;
                     expandos[i].heading.Click += this.Expando_Click;
-
-                    expandos[i].activeChildren = new bool[expandos[i].children.Length];
-                    for (int c = 0; c < expandos[i].activeChildren.Length; ++c) { expandos[i].activeChildren[c] = true; }
 
                     // need to also set the event handlers for the checkboxes to update the status texts
                     foreach (Control child in expandos[i].children)
@@ -609,10 +613,12 @@ namespace QuadeVik
                     int row;
                     int expando;
                     TableLayoutPanel panel = (TableLayoutPanel)((ContextMenuStrip)sender).SourceControl;
+                    e.Cancel = true;
                     if (GetMouseOverRow(panel, out row))
                     {
                         if (FindExpando(row, out expando))
                         {
+                            e.Cancel = false;
                             bool hasUnchecked = true;
                             bool hasChecked = true;
                             foreach (Control child in expandos[expando].children)
