@@ -12,6 +12,7 @@ namespace QuadeVik
         public void SetIndicatorColor(Color ind)
         {
             indicator = ind;
+            this.Invalidate();
         }
 
         protected override void WndProc(ref Message m)
