@@ -380,8 +380,10 @@ namespace PelveNex
 			if (ListWareSettings.License.Trim() == "" && !ListWareSettings.ShowedIntroductionForm)
 			{
 				ListWareSettings.ShowedIntroductionForm = true;
-				IntroductionForm form = new IntroductionForm();
-				form.ShowDialog();
+				using (IntroductionForm form = new IntroductionForm())
+				{
+					form.ShowDialog();
+				}
 			}
 
 			RefreshLicenseInformation(ListWareSettings.License, false);
@@ -512,6 +514,7 @@ namespace PelveNex
 		{
 			try
 			{
+				Image oldImage = button.Image;
 				if (queryResult == TokenServer.eTokenServerResult.Unknown)
 				{
 					// The image is retrieved as a copy so we can select the current frame without 
@@ -535,6 +538,8 @@ namespace PelveNex
 						button.Enabled = false;
 					}
 				}
+				if (oldImage != null && oldImage != button.Image)
+					oldImage.Dispose();
 			}
 			catch { }
 		}
@@ -1055,11 +1060,15 @@ namespace PelveNex
 				nameForm.SetWorksheetAndRange(this.inputSheet, newRange);
 
 				if (nameForm.ShowDialog() == DialogResult.Cancel)
+				{
+					nameForm.Dispose();
 					return;
+				}
 
 				// Save settings from dialog form
 				this.bcData.HeadingMode = ListWareSettings.DefaultFieldHeaderMode = nameForm.GetFieldHeaderMode();
 				ListWareSettings.AskUnrecognizedFields = !nameForm.GetAlwaysUse();
+				nameForm.Dispose();
 				ListWareSettings.Save();
 			}
 			else if (bcData.HeadingMode == ExcelDataStore.eFieldHeaderModes.ExcelNotation)
@@ -2339,10 +2348,12 @@ namespace PelveNex
 					else
 						this.lastReceivedResponse = DateTime.Now;
 
+					this.serviceTimeoutForm.Dispose();
 					this.serviceTimeoutForm = null;
 				}
 			}
-			this.tiProcessWait.Start();
+			if (this.processWorker != null && this.processWorker.IsBusy)
+				this.tiProcessWait.Start();
 		}
 
 		private void dgPrStatistics_MouseEnter(object sender, EventArgs e)

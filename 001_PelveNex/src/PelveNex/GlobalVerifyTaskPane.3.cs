@@ -85,6 +85,7 @@ namespace PelveNex
         {
             try
             {
+                Image oldImage = button.Image;
                 if (queryResult == TokenServer.eTokenServerResult.Unknown)
                 {
                     button.Image = Properties.Resources.loading;
@@ -104,6 +105,8 @@ namespace PelveNex
                     button.Image = Properties.Resources.Refresh;
                     button.Enabled = false;
                 }
+                if (oldImage != null && oldImage != button.Image)
+                    oldImage.Dispose();
             }
             catch
             {

@@ -166,12 +166,14 @@ namespace PelveNex
 
                 if (fieldNamingForm.ShowDialog() == System.Windows.Forms.DialogResult.Cancel)
                 {
+                    fieldNamingForm.Dispose();
                     return;
                 }
 
                 gvData.HeadingMode = ListWareSettings.DefaultFieldHeaderMode =
                     fieldNamingForm.GetFieldHeaderMode();
                 ListWareSettings.AskUnrecognizedFields = ! fieldNamingForm.GetAlwaysUse();
+                fieldNamingForm.Dispose();
                 ListWareSettings.Save();
             }
             else
@@ -302,7 +304,7 @@ namespace PelveNex
 
             message = "";
 
-            if ((Excel.Worksheet) excelApp.ActiveSheet != null && inputSheet != null && inputRange != null)
+            if (excelApp.ActiveSheet as Excel.Worksheet != null && inputSheet != null && inputRange != null)
             {
                 Excel.Range selectedRange;
 
@@ -315,7 +317,7 @@ namespace PelveNex
                     return false;
                 }
 
-                if ((Excel.Worksheet) excelApp.ActiveSheet != inputSheet)
+                if (excelApp.ActiveSheet as Excel.Worksheet != inputSheet)
                 {
                     if (selectedRange.Rows.Count > 1 || selectedRange.Columns.Count > 1)
                     {
@@ -369,7 +371,7 @@ namespace PelveNex
 
         private void tpOption_InitializeControls()
         {
-            pnInText.Padding = new Padding(0, 0, SystemInformation.VerticalScrollBarWidth, ARBITRARY_VERTICAL_PADDING);
+            pnOptText.Padding = new Padding(0, 0, SystemInformation.VerticalScrollBarWidth, ARBITRARY_VERTICAL_PADDING);
 
             QuadeVik.ExcelTaskPane.PopulateComboBoxFromResource<GlobalVerifyData.eCountries>(
                 cbOptCountryOfOrigin, typeof(PelveNex.Resources.ListWare), "ctry");

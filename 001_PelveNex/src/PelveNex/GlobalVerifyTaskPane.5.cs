@@ -532,12 +532,14 @@ namespace PelveNex
                     }
 
                     // We can display only one modal dialog at a time, so null out the reference
+                    serviceTimeoutForm.Dispose();
                     serviceTimeoutForm = null;
                 }
             }
 
-            // Restart the timer.
-            tiProcessWait.Start();
+            // Restart the timer while processing goes on.
+            if (processWorker != null && processWorker.IsBusy)
+                tiProcessWait.Start();
         }
 
         private void dgPrStatistics_MouseEnter(object sender, EventArgs e)

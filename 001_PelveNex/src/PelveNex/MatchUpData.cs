@@ -1006,7 +1006,7 @@ namespace PelveNex
           string.IsNullOrWhiteSpace(addressLine3) && string.IsNullOrWhiteSpace(city) &&
           string.IsNullOrWhiteSpace(state) && string.IsNullOrWhiteSpace(postalCode) &&
           string.IsNullOrWhiteSpace(phone) && string.IsNullOrWhiteSpace(email)) {
-        ProcessingStatistics[(int)eStatNumbers.Empty]++;
+        Interlocked.Increment(ref ProcessingStatistics[(int)eStatNumbers.Empty]);
       }
     }
 

@@ -427,8 +427,10 @@ namespace PelveNex
             if (ListWareSettings.License.Trim() == "" && !ListWareSettings.ShowedIntroductionForm)
             {
                 ListWareSettings.ShowedIntroductionForm = true;
-                IntroductionForm introForm = new IntroductionForm();
-                introForm.ShowDialog();
+                using (IntroductionForm introForm = new IntroductionForm())
+                {
+                    introForm.ShowDialog();
+                }
             }
 
             // Update the credit balance.
@@ -460,6 +462,7 @@ namespace PelveNex
         {
             try
             {
+                Image oldImage = button.Image;
                 if (queryResult == TokenServer.eTokenServerResult.Unknown)
                 {
                     // Animate the refresh button.
@@ -469,7 +472,7 @@ namespace PelveNex
                     button.Refresh();
                     aniFrame = (aniFrame + 1) % aniFrames;
                 }
-                else if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT)
+                else if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT)
                 {
                     button.Image = Properties.Resources.Refresh;
                     button.Enabled = true;
@@ -479,6 +482,8 @@ namespace PelveNex
                     button.Image = Properties.Resources.Refresh;
                     button.Enabled = false;
                 }
+                if (oldImage != null && oldImage != button.Image)
+                    oldImage.Dispose();
             }
             catch {}
         }
@@ -1335,10 +1340,12 @@ namespace PelveNex
                 form.SetWorksheetAndRange(inputSheet, sheetWorkingRange);
                 if (form.ShowDialog() == DialogResult.Cancel)
                 {
+                    form.Dispose();
                     return;
                 }
                 muData.HeadingMode = ListWareSettings.DefaultFieldHeaderMode = form.GetFieldHeaderMode();
                 ListWareSettings.AskUnrecognizedFields = !form.GetAlwaysUse();
+                form.Dispose();
                 ListWareSettings.Save();
             }
             else if (muData.HeadingMode == ExcelDataStore.eFieldHeaderModes.ExcelNotation)
@@ -1640,7 +1647,7 @@ namespace PelveNex
         private void bnOptRefresh_Click(object sender, EventArgs e)
         {
             // Limit this button's frequency.
-            if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT)
+            if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT)
             {
                 queryResult = TokenServer.eTokenServerResult.Unknown;
                 UpdateCreditInformation();
@@ -2333,7 +2340,7 @@ namespace PelveNex
         private void bnRvRefresh_Click(object sender, EventArgs e)
         {
             // Limit this button's frequency.
-            if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT)
+            if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT)
             {
                 queryResult = TokenServer.eTokenServerResult.Unknown;
                 UpdateCreditInformation();
@@ -2639,6 +2646,7 @@ namespace PelveNex
                     // Task Pane broadcasts to this (the task pane) - need to have the form that initiated the cancel close.
                     processWorker.CancelAsync();
                 }
+                cancelForm.Dispose();
                 cancelForm = null;
             }
         }
@@ -2684,13 +2692,15 @@ namespace PelveNex
                         {
                             lastReceivedResponse = DateTime.Now;
                         }
+                        serviceTimeoutForm.Dispose();
                         serviceTimeoutForm = null;
                     }
                 }
             }
 
-            // Reinitialize.
-            tiProcessWait.Start();
+            // Reinitialize while processing goes on.
+            if (processWorker != null && processWorker.IsBusy)
+                tiProcessWait.Start();
         }
 
         public void DisableProcessingControls()

@@ -498,7 +498,7 @@ namespace PelveNex
     {
       if (!CheckProgress())
         return (false);
-      this.worker.ReportProgress((int)(this.processedRecords / Math.Max(this.totalRecords, 1)), message);
+      this.worker.ReportProgress((int)(this.processedRecords * 100 / Math.Max(this.totalRecords, 1)), message);
       return (true);
     }
 

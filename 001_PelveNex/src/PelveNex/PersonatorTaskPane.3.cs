@@ -40,8 +40,9 @@ namespace PelveNex
     {
       if (ListWareSettings.License.Trim() == "" && !ListWareSettings.ShowedIntroductionForm) {
         ListWareSettings.ShowedIntroductionForm = true;
-        IntroductionForm form = new IntroductionForm();
-        form.ShowDialog();
+        using (IntroductionForm form = new IntroductionForm()) {
+          form.ShowDialog();
+        }
       }
       RefreshLicenseInformation(ListWareSettings.License, false);
       displayToolTips = ListWareSettings.ToolTips;

@@ -67,7 +67,7 @@ namespace PelveNex
   private void tpOption_InitializeControls()
   {
    // Deal with a vertical scroll bar appearing
-   pnInText.Padding = new Padding(0, 0, SystemInformation.VerticalScrollBarWidth,
+   pnOptText.Padding = new Padding(0, 0, SystemInformation.VerticalScrollBarWidth,
     ARBITRARY_VERTICAL_PADDING);
 
    tpOption_SetControlValues();

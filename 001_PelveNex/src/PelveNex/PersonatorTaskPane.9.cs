@@ -234,7 +234,7 @@ catch
 {
 return;
 }
-for(int row=currentRow;row<=endRow;row++)
+for(int row=currentRow;row<endRow;row++)
 {
 for(int column=currentColumn;column<=outputEndColumn;column++)
 {

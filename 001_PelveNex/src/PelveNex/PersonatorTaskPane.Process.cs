@@ -114,7 +114,8 @@ namespace PelveNex
 					serviceTimeoutForm = null;
 				}
 			}
-			tiProcessWait.Start();
+			if (processWorker != null && processWorker.IsBusy)
+				tiProcessWait.Start();
 		}
 
 		private void dgPrStatistics_MouseEnter(object sender, EventArgs e)

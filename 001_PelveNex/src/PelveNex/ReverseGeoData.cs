@@ -1274,7 +1274,7 @@ namespace PelveNex
                                 string.Format("ReverseGeo web service error ({0}): Row range {1} to {2}",
                                                 WSErrorMessage(output.TransmissionResults),
                                                 topRow,
-                                                (topRow + i + rgRequestArray.Records.Length - 1)));
+                                                (topRow + rgRequestArray.Records.Length - 1)));
                         }
 
                         // If we've had a  problem, don't generate a return array

@@ -335,8 +335,9 @@ namespace PelveNex
             //
             if (ListWareSettings.License.Trim() == "" && !ListWareSettings.ShowedIntroductionForm) {
                 ListWareSettings.ShowedIntroductionForm = true;
-                IntroductionForm form = new IntroductionForm();
-                form.ShowDialog();
+                using (IntroductionForm form = new IntroductionForm()) {
+                    form.ShowDialog();
+                }
             }
 
             RefreshLicenseInformation(ListWareSettings.License, false);
@@ -375,6 +376,7 @@ namespace PelveNex
         private void UpdateAnimation(Button button)
         {
             try {
+                Image oldImage = button.Image;
                 if (queryResult == TokenServer.eTokenServerResult.Unknown) {
                     button.Image = global::PelveNex.Properties.Resources.loading;
                     button.Image.SelectActiveFrame(this.aniDimension, this.aniFrame);
@@ -384,13 +386,16 @@ namespace PelveNex
                     this.aniFrame = (this.aniFrame + 1) % this.aniFrames;
                 }
                 else
-                if ((System.DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT) {
+                if ((System.DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT) {
                     button.Image = global::PelveNex.Properties.Resources.Refresh;
                     button.Enabled = true;
                 }
                 else {
                     button.Image = global::PelveNex.Properties.Resources.Refresh;
                     button.Enabled = false;
+                }
+                if (oldImage != null && oldImage != button.Image) {
+                    oldImage.Dispose();
                 }
             }
             catch {
@@ -1150,10 +1155,12 @@ namespace PelveNex
                 fieldNamingForm.SetFieldHeaderMode(ListWareSettings.DefaultFieldHeaderMode);
                 fieldNamingForm.SetWorksheetAndRange(inputSheet, range);
                 if (fieldNamingForm.ShowDialog() == DialogResult.Cancel) {
+                    fieldNamingForm.Dispose();
                     return;
                 }
                 rgData.HeadingMode = ListWareSettings.DefaultFieldHeaderMode = fieldNamingForm.GetFieldHeaderMode();
                 ListWareSettings.AskUnrecognizedFields = !fieldNamingForm.GetAlwaysUse();
+                fieldNamingForm.Dispose();
                 ListWareSettings.Save();
             }
             else if (rgData.HeadingMode == ExcelDataStore.eFieldHeaderModes.ExcelNotation) {
@@ -1257,7 +1264,7 @@ namespace PelveNex
             bool warning = false;
             message = "";
 
-            if ((Excel.Worksheet) excelApp.ActiveSheet != null && inputSheet != null && inputRange != null) {
+            if (excelApp.ActiveSheet as Excel.Worksheet != null && inputSheet != null && inputRange != null) {
                 Excel.Range selectRange;
                 try {
                     selectRange = (Excel.Range)excelApp.Selection;
@@ -1266,7 +1273,7 @@ namespace PelveNex
                     return false;
                 }
 
-                if ((Excel.Worksheet) excelApp.ActiveSheet != inputSheet) {
+                if (excelApp.ActiveSheet as Excel.Worksheet != inputSheet) {
                     if (selectRange.Rows.Count > 1 || selectRange.Columns.Count > 1) {
                         warning = true;
                     }
@@ -2684,6 +2691,7 @@ namespace PelveNex
                     else {
                         lastReceivedResponse = System.DateTime.Now;
                     }
+                    serviceTimeoutForm.Dispose();
                     serviceTimeoutForm = null;
                 }
             }
@@ -2796,7 +2804,7 @@ namespace PelveNex
 
         private void RefreshCredits()
         {
-            if ((System.DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT) {
+            if ((System.DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT) {
                 queryResult = TokenServer.eTokenServerResult.Unknown;
                 UpdateCreditInformation();
                 RefreshLicenseInformation(ListWareSettings.License, true);

@@ -512,6 +512,7 @@ namespace PelveNex
 			{
 			try
 				{
+				Image oldImage = bnLicRefresh.Image;
 				if (queryResult == TokenServer.eTokenServerResult.Unknown)
 					{
 					// show loading animation and disable
@@ -533,6 +534,8 @@ namespace PelveNex
 					bnLicRefresh.Image = Properties.Resources.Refresh;
 					bnLicRefresh.Enabled = false;
 					}
+				if (oldImage != null && oldImage != bnLicRefresh.Image)
+					oldImage.Dispose();
 				}
 			catch { }
 			}

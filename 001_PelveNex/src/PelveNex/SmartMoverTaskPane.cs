@@ -495,8 +495,10 @@ namespace PelveNex
       if ((ListWareSettings.License.Trim() == "") && !ListWareSettings.ShowedIntroductionForm)
       {
         ListWareSettings.ShowedIntroductionForm = true;
-        IntroductionForm introForm = new IntroductionForm();
-        introForm.ShowDialog();
+        using (IntroductionForm introForm = new IntroductionForm())
+        {
+          introForm.ShowDialog();
+        }
       }
 
       RefreshLicenseInformation(ListWareSettings.License, false);
@@ -527,6 +529,7 @@ namespace PelveNex
     {
       try
       {
+        Image oldImage = button.Image;
         if (queryResult == TokenServer.eTokenServerResult.Unknown)
         {
           button.Image = PelveNex.Properties.Resources.loading;
@@ -545,6 +548,8 @@ namespace PelveNex
           button.Image = PelveNex.Properties.Resources.Refresh;
           button.Enabled = false;
         }
+        if (oldImage != null && oldImage != button.Image)
+          oldImage.Dispose();
       }
       catch
       {
@@ -1082,10 +1087,14 @@ namespace PelveNex
 
         // Cancel exits immediately, before any successful fields are filled in.
         if (fieldNaming.ShowDialog() == DialogResult.Cancel)
+        {
+          fieldNaming.Dispose();
           return;
+        }
 
         smData.HeadingMode = ListWareSettings.DefaultFieldHeaderMode = fieldNaming.GetFieldHeaderMode();
         ListWareSettings.AskUnrecognizedFields = !fieldNaming.GetAlwaysUse();
+        fieldNaming.Dispose();
 
         ListWareSettings.Save();
       }
@@ -2483,11 +2492,13 @@ namespace PelveNex
               processWorker.CancelAsync();
             else
               lastReceivedResponse = DateTime.Now;
+            serviceTimeoutForm.Dispose();
             serviceTimeoutForm = null;
           }
         }
 
-      tiProcessWait.Start();
+      if (processWorker != null && processWorker.IsBusy)
+        tiProcessWait.Start();
     }
 
     // Contol Tool Tips for Statistic column.
