@@ -214,6 +214,12 @@ namespace PelveNex.Tests
             Assert.All(credits.Where(c => (c.processingMode & TokenServer.eProcessingModes.BUSINESSCODERALL) == 0), c => Assert.Equal(0, c.count));
             // The licence server refuses the made-up token's consumption: no credit figures.
             Assert.Equal(-1, run.Data.CreditsConsumed());
+            // The report's processing results give each count beside its own label.
+            Worksheet report = AddinHost.OnUi(() => (Worksheet)run.Book.Worksheets[2]);
+            int empty = Enumerable.Range(1, 200).First(r => Cell(report, r, 1) == EW.bcLblRowEmpty);
+            Assert.Equal("1", Cell(report, empty, 2));
+            Assert.Equal(EW.bcLblRowCorrected, Cell(report, empty + 1, 1));
+            Assert.Equal("0", Cell(report, empty + 1, 2));
         }
 
         [Fact]

@@ -201,6 +201,21 @@ namespace PelveNex.Tests
             Assert.Equal("City", again.InputFields[(int)GlobalVerifyData.eInputFields.Locality].FieldName);
             Assert.True(again.OutputFields[(int)F.CountryCode].Output);
             Assert.False(again.OutputFields[(int)F.Organization].Output);
+            // A report without its output section still gives the countries of its settings section.
+            Worksheet report = AddinHost.OnUi(() => (Worksheet)run.Book.Worksheets[run.Sheet.Index + 1]);
+            int output = Enumerable.Range(1, 200).First(r => Cell(report, r, 1) == Resources.ListWare.gvRptSettingsOutputColumns);
+            AddinHost.OnUi(() => ExcelDataStore.SetCellValue(report, output, 1, ""));
+            try
+            {
+                var bare = new GlobalVerifyData { CountryOfOrigin = GlobalVerifyData.eCountries.None, DefaultCountry = GlobalVerifyData.eCountries.None };
+                Assert.True(AddinHost.OnUi(() => bare.LoadFromReport(run.Book, run.Sheet)));
+                Assert.Equal(GlobalVerifyData.eCountries.DEU, bare.CountryOfOrigin);
+                Assert.Equal(GlobalVerifyData.eCountries.FRA, bare.DefaultCountry);
+            }
+            finally
+            {
+                AddinHost.OnUi(() => ExcelDataStore.SetCellValue(report, output, 1, Resources.ListWare.gvRptSettingsOutputColumns));
+            }
         }
 
         [Fact]

@@ -73,6 +73,22 @@ namespace PelveNex.Tests
         }
 
         [Fact]
+        public void TemplatesInTheSettingsFileKeepTheirNamesAndTheSettingsAfterThem()
+        {
+            string tokenUrl = ListWareSettings.TokenURL;
+            File.WriteAllText(ConfigFile, savedConfig.Replace("</ListWare>",
+                "<GlobalVerifyTemplates><!-- site templates --><Plain><Description>Lines only</Description><InputColumns>Address1</InputColumns><OutputColumns>Address1=true</OutputColumns></Plain></GlobalVerifyTemplates></ListWare>"));
+            ListWareSettings.TokenURL = "";
+            int count = ListWareSettings.GlobalVerify.Templates.Count;
+            Assert.True(ListWareSettings.Load());
+            ListWareSettings.Template plain = ListWareSettings.GlobalVerify.Templates.Last();
+            ListWareSettings.GlobalVerify.Templates.RemoveRange(count, ListWareSettings.GlobalVerify.Templates.Count - count);
+            Assert.Equal(tokenUrl, ListWareSettings.TokenURL);
+            Assert.Equal("Plain", plain.GetName());
+            Assert.Equal("Lines only", plain.GetDescription());
+        }
+
+        [Fact]
         public void ResetMessagesShowsEveryWelcomePageAgain()
         {
             Form pane = AddinHost.ShowPane<SettingsTaskPane>("bnSettings");
