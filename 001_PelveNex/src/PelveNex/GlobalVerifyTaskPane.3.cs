@@ -58,8 +58,10 @@ namespace PelveNex
             if (ListWareSettings.License.Trim() == "" && (!ListWareSettings.ShowedIntroductionForm))
             {
                 ListWareSettings.ShowedIntroductionForm = true;
-                IntroductionForm dlg = new IntroductionForm();
-                dlg.ShowDialog();
+                using (IntroductionForm dlg = new IntroductionForm())
+                {
+                    dlg.ShowDialog();
+                }
             }
             RefreshLicenseInformation(ListWareSettings.License, false);
             displayToolTips = ListWareSettings.ToolTips;
@@ -83,6 +85,7 @@ namespace PelveNex
         {
             try
             {
+                Image oldImage = button.Image;
                 if (queryResult == TokenServer.eTokenServerResult.Unknown)
                 {
                     button.Image = Properties.Resources.loading;
@@ -102,6 +105,8 @@ namespace PelveNex
                     button.Image = Properties.Resources.Refresh;
                     button.Enabled = false;
                 }
+                if (oldImage != null && oldImage != button.Image)
+                    oldImage.Dispose();
             }
             catch
             {

@@ -40,8 +40,9 @@ namespace PelveNex
     {
       if (ListWareSettings.License.Trim() == "" && !ListWareSettings.ShowedIntroductionForm) {
         ListWareSettings.ShowedIntroductionForm = true;
-        IntroductionForm form = new IntroductionForm();
-        form.ShowDialog();
+        using (IntroductionForm form = new IntroductionForm()) {
+          form.ShowDialog();
+        }
       }
       RefreshLicenseInformation(ListWareSettings.License, false);
       displayToolTips = ListWareSettings.ToolTips;
@@ -68,6 +69,7 @@ namespace PelveNex
     private void UpdateAnimation(Button button)
     {
       try {
+        Image oldImage = button.Image;
         if (queryResult == TokenServer.eTokenServerResult.Unknown) {
           button.Image = PelveNex.Properties.Resources.loading;
           button.Image.SelectActiveFrame(aniDimension, aniFrame);
@@ -76,7 +78,7 @@ namespace PelveNex
           aniFrame = (aniFrame + 1) % aniFrames;
         }
         else {
-          if ((DateTime.Now - lastRefreshClick).Seconds > REFRESH_BUTTON_LIMIT) {
+          if ((DateTime.Now - lastRefreshClick).TotalSeconds > REFRESH_BUTTON_LIMIT) {
             button.Image = PelveNex.Properties.Resources.Refresh;
             button.Enabled = true;
           }
@@ -84,6 +86,9 @@ namespace PelveNex
             button.Image = PelveNex.Properties.Resources.Refresh;
             button.Enabled = false;
           }
+        }
+        if (oldImage != null && oldImage != button.Image) {
+          oldImage.Dispose();
         }
       }
       catch { }

@@ -22,7 +22,7 @@ namespace PelveNex
    message = "";
 
    // Check that the activesheet is valid
-   if ((Worksheet)excelApp.ActiveSheet != null && inputSheet != null && inputRange != null)
+   if (excelApp.ActiveSheet as Worksheet != null && inputSheet != null && inputRange != null)
    {
     // Check that there is a selection on a valid sheet
     Range selectedRange;
@@ -30,7 +30,7 @@ namespace PelveNex
     catch { return false; }
 
     // Check for worksheet differences
-    if ((Worksheet)excelApp.ActiveSheet != inputSheet)
+    if ((excelApp.ActiveSheet as Worksheet) != inputSheet)
      if (selectedRange.Rows.Count > 1 || selectedRange.Columns.Count > 1) warning = true;
 
     // Check for range differences
@@ -67,7 +67,7 @@ namespace PelveNex
   private void tpOption_InitializeControls()
   {
    // Deal with a vertical scroll bar appearing
-   pnInText.Padding = new Padding(0, 0, SystemInformation.VerticalScrollBarWidth,
+   pnOptText.Padding = new Padding(0, 0, SystemInformation.VerticalScrollBarWidth,
     ARBITRARY_VERTICAL_PADDING);
 
    tpOption_SetControlValues();

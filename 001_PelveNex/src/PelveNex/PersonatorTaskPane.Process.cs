@@ -110,10 +110,12 @@ namespace PelveNex
 						processWorker.CancelAsync();
 					else
 						lastReceivedResponse = DateTime.Now;
+					serviceTimeoutForm.Dispose();
 					serviceTimeoutForm = null;
 				}
 			}
-			tiProcessWait.Start();
+			if (processWorker != null && processWorker.IsBusy)
+				tiProcessWait.Start();
 		}
 
 		private void dgPrStatistics_MouseEnter(object sender, EventArgs e)
