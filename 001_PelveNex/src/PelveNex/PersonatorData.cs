@@ -77,7 +77,7 @@ namespace PelveNex
     // Input fields, in the order of ListWareSettings.Personator.eFieldGuessType
     public enum eInputField { FullName, FirstName, LastName, Company, Address1, Address2, City, State, ZipCode, Country, Phone, Email };
 
-    // Output fields; the pane reaches several of them by position (e.g. PersonatorTaskPane.xxx.cs RescanPutData)
+    // Output fields; the pane reaches several of them by position (e.g. PersonatorTaskPane.Rescan.cs RescanPutData)
     public enum eOutputFields
     {
       FullName1, Prefix1, FirstName1, MiddleName1, LastName1, Suffix1, Gender1,
