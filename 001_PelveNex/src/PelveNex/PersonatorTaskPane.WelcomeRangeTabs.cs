@@ -210,7 +210,7 @@ namespace PelveNex
       {
         selection = excelApp.Selection;
         if (inputSheet.AutoFilter != null)
-        {  // #1736: check for filtered sheets
+        {  // check for filtered sheets
           ExcelMessageBox.ShowErrorDialog (ListWare.lwPluginName, ListWare.lwCapFilter, ListWare.lwConFilter);
           return;
         }
