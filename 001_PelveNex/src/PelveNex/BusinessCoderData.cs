@@ -1297,7 +1297,7 @@ namespace PelveNex
 				AddinModule.PutRangeData rangeData = new AddinModule.PutRangeData(bookName, sheetIndex, row, column, data, annotations.ToArray(), annotationColors, clientForm, worker);
 				IntPtr pResults = GCHandle.ToIntPtr(GCHandle.Alloc(rangeData));
 
-				ADXAddinModule.CurrentInstance.SendMessage(3025, IntPtr.Zero, pResults);                
+				ADXAddinModule.CurrentInstance.SendMessage(AddinModule.WM_PUTRANGE, IntPtr.Zero, pResults);                
 			}
 			return ReportProgress();
 		}
@@ -1856,7 +1856,7 @@ namespace PelveNex
 					return false;
 
 				int row = 1;
-				ExcelReporting.PutSettingTitle(resultSheet, row++, 1, 6, EW.bcRptTitle, 3);
+				ExcelReporting.PutSettingTitle(resultSheet, row++, 1, 6, EW.bcRptTitle, (int)ExcelReporting.eSettingStyles.Title);
 				row++;
 
 				if ((ReportingOptions & eReportingOptions.ProcessingSettings) != 0)
@@ -1917,10 +1917,10 @@ namespace PelveNex
 
 		bool CreateProcessingSettingsSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptProcessingSettings, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptProcessingSettings, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptSettingsGeneral, 1);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptSettingsGeneral, (int)ExcelReporting.eSettingStyles.SubSection);
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.bcRptSettingsDateTime, DateTime.Now.ToString("g"));
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.bcRptSettingsWorkbook, inputBook.Name);
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.bcRptSettingsWorksheet, inputSheet.Name);
@@ -1929,7 +1929,7 @@ namespace PelveNex
 			ExcelDataStore.DrawBorders(sheet, 1, topRow, 4, row-1, XlBorderWeight.xlMedium, XlBorderWeight.xlThin);
 
 			topRow = ++row;	// leave a row and record top row of the options panel
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptSettingsOptions, 1);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptSettingsOptions, (int)ExcelReporting.eSettingStyles.SubSection);
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.bcRptSettingsUseDominant, UseDominant ? EW.bcRptSettingsYes : EW.bcRptSettingsNo);
 
             if (htmlMapFile != null)
@@ -1939,10 +1939,10 @@ namespace PelveNex
 			if ((ReportingOptions & eReportingOptions.CreditConsumption) != 0 && creditsConsumed >= 0)
 			{
 				topRow = ++row;	// leave a row and record top row of the license panel
-				ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptSettingsCreditUsage, 2);
-				ExcelReporting.PutSettingTitle(sheet, row, 2, 1, EW.bcRptSettingsCreditRecords, 1);
-				ExcelReporting.PutSettingTitle(sheet, row, 3, 1, EW.bcRptSettingsCreditCost, 1);
-				ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, EW.bcRptSettingsCreditCredits, 1);
+				ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptSettingsCreditUsage, (int)ExcelReporting.eSettingStyles.Intermediate);
+				ExcelReporting.PutSettingTitle(sheet, row, 2, 1, EW.bcRptSettingsCreditRecords, (int)ExcelReporting.eSettingStyles.SubSection);
+				ExcelReporting.PutSettingTitle(sheet, row, 3, 1, EW.bcRptSettingsCreditCost, (int)ExcelReporting.eSettingStyles.SubSection);
+				ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, EW.bcRptSettingsCreditCredits, (int)ExcelReporting.eSettingStyles.SubSection);
 				long total = 0;
 				for (int i=0; i<creditStatistics.Length; i++)
 				{
@@ -1972,7 +1972,7 @@ namespace PelveNex
 
 		private bool CreateInputFieldsSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptSettingsInputColumns, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.bcRptSettingsInputColumns, (int)ExcelReporting.eSettingStyles.Intermediate);
 			
 			int topRow = row;
 			string[] names = Enum.GetNames(typeof(eInputFields));
@@ -1990,7 +1990,7 @@ namespace PelveNex
 
 		private bool CreateOutputFieldsSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 5, EW.bcRptSettingsOutputColumns, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 5, EW.bcRptSettingsOutputColumns, (int)ExcelReporting.eSettingStyles.Intermediate);
 			
 			int topRow = row;
 			string[] names = Enum.GetNames(typeof(eOutputFields));
@@ -2012,13 +2012,13 @@ namespace PelveNex
 
 		private bool CreateProcessingResultsSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, EW.bcRptProcessingResults, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, EW.bcRptProcessingResults, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
-			ExcelReporting.PutSettingTitle(sheet, row++, 2, 2, EW.bcLblColAddress, 1);
+			ExcelReporting.PutSettingTitle(sheet, row++, 2, 2, EW.bcLblColAddress, (int)ExcelReporting.eSettingStyles.SubSection);
 			string[] names = Enum.GetNames(typeof(eStatNumbers));
 			for (int i=0; i<names.Length; i++)
-				ExcelReporting.PutSettingTitle(sheet, row+i, 1, 1, GetResourceString(typeof(EW), "bcLblRow" + names[i]), 1);
+				ExcelReporting.PutSettingTitle(sheet, row+i, 1, 1, GetResourceString(typeof(EW), "bcLblRow" + names[i]), (int)ExcelReporting.eSettingStyles.SubSection);
 
 			ExcelReporting.PutStatisticValue(sheet, row, 2, ProcessingStatistics[(int)eStatNumbers.Good], ProcessedRecords());
 			ExcelReporting.PutStatisticValue(sheet, row+1, 2, ProcessingStatistics[(int)eStatNumbers.Bad], ProcessedRecords());
@@ -2059,7 +2059,7 @@ namespace PelveNex
 
 			if (usMapFileName != "")
 			{
-				ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, EW.bcRptStateDistribution, 2);
+				ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, EW.bcRptStateDistribution, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 				long maxCount = 0;
 				foreach (KeyValuePair<string, StateData> item in stateStats)
@@ -2180,11 +2180,11 @@ namespace PelveNex
 
 		bool CreateResultCodeSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, EW.bcRptResultCodes, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, EW.bcRptResultCodes, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
-			ExcelReporting.PutSettingTitle(sheet, row, 1, 1, EW.bcRptResultCount, 1);
-			ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, EW.bcRptResultCode, 1);
+			ExcelReporting.PutSettingTitle(sheet, row, 1, 1, EW.bcRptResultCount, (int)ExcelReporting.eSettingStyles.SubSection);
+			ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, EW.bcRptResultCode, (int)ExcelReporting.eSettingStyles.SubSection);
 
 			foreach (KeyValuePair<string, ResultCodeMessages> item in resultCodes)
 			{
@@ -2200,7 +2200,7 @@ namespace PelveNex
 		{
 			// leave a row
 			row++;
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.lwRptAbout, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.lwRptAbout, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.lwRptAddInVersion, (Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyFileVersionAttribute)) as AssemblyFileVersionAttribute).Version);

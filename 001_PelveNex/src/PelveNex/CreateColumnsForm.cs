@@ -118,7 +118,7 @@ namespace PelveNex
 
 				// Versions numbered 9 or lower get the Excel2000 explanation; any later version is
 				// treated as a too-many-columns failure.
-				if ((int)QuadeVik.ExcelDataStore.ExcelVersion() <= 9)
+				if (QuadeVik.ExcelDataStore.ExcelVersion() <= QuadeVik.ExcelDataStore.eExcelVersions.Excel2000)
 				{
 					cmsg = new CreateColumnsMessageForm(CreateColumnsMessageForm.eReason.Excel2000);
 					// Any answer other than Yes, including closing the dialog another way, becomes

@@ -966,7 +966,7 @@ namespace PelveNex
       putRange.taskPane = this.clientForm;
       putRange.worker = this.worker;
       IntPtr pStruct = GCHandle.ToIntPtr(GCHandle.Alloc(putRange));
-      AddinModule.CurrentInstance.SendMessage(3025, IntPtr.Zero, pStruct);
+      AddinModule.CurrentInstance.SendMessage(AddinModule.WM_PUTRANGE, IntPtr.Zero, pStruct);
 
       return (ReportProgress());
     }
@@ -1188,15 +1188,15 @@ namespace PelveNex
 
       if (results.Contains("AE"))
       {
-        ProcessingStatistics[0][2]++;
+        ProcessingStatistics[(int)eStatOperations.Address][(int)eStatNumbers.Bad]++;
       }
       else if (results.Contains("AV1"))
       {
-        ProcessingStatistics[0][1]++;
+        ProcessingStatistics[(int)eStatOperations.Address][(int)eStatNumbers.PartiallyVerified]++;
       }
       else if (results.Contains("AV2"))
       {
-        ProcessingStatistics[0][0]++;
+        ProcessingStatistics[(int)eStatOperations.Address][(int)eStatNumbers.FullyVerified]++;
       }
 
       AddToResultCodeCounts(results, new string[]
@@ -1212,11 +1212,11 @@ namespace PelveNex
 
       if (results.Contains("GS05") || results.Contains("GS06"))
       {
-        ProcessingStatistics[1][0]++;
+        ProcessingStatistics[(int)eStatOperations.GeoCode][(int)eStatNumbers.FullyVerified]++;
       }
       else if (results.Contains("GS"))
       {
-        ProcessingStatistics[1][1]++;
+        ProcessingStatistics[(int)eStatOperations.GeoCode][(int)eStatNumbers.PartiallyVerified]++;
       }
       AddToResultCodeCounts(results, new string[]
         {
@@ -1236,7 +1236,7 @@ namespace PelveNex
       empty &= administrativeArea.Trim() == "" && postalCode.Trim() == "" && subNationalArea.Trim() == "" && country.Trim() == "";
 
       if (empty)
-        ProcessingStatistics[0][3]++;
+        ProcessingStatistics[(int)eStatOperations.Address][(int)eStatNumbers.Empty]++;
     }
     #endregion
     #region Utilities
@@ -1457,7 +1457,7 @@ namespace PelveNex
           return (false);
 
         int rptRow = 1;
-        QuadeVik.ExcelReporting.PutSettingTitle(rptSheet, rptRow++, 1, 6, Resources.ListWare.gvRptTitle, 3);
+        QuadeVik.ExcelReporting.PutSettingTitle(rptSheet, rptRow++, 1, 6, Resources.ListWare.gvRptTitle, (int)QuadeVik.ExcelReporting.eSettingStyles.Title);
         rptRow += 1;
         if ((this.ReportingOptions & eReportingOptions.ProcessingSettings) != 0)
           CreateProcessingSettingsSection(rptSheet, ref rptRow);
@@ -1503,10 +1503,10 @@ namespace PelveNex
 
     private bool CreateProcessingSettingsSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptProcessingSettings, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptProcessingSettings, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptSettingsGeneral, 1);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptSettingsGeneral, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, Resources.ListWare.gvRptSettingsDateTime, DateTime.Now.ToString("g"));
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, Resources.ListWare.gvRptSettingsWorkbook, this.inputBook.Name);
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, Resources.ListWare.gvRptSettingsWorksheet, this.inputSheet.Name);
@@ -1515,7 +1515,7 @@ namespace PelveNex
       QuadeVik.ExcelDataStore.DrawBorders(sheet, 1, firstRow, 4, row - 1, XlBorderWeight.xlMedium, XlBorderWeight.xlThin);
 
       firstRow = ++row;
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptSettingsOperations, 1);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptSettingsOperations, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, Resources.ListWare.lwLblCheck + ":", this.ProcessingMode.HasFlag(TokenServer.eProcessingModes.IntCheck) ? Resources.ListWare.gvRptSettingsYes : Resources.ListWare.gvRptSettingsNo);
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, Resources.ListWare.gvRptSettingsCountryOfOrigin, QuadeVik.ExcelDataStore.GetResourceString(typeof(Resources.ListWare), "ctry" + this.CountryOfOrigin.ToString()));
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, Resources.ListWare.gvRptSettingsOutputScript, QuadeVik.ExcelDataStore.GetResourceString(typeof(Resources.ListWare), "gvOutputScript" + this.OutputScript.ToString()));
@@ -1531,10 +1531,10 @@ namespace PelveNex
       if ((this.ReportingOptions & eReportingOptions.CreditConsumption) != 0 && this.creditsConsumed >= 0)
       {
         firstRow = ++row;
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptSettingsCreditUsage, 2);
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 2, 1, Resources.ListWare.gvRptSettingsCreditRecords, 1);
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 3, 1, Resources.ListWare.gvRptSettingsCreditCost, 1);
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, Resources.ListWare.gvRptSettingsCreditCredits, 1);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptSettingsCreditUsage, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 2, 1, Resources.ListWare.gvRptSettingsCreditRecords, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 3, 1, Resources.ListWare.gvRptSettingsCreditCost, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, Resources.ListWare.gvRptSettingsCreditCredits, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
         long creditsCalculated = 0;
         for (int i = 0; i < this.creditStatistics.Length; i++)
         {
@@ -1562,7 +1562,7 @@ namespace PelveNex
 
     private bool CreateInputFieldsSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptSettingsInputColumns, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.gvRptSettingsInputColumns, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
       string[] names = Enum.GetNames(typeof(eInputFields));
@@ -1578,7 +1578,7 @@ namespace PelveNex
     }
     private bool CreateOutputFieldsSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 7, Resources.ListWare.gvRptSettingsOutputColumns, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 7, Resources.ListWare.gvRptSettingsOutputColumns, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 6, Resources.ListWare.gvRptSettingsOutAddressStyle, this.Template);
@@ -1600,7 +1600,7 @@ namespace PelveNex
 
     private bool CreateProcessingResultsSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, Resources.ListWare.gvRptProcessingResults, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, Resources.ListWare.gvRptProcessingResults, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
       SpecifiedInputFields();
@@ -1608,14 +1608,14 @@ namespace PelveNex
       eStatOperations[] statOps = { eStatOperations.Address };
       for (int op = 0; op < statOps.Length; op++)
       {
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 2 + op * 2, 2, QuadeVik.ExcelDataStore.GetResourceString(typeof(Resources.ListWare), "gvLblCol" + statOps[op].ToString()), 1);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 2 + op * 2, 2, QuadeVik.ExcelDataStore.GetResourceString(typeof(Resources.ListWare), "gvLblCol" + statOps[op].ToString()), (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
       }
 
       row++;
       string[] statNumbers = Enum.GetNames(typeof(eStatNumbers));
       for (int statNum = 0; statNum < statNumbers.Length; statNum++)
       {
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row + statNum, 1, 1, QuadeVik.ExcelDataStore.GetResourceString(typeof(Resources.ListWare), "gvLblRow" + statNumbers[statNum]), 1);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row + statNum, 1, 1, QuadeVik.ExcelDataStore.GetResourceString(typeof(Resources.ListWare), "gvLblRow" + statNumbers[statNum]), (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
       }
       for (int op = 0; op < statOps.Length; op++)
       {
@@ -1649,11 +1649,11 @@ namespace PelveNex
 
     private bool CreateResultCodeSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, Resources.ListWare.gvRptResultCodes, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, Resources.ListWare.gvRptResultCodes, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 1, 1, Resources.ListWare.gvRptResultCount, 1);
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, Resources.ListWare.gvRptResultCode, 1);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 1, 1, Resources.ListWare.gvRptResultCount, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, Resources.ListWare.gvRptResultCode, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
       foreach (KeyValuePair<string, ResultCodeMessages> code in resultCodes)
       {
         if (resultCodes[code.Key].Count > 0 || (this.ReportingOptions & eReportingOptions.SuppressZeroResultCounts) == 0)
@@ -1667,7 +1667,7 @@ namespace PelveNex
     public static bool CreateAboutSection(Worksheet sheet, ref int row, string customerId)
     {
       row += 1;
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.lwRptAbout, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, Resources.ListWare.lwRptAbout, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
       string version = ((AssemblyFileVersionAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyFileVersionAttribute))).Version;

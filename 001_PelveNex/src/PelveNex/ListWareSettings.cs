@@ -92,7 +92,7 @@ namespace PelveNex
         public static bool DisplayLargeRangeAnnotationWarning = true;
         public static bool OverrideLargeRangeAnnotation = false;
         
-        public static int Region = -1;
+        public static int Region = (int)eRegion.NotSet;
         public static bool DisplaySurvey = true;
         public static DateTime LastSurveyDisplayed;
         public static bool DisplayReverseGeo = false;

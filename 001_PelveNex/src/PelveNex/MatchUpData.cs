@@ -708,18 +708,18 @@ namespace PelveNex
       for (int i = 0; i < request.Records.Length; i++) {
         request.Records[i] = new zalviRel.SubmitRecordsRecord();
         request.Records[i].RecordID = (topRow + i).ToString();
-        request.Records[i].FullName = GetInputData(input, i, InputFields[0]);
-        request.Records[i].FirstName = GetInputData(input, i, InputFields[1]);
-        request.Records[i].LastName = GetInputData(input, i, InputFields[2]);
-        request.Records[i].CompanyName = GetInputData(input, i, InputFields[3]);
-        request.Records[i].AddressLine1 = GetInputData(input, i, InputFields[4]);
-        request.Records[i].AddressLine2 = GetInputData(input, i, InputFields[5]);
-        request.Records[i].AddressLine3 = GetInputData(input, i, InputFields[6]);
-        request.Records[i].City = GetInputData(input, i, InputFields[7]);
-        request.Records[i].State = GetInputData(input, i, InputFields[8]);
-        request.Records[i].PostalCode = FixShortZipCode(GetInputData(input, i, InputFields[9]));
-        request.Records[i].PhoneNumber = GetInputData(input, i, InputFields[10]);
-        request.Records[i].EmailAddress = GetInputData(input, i, InputFields[11]);
+        request.Records[i].FullName = GetInputData(input, i, InputFields[(int)eInputFields.FullName]);
+        request.Records[i].FirstName = GetInputData(input, i, InputFields[(int)eInputFields.FirstName]);
+        request.Records[i].LastName = GetInputData(input, i, InputFields[(int)eInputFields.LastName]);
+        request.Records[i].CompanyName = GetInputData(input, i, InputFields[(int)eInputFields.Company]);
+        request.Records[i].AddressLine1 = GetInputData(input, i, InputFields[(int)eInputFields.Address1]);
+        request.Records[i].AddressLine2 = GetInputData(input, i, InputFields[(int)eInputFields.Address2]);
+        request.Records[i].AddressLine3 = GetInputData(input, i, InputFields[(int)eInputFields.Address3]);
+        request.Records[i].City = GetInputData(input, i, InputFields[(int)eInputFields.City]);
+        request.Records[i].State = GetInputData(input, i, InputFields[(int)eInputFields.State]);
+        request.Records[i].PostalCode = FixShortZipCode(GetInputData(input, i, InputFields[(int)eInputFields.PostalCode]));
+        request.Records[i].PhoneNumber = GetInputData(input, i, InputFields[(int)eInputFields.Phone]);
+        request.Records[i].EmailAddress = GetInputData(input, i, InputFields[(int)eInputFields.Email]);
         
         // Create a record to retrieve the data once the results are received
         MatchUpRecord res = new MatchUpRecord() { row = topRow + i, input = new string[this.inputFields.Count] };

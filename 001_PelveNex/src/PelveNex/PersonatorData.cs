@@ -1139,7 +1139,7 @@ namespace PelveNex
           return (false);
 
         int rptRow = 1;
-        QuadeVik.ExcelReporting.PutSettingTitle(rptSheet, rptRow++, 1, 6, ListWare.persRptTitle, 3);
+        QuadeVik.ExcelReporting.PutSettingTitle(rptSheet, rptRow++, 1, 6, ListWare.persRptTitle, (int)QuadeVik.ExcelReporting.eSettingStyles.Title);
         rptRow += 1;
         if ((this.ReportingOptions & eReportingOptions.ProcessingSettings) != 0)
           CreateProcessingSettingsSection(rptSheet, ref rptRow);
@@ -1195,10 +1195,10 @@ namespace PelveNex
 
     private bool CreateProcessingSettingsSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptProcessingSettings, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptProcessingSettings, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptSettingsGeneral, 1);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptSettingsGeneral, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, ListWare.persRptSettingsDateTime, DateTime.Now.ToString("g"));
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, ListWare.persRptSettingsWorkbook, this.inputBook.Name);
       QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, ListWare.persRptSettingsWorksheet, this.inputSheet.Name);
@@ -1207,7 +1207,7 @@ namespace PelveNex
       QuadeVik.ExcelDataStore.DrawBorders(sheet, 1, firstRow, 4, row - 1, XlBorderWeight.xlMedium, XlBorderWeight.xlThin);
 
       firstRow = ++row;
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptSettingsOperations, 1);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptSettingsOperations, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
       foreach (KeyValuePair<TokenServer.eProcessingModes, string> operation in Operations())
         QuadeVik.ExcelReporting.PutSettingValue(sheet, row++, 1, 3, operation.Value + ":", (this.ProcessingMode & operation.Key) != 0 ? ListWare.persRptSettingsYes : ListWare.persRptSettingsNo);
       if (this.htmlMapFile != null && (this.ReportingOptions & eReportingOptions.CoverageMap) != 0)
@@ -1218,10 +1218,10 @@ namespace PelveNex
       if ((this.ReportingOptions & eReportingOptions.CreditConsumption) != 0 && this.creditsConsumed >= 0)
       {
         firstRow = ++row;
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptSettingsCreditUsage, 2);
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 2, 1, ListWare.persRptSettingsCreditRecords, 1);
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 3, 1, ListWare.persRptSettingsCreditCost, 1);
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, ListWare.persRptSettingsCreditCredits, 1);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptSettingsCreditUsage, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 2, 1, ListWare.persRptSettingsCreditRecords, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 3, 1, ListWare.persRptSettingsCreditCost, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, ListWare.persRptSettingsCreditCredits, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
         long creditsCalculated = 0;
         for (int i = 0; i < this.creditStatistics.Length; i++)
         {
@@ -1249,7 +1249,7 @@ namespace PelveNex
 
     private bool CreateInputFieldsSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptSettingsInputColumns, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.persRptSettingsInputColumns, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
       string[] names = Enum.GetNames(typeof(eInputField));
@@ -1266,7 +1266,7 @@ namespace PelveNex
 
     private bool CreateOutputFieldsSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 7, ListWare.persRptSettingsOutputColumns, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 7, ListWare.persRptSettingsOutputColumns, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
       string[] names = Enum.GetNames(typeof(eOutputFields));
@@ -1283,17 +1283,17 @@ namespace PelveNex
 
     private bool CreateProcessingResultsSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, ListWare.persRptProcessingResults, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, ListWare.persRptProcessingResults, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
       string[] statOps = Enum.GetNames(typeof(eStatOperations));
       for (int op = 0; op < statOps.Length; op++)
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 2 + op * 2, 2, QuadeVik.ExcelDataStore.GetResourceString(typeof(ListWare), "persLblCol" + statOps[op]), 1);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 2 + op * 2, 2, QuadeVik.ExcelDataStore.GetResourceString(typeof(ListWare), "persLblCol" + statOps[op]), (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
 
       row++;
       string[] statNumbers = Enum.GetNames(typeof(eStatNumbers));
       for (int statNum = 0; statNum < statNumbers.Length; statNum++)
-        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row + statNum, 1, 1, QuadeVik.ExcelDataStore.GetResourceString(typeof(ListWare), "persLblRow" + statNumbers[statNum]), 1);
+        QuadeVik.ExcelReporting.PutSettingTitle(sheet, row + statNum, 1, 1, QuadeVik.ExcelDataStore.GetResourceString(typeof(ListWare), "persLblRow" + statNumbers[statNum]), (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
       for (int op = 0; op < statOps.Length; op++)
       {
         for (int num = 0; num < statNumbers.Length; num++)
@@ -1325,11 +1325,11 @@ namespace PelveNex
 
     private bool CreateResultCodeSection(Worksheet sheet, ref int row)
     {
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, ListWare.persRptResultCodes, 2);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, ListWare.persRptResultCodes, (int)QuadeVik.ExcelReporting.eSettingStyles.Intermediate);
       int firstRow = row;
 
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 1, 1, ListWare.persRptResultCount, 1);
-      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, ListWare.persRptResultCode, 1);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row, 1, 1, ListWare.persRptResultCount, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
+      QuadeVik.ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, ListWare.persRptResultCode, (int)QuadeVik.ExcelReporting.eSettingStyles.SubSection);
       foreach (ResultCodeMessages code in this.resultCodes.Values)
       {
         if (code.Count > 0 || (this.ReportingOptions & eReportingOptions.SuppressZeroResultCounts) == 0)

@@ -667,7 +667,7 @@ namespace PelveNex
         /// </summary>
         private void SetColorPalette()
         {
-            if ((int)ExcelVersion() >= 12) // Excel 2007+
+            if (ExcelVersion() >= eExcelVersions.Excel2007) // Excel 2007+
             {
                 annotationColors = new Color[]
                     {
@@ -1745,7 +1745,7 @@ namespace PelveNex
                 }
                 int row = 1;
 
-                ExcelReporting.PutSettingTitle(workSheet, row++, 1, 6, ListWare.rgRptTitle, 3);
+                ExcelReporting.PutSettingTitle(workSheet, row++, 1, 6, ListWare.rgRptTitle, (int)ExcelReporting.eSettingStyles.Title);
                 row++;
 
                 if ((ReportingOptions & eReportingOptions.ProcessingSettings) != 0)
@@ -1812,11 +1812,11 @@ namespace PelveNex
 
         private bool CreateProcessingSettingsSection(Worksheet sheet, ref int row)
         {
-            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptProcessingSettings, 2);
+            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptProcessingSettings, (int)ExcelReporting.eSettingStyles.Intermediate);
 
             int sectionFirstCell = row;
 
-            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptSettingsGeneral, 1);
+            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptSettingsGeneral, (int)ExcelReporting.eSettingStyles.SubSection);
             ExcelReporting.PutSettingValue(sheet, row++, 1, 3, ListWare.rgRptSettingsDateTime, System.DateTime.Now.ToString("g"));
             ExcelReporting.PutSettingValue(sheet, row++, 1, 3, ListWare.rgRptSettingsWorkbook, inputBook.Name);
             ExcelReporting.PutSettingValue(sheet, row++, 1, 3, ListWare.rgRptSettingsWorksheet, inputSheet.Name);
@@ -1830,7 +1830,7 @@ namespace PelveNex
 
             row++;
             sectionFirstCell = row;
-            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptSettingsOptions, 1);
+            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptSettingsOptions, (int)ExcelReporting.eSettingStyles.SubSection);
             ExcelReporting.PutSettingValue(sheet, row++, 1, 3, ListWare.rgRptSettingsUseIncludeApartments, (this.UseIncludeApartments) ? ListWare.rgRptSettingsYes : ListWare.rgRptSettingsNo);
             ExcelReporting.PutSettingValue(sheet, row++, 1, 3, ListWare.rgRptSettingsUseIncludeUndeliverable, (this.UseIncludeUndeliverable) ? ListWare.rgRptSettingsYes : ListWare.rgRptSettingsNo);
             ExcelReporting.PutSettingValue(sheet, row++, 1, 3, ListWare.rgRptSettingsUseIncludeEmptyLots, (this.UseIncludeEmptyLots) ? ListWare.rgRptSettingsYes : ListWare.rgRptSettingsNo);
@@ -1847,10 +1847,10 @@ namespace PelveNex
             {
                 row++;
                 sectionFirstCell = row;
-                ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptSettingsCreditUsage, 2);
-                ExcelReporting.PutSettingTitle(sheet, row, 2, 1, ListWare.rgRptSettingsCreditRecords, 1);
-                ExcelReporting.PutSettingTitle(sheet, row, 3, 1, ListWare.rgRptSettingsCreditCost, 1);
-                ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, ListWare.rgRptSettingsCreditCredits, 1);
+                ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptSettingsCreditUsage, (int)ExcelReporting.eSettingStyles.Intermediate);
+                ExcelReporting.PutSettingTitle(sheet, row, 2, 1, ListWare.rgRptSettingsCreditRecords, (int)ExcelReporting.eSettingStyles.SubSection);
+                ExcelReporting.PutSettingTitle(sheet, row, 3, 1, ListWare.rgRptSettingsCreditCost, (int)ExcelReporting.eSettingStyles.SubSection);
+                ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, ListWare.rgRptSettingsCreditCredits, (int)ExcelReporting.eSettingStyles.SubSection);
 
                 long total = 0;
                 for (int i = 0; i < creditStatistics.Length; i++)
@@ -1885,7 +1885,7 @@ namespace PelveNex
 
         private bool CreateInputFieldsSection(Worksheet sheet, ref int row)
         {
-            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptSettingsInputColumns, 2);
+            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.rgRptSettingsInputColumns, (int)ExcelReporting.eSettingStyles.Intermediate);
 
             int firstCell = row;
 
@@ -1907,7 +1907,7 @@ namespace PelveNex
 
         private bool CreateOutputFieldsSection(Worksheet sheet, ref int row)
         {
-            ExcelReporting.PutSettingTitle(sheet, row++, 1, 5, ListWare.rgRptSettingsOutputColumns, 2);
+            ExcelReporting.PutSettingTitle(sheet, row++, 1, 5, ListWare.rgRptSettingsOutputColumns, (int)ExcelReporting.eSettingStyles.Intermediate);
 
             int firstCell = row;
 
@@ -1930,16 +1930,16 @@ namespace PelveNex
 
         private bool CreateProcessingResultsSection(Worksheet sheet, ref int row)
         {
-            ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, ListWare.rgRptProcessingResults, 2);
+            ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, ListWare.rgRptProcessingResults, (int)ExcelReporting.eSettingStyles.Intermediate);
 
             int firstCell = row;
 
-            ExcelReporting.PutSettingTitle(sheet, row++, 2, 2, ListWare.rgLblColAddress, 1);
+            ExcelReporting.PutSettingTitle(sheet, row++, 2, 2, ListWare.rgLblColAddress, (int)ExcelReporting.eSettingStyles.SubSection);
 
             string[] statNames = Enum.GetNames(typeof(eStatNumbers));
             for (int i = 0; i < statNames.Length; i++)
             {
-                ExcelReporting.PutSettingTitle(sheet, row + i, 1, 1, GetResourceString(typeof(ListWare), "rgLblRow" + statNames[i]), 1);
+                ExcelReporting.PutSettingTitle(sheet, row + i, 1, 1, GetResourceString(typeof(ListWare), "rgLblRow" + statNames[i]), (int)ExcelReporting.eSettingStyles.SubSection);
             }
 
             ExcelReporting.PutStatisticValue(sheet, row, 2, ProcessingStatistics[(int)eStatNumbers.Good], ProcessedRecords());
@@ -1976,7 +1976,7 @@ namespace PelveNex
 
             if (tempFileName != "")
             {
-                ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, ListWare.rgRptStateDistribution, 2);
+                ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, ListWare.rgRptStateDistribution, (int)ExcelReporting.eSettingStyles.Intermediate);
 
                 long maxCount = 0;
                 foreach (KeyValuePair<string, StateData> state in this.stateStats)
@@ -2122,12 +2122,12 @@ namespace PelveNex
 
         private bool CreateResultCodeSection(Worksheet sheet, ref int row)
         {
-            ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, ListWare.rgRptResultCodes, 2);
+            ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, ListWare.rgRptResultCodes, (int)ExcelReporting.eSettingStyles.Intermediate);
 
             int firstCell = row;
 
-            ExcelReporting.PutSettingTitle(sheet, row, 1, 1, ListWare.rgRptResultCount, 1);
-            ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, ListWare.rgRptResultCode, 1);
+            ExcelReporting.PutSettingTitle(sheet, row, 1, 1, ListWare.rgRptResultCount, (int)ExcelReporting.eSettingStyles.SubSection);
+            ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, ListWare.rgRptResultCode, (int)ExcelReporting.eSettingStyles.SubSection);
 
             foreach (KeyValuePair<string, ResultCodeMessages> pair in this.resultCodes)
             {
@@ -2153,7 +2153,7 @@ namespace PelveNex
         public static bool CreateAboutSection(Worksheet sheet, ref int row, string customerId)
         {
             row += 1;
-            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.lwRptAbout, 2);
+            ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, ListWare.lwRptAbout, (int)ExcelReporting.eSettingStyles.Intermediate);
 
             int firstCell = row;
 

@@ -1193,7 +1193,7 @@ namespace PelveNex
 					return false;
 
 				int row = 1;
-				ExcelReporting.PutSettingTitle(resultSheet, row++, 1, 6, EW.smRptTitle, 3);
+				ExcelReporting.PutSettingTitle(resultSheet, row++, 1, 6, EW.smRptTitle, (int)ExcelReporting.eSettingStyles.Title);
 				row++;
 
 				if ((ReportingOptions & eReportingOptions.ProcessingSettings) != 0)
@@ -1246,10 +1246,10 @@ namespace PelveNex
 
 		private bool CreateProcessingSettingsSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptProcessingSettings, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptProcessingSettings, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptSettingsGeneral, 1);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptSettingsGeneral, (int)ExcelReporting.eSettingStyles.SubSection);
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.smRptSettingsDateTime, DateTime.Now.ToString("g"));
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.smRptSettingsWorkbook, inputBook.Name);
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.smRptSettingsWorksheet, inputSheet.Name);
@@ -1259,7 +1259,7 @@ namespace PelveNex
 
 			// the operations: LoadFromReport reads their first six rows back in this order
 			topRow = ++row;
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptSettingsOperations, 1);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptSettingsOperations, (int)ExcelReporting.eSettingStyles.SubSection);
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.lwLblSmartMoverNCOA + ":", (ProcessingMode & TokenServer.eProcessingModes.SmartMoverNCOA) != 0 ? EW.smRptSettingsYes : EW.smRptSettingsNo);
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.lwLblSmartMoverCCOA + ":", (ProcessingMode & TokenServer.eProcessingModes.SmartMoverCCOA) != 0 ? EW.smRptSettingsYes : EW.smRptSettingsNo);
 			ExcelReporting.PutSettingValue(sheet, row++, 1, 3, EW.smRptSettingsProcessingType, GetResourceString(typeof(EW), "smProcessingType" + ProcessingType.ToString()));
@@ -1279,10 +1279,10 @@ namespace PelveNex
 			if ((ReportingOptions & eReportingOptions.CreditConsumption) != 0 && creditsConsumed >= 0)
 			{
 				topRow = ++row;
-				ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptSettingsCreditUsage, 2);
-				ExcelReporting.PutSettingTitle(sheet, row, 2, 1, EW.smRptSettingsCreditRecords, 1);
-				ExcelReporting.PutSettingTitle(sheet, row, 3, 1, EW.smRptSettingsCreditCost, 1);
-				ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, EW.smRptSettingsCreditCredits, 1);
+				ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptSettingsCreditUsage, (int)ExcelReporting.eSettingStyles.Intermediate);
+				ExcelReporting.PutSettingTitle(sheet, row, 2, 1, EW.smRptSettingsCreditRecords, (int)ExcelReporting.eSettingStyles.SubSection);
+				ExcelReporting.PutSettingTitle(sheet, row, 3, 1, EW.smRptSettingsCreditCost, (int)ExcelReporting.eSettingStyles.SubSection);
+				ExcelReporting.PutSettingTitle(sheet, row++, 4, 1, EW.smRptSettingsCreditCredits, (int)ExcelReporting.eSettingStyles.SubSection);
 				long total = 0;
 				for (int i=0; i<creditStatistics.Length; i++)
 				{
@@ -1310,7 +1310,7 @@ namespace PelveNex
 
 		private bool CreateInputFieldsSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptSettingsInputColumns, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 4, EW.smRptSettingsInputColumns, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
 			string[] names = Enum.GetNames(typeof(eInputFields));
@@ -1326,7 +1326,7 @@ namespace PelveNex
 
 		private bool CreateOutputFieldsSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 5, EW.smRptSettingsOutputColumns, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 5, EW.smRptSettingsOutputColumns, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
 			string[] names = Enum.GetNames(typeof(eOutputFields));
@@ -1343,17 +1343,17 @@ namespace PelveNex
 		// One value/percentage column pair per chosen service, one row per statistic (the rows of the pane's grid).
 		private bool CreateProcessingResultsSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, EW.smRptProcessingResults, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 1, EW.smRptProcessingResults, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
 			string[] labels = { EW.smLblRowGood, EW.smLblRowBad, EW.smLblRowEmpty, EW.smLblRowCorrected, EW.smLblRowIndividualMove, EW.smLblRowFamilyMove, EW.smLblRowBusinessMove };
 			eStatOperations[] operations = ReportedOperations();
 			for (int op=0; op<operations.Length; op++)
-				ExcelReporting.PutSettingTitle(sheet, row, 2 + op * 2, 2, GetResourceString(typeof(EW), "smLblCol" + operations[op].ToString()), 1);
+				ExcelReporting.PutSettingTitle(sheet, row, 2 + op * 2, 2, GetResourceString(typeof(EW), "smLblCol" + operations[op].ToString()), (int)ExcelReporting.eSettingStyles.SubSection);
 			row++;
 			for (int i=0; i<labels.Length; i++)
 			{
-				ExcelReporting.PutSettingTitle(sheet, row + i, 1, 1, labels[i], 1);
+				ExcelReporting.PutSettingTitle(sheet, row + i, 1, 1, labels[i], (int)ExcelReporting.eSettingStyles.SubSection);
 				for (int op=0; op<operations.Length; op++)
 					ExcelReporting.PutStatisticValue(sheet, row + i, 2 + op * 2, ProcessingStatistics[(int)operations[op]][i], ProcessedRecords());
 			}
@@ -1390,7 +1390,7 @@ namespace PelveNex
 			if (operations.Length == 0)
 				return true;
 			string title = operations.Length > 1 ? EW.smRptUSCanadaStateProvinceDistribution : (operations[0] == eStatOperations.SmartMoverNCOA ? EW.smRptUSStateDistribution : EW.smRptCanadaProvinceDistribution);
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, title, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, title, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
 			foreach (eStatOperations op in operations)
@@ -1410,11 +1410,11 @@ namespace PelveNex
 
 		private bool CreateResultCodeSection(Microsoft.Office.Interop.Excel.Worksheet sheet, ref int row)
 		{
-			ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, EW.smRptResultCodes, 2);
+			ExcelReporting.PutSettingTitle(sheet, row++, 1, 3, EW.smRptResultCodes, (int)ExcelReporting.eSettingStyles.Intermediate);
 
 			int topRow = row;
-			ExcelReporting.PutSettingTitle(sheet, row, 1, 1, EW.smRptResultCount, 1);
-			ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, EW.smRptResultCode, 1);
+			ExcelReporting.PutSettingTitle(sheet, row, 1, 1, EW.smRptResultCount, (int)ExcelReporting.eSettingStyles.SubSection);
+			ExcelReporting.PutSettingTitle(sheet, row++, 2, 10, EW.smRptResultCode, (int)ExcelReporting.eSettingStyles.SubSection);
 			foreach (ResultCodeMessages code in resultCodes.Values)
 			{
 				if (code.Count > 0 || (ReportingOptions & eReportingOptions.SuppressZeroResultCounts) == 0)

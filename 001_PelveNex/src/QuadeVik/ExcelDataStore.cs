@@ -361,7 +361,7 @@ namespace QuadeVik
 			int cols = ColumnCount(range);
 
 			// For Excel 2003+ return a single method call to the Value property
-			if ((int)ExcelVersion() >= 11)
+			if (ExcelVersion() >= eExcelVersions.Excel2003)
 			{
 				// Handle single cell scenario
 				if (rows == 1 && cols == 1)
@@ -397,7 +397,7 @@ namespace QuadeVik
 		public static void SetRangeValue(Microsoft.Office.Interop.Excel.Range range, object[,] data)
 		{
 			// For Excel 2003+ return a single method call to the Value property
-			if ((int)ExcelVersion() >= 11)
+			if (ExcelVersion() >= eExcelVersions.Excel2003)
 			{
 				range.Value = data;
 			}
@@ -1175,7 +1175,7 @@ namespace QuadeVik
 
 						if (formatNewColumns)
 						{
-							if ((int)ExcelDataStore.ExcelVersion() >= 12)
+							if (ExcelDataStore.ExcelVersion() >= eExcelVersions.Excel2007)
 							{
 								interior = newRange.Interior;
 								borders = newRange.Borders;
@@ -2142,7 +2142,7 @@ namespace QuadeVik
 
 					// Set border styles
 					borders = range.Borders as Microsoft.Office.Interop.Excel.Borders;
-					if ((int)ExcelDataStore.ExcelVersion() >= 12)
+					if (ExcelDataStore.ExcelVersion() >= eExcelVersions.Excel2007)
 					{
 						Borders[0].SetToBorder(borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlEdgeTop]);
 						Borders[1].SetToBorder(borders[Microsoft.Office.Interop.Excel.XlBordersIndex.xlEdgeLeft]);

@@ -38,11 +38,11 @@ namespace QuadeVik
         {
             // write new setting to the sheet
             ExcelDataStore.SetCellValue(sheet, row, column, title);
-            if (headingLevel == 3)
+            if (headingLevel == (int)eSettingStyles.Title)
             {
                 ExcelDataStore.SetCellFont(sheet, row, column, "Arial", 14.0, false, System.Drawing.Color.DarkBlue);
             }
-            else if (headingLevel == 2)
+            else if (headingLevel == (int)eSettingStyles.Intermediate)
             {
                 ExcelDataStore.SetCellFont(sheet, row, column, "Arial", 12.0, false, System.Drawing.Color.DarkBlue);
             }
