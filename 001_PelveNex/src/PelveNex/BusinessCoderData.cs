@@ -954,7 +954,7 @@ namespace PelveNex
 				events.Cancel = true;
 			if (events.Cancel == false && webServiceException == null)
 			{
-				worker.ReportProgress((int)(processedRecords*100/totalRecords), (object)message);
+				worker.ReportProgress((int)(processedRecords*100/totalRecords), message);
 				return true;
 			}
 			return false;

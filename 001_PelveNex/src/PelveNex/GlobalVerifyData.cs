@@ -588,8 +588,8 @@ namespace PelveNex
         int transmissionSize = (int)Math.Min((long)ListWareSettings.GlobalVerifyRequestSize, rowCount - localRow);
         ProcessRange(token, row, transmissionSize);
 
-        row += (int)transmissionSize;
-        localRow += (int)transmissionSize;
+        row += transmissionSize;
+        localRow += transmissionSize;
       }
       // Wait for any leftover threads to complete
       bool waited = false;
@@ -652,8 +652,8 @@ namespace PelveNex
     private bool ProcessRange(string token, int row, int transmissionSize)
     {
       // Wait for one of the threads to become available
-      int threadOffset = (int)WaitHandle.WaitTimeout;
-      while (CheckProgress() && threadOffset == (int)WaitHandle.WaitTimeout)
+      int threadOffset = WaitHandle.WaitTimeout;
+      while (CheckProgress() && threadOffset == WaitHandle.WaitTimeout)
       {
         if (this.waitHandles.Count < ListWareSettings.GlobalVerifySimultaneousRequests)
           threadOffset = this.waitHandles.Count;
@@ -714,9 +714,9 @@ namespace PelveNex
 
         if (this.ReportProgress(Resources.ListWare.lwProgReadRange))
         {
-          Microsoft.Office.Interop.Excel.Range instance = this.inputSheet.Range[string.Format("{0}:{1}", (object)topCell, (object)bottomCell)];
+          Microsoft.Office.Interop.Excel.Range instance = this.inputSheet.Range[string.Format("{0}:{1}", topCell, bottomCell)];
           data = GetRangeValue(instance);
-          QuadeVik.ExcelDataStore.ReleaseComObject((object)instance);
+          QuadeVik.ExcelDataStore.ReleaseComObject(instance);
           return ReportProgress();
         }
         return false;
@@ -788,7 +788,7 @@ namespace PelveNex
 
       ixlaVia.soapEndpointGlobalAddressCheck gv = CreateGlobalVerifyService();
       if (gv == null)
-        this.webServiceException = (System.Exception)new System.Exception("Communications Error");
+        this.webServiceException = new System.Exception("Communications Error");
       int index;
       for (index = 0; !this.events.Cancel && this.webServiceException == null && index < ListWareSettings.Retries; ++index)
       {
@@ -797,7 +797,7 @@ namespace PelveNex
           response = gv.doGlobalAddress(request);
           if (response.TransmissionResults == "SE01")
           {
-            AddinModule.excelLogger.WriteToLog(string.Format("GlobalVerifyData.ProcessRequestArray assertion: Unexpected response.TransmissionResults(\"{0}\")\r\n{1}", (object)response.TransmissionResults, (object)Environment.StackTrace));
+            AddinModule.excelLogger.WriteToLog(string.Format("GlobalVerifyData.ProcessRequestArray assertion: Unexpected response.TransmissionResults(\"{0}\")\r\n{1}", response.TransmissionResults, Environment.StackTrace));
             continue;
           }
         }
@@ -817,12 +817,12 @@ namespace PelveNex
               Utility.throttleLastGood = DateTime.Now;
               continue;
             }
-            AddinModule.excelLogger.WriteToLog((System.Exception)ex);
-            webException = (System.Exception)ex;
+            AddinModule.excelLogger.WriteToLog(ex);
+            webException = ex;
             continue;
           }
-          AddinModule.excelLogger.WriteToLog((System.Exception)ex);
-          webException = (System.Exception)ex;
+          AddinModule.excelLogger.WriteToLog(ex);
+          webException = ex;
           continue;
         }
         catch (System.Exception ex)
@@ -842,11 +842,11 @@ namespace PelveNex
       }
       else if (index >= ListWareSettings.Retries)
       {
-        this.webServiceException = (System.Exception)new System.Exception(String.Format("Exceeded retry count: Row range {0} to {1}", topRow, topRow + request.Records.Length - 1));
+        this.webServiceException = new System.Exception(String.Format("Exceeded retry count: Row range {0} to {1}", topRow, topRow + request.Records.Length - 1));
       }
       else if (response.TransmissionResults.Trim() != "" && response.TransmissionResults.Trim() != "GW01")
       {
-        this.webServiceException = (System.Exception)new System.Exception(String.Format("Web service error ({0}): Row range {1} to {2}", WSErrorMessage(response.TransmissionResults), topRow, topRow + request.Records.Length - 1));
+        this.webServiceException = new System.Exception(String.Format("Web service error ({0}): Row range {1} to {2}", WSErrorMessage(response.TransmissionResults), topRow, topRow + request.Records.Length - 1));
       }
       if (this.webServiceException != null)
         return false;

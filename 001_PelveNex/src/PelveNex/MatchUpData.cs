@@ -2071,8 +2071,7 @@ namespace PelveNex
         resourceName = "muOptMatchCodeName_PhoneOrEmail";
         break;
       }
-      string sTranslation = "";
-      sTranslation = resourceManager.GetString(resourceName);
+      string sTranslation = resourceManager.GetString(resourceName);
       if (!string.IsNullOrEmpty(sTranslation))
         sDefaultString = sTranslation;
       return sDefaultString;

@@ -461,8 +461,8 @@ namespace PelveNex
         int transmissionSize = (int)Math.Min((long)ListWareSettings.PersonatorRequestSize, rowCount - localRow);
         ProcessRange(token, row, transmissionSize);
 
-        row += (int)transmissionSize;
-        localRow += (int)transmissionSize;
+        row += transmissionSize;
+        localRow += transmissionSize;
       }
       // Wait for any leftover threads to complete
       bool waited = false;
@@ -505,8 +505,8 @@ namespace PelveNex
     private bool ProcessRange(string token, int row, int transmissionSize)
     {
       // Wait for one of the threads to become available
-      int threadOffset = (int)WaitHandle.WaitTimeout;
-      while (CheckProgress() && threadOffset == (int)WaitHandle.WaitTimeout)
+      int threadOffset = WaitHandle.WaitTimeout;
+      while (CheckProgress() && threadOffset == WaitHandle.WaitTimeout)
       {
         if (this.waitHandles.Count < ListWareSettings.PersonatorSimultaneousRequests)
           threadOffset = this.waitHandles.Count;
@@ -565,9 +565,9 @@ namespace PelveNex
 
         if (this.ReportProgress(ListWare.lwProgReadRange))
         {
-          Microsoft.Office.Interop.Excel.Range instance = this.inputSheet.Range[string.Format("{0}:{1}", (object)topCell, (object)bottomCell)];
+          Microsoft.Office.Interop.Excel.Range instance = this.inputSheet.Range[string.Format("{0}:{1}", topCell, bottomCell)];
           data = GetRangeValue(instance);
-          QuadeVik.ExcelDataStore.ReleaseComObject((object)instance);
+          QuadeVik.ExcelDataStore.ReleaseComObject(instance);
           return ReportProgress();
         }
         return false;
@@ -642,7 +642,7 @@ namespace PelveNex
 
       mdPersonator.ServicemdContactVerifySOAP service = ExpressEntryData.CreatePersonatorService();
       if (service == null)
-        this.webServiceException = (System.Exception)new System.Exception("Communications Error");
+        this.webServiceException = new System.Exception("Communications Error");
       int index;
       for (index = 0; !this.events.Cancel && this.webServiceException == null && index < ListWareSettings.Retries; ++index)
       {
@@ -651,7 +651,7 @@ namespace PelveNex
           response = service.doContactVerify(request);
           if (response.TransmissionResults == "SE01")
           {
-            AddinModule.excelLogger.WriteToLog(string.Format("PersonatorData.ProcessRequestArray assertion: Unexpected response.TransmissionResults(\"{0}\")\r\n{1}", (object)response.TransmissionResults, (object)Environment.StackTrace));
+            AddinModule.excelLogger.WriteToLog(string.Format("PersonatorData.ProcessRequestArray assertion: Unexpected response.TransmissionResults(\"{0}\")\r\n{1}", response.TransmissionResults, Environment.StackTrace));
             continue;
           }
         }
@@ -668,8 +668,8 @@ namespace PelveNex
             Utility.throttleLastGood = DateTime.Now;
             continue;
           }
-          AddinModule.excelLogger.WriteToLog((System.Exception)ex);
-          webException = (System.Exception)ex;
+          AddinModule.excelLogger.WriteToLog(ex);
+          webException = ex;
           continue;
         }
         catch (System.Exception ex)
@@ -686,9 +686,9 @@ namespace PelveNex
       if (index >= ListWareSettings.Retries && webException != null)
         this.webServiceException = webException;
       else if (index >= ListWareSettings.Retries)
-        this.webServiceException = (System.Exception)new System.Exception(String.Format("Exceeded retry count: Row range {0} to {1}", topRow, topRow + request.Records.Length - 1));
+        this.webServiceException = new System.Exception(String.Format("Exceeded retry count: Row range {0} to {1}", topRow, topRow + request.Records.Length - 1));
       else if (response.TransmissionResults.Trim() != "" && response.TransmissionResults.Trim() != "GW01")
-        this.webServiceException = (System.Exception)new System.Exception(String.Format("Web service error ({0}): Row range {1} to {2}", WSErrorMessage(response.TransmissionResults), topRow, topRow + request.Records.Length - 1));
+        this.webServiceException = new System.Exception(String.Format("Web service error ({0}): Row range {1} to {2}", WSErrorMessage(response.TransmissionResults), topRow, topRow + request.Records.Length - 1));
       if (this.webServiceException != null)
         return false;
 

@@ -36,7 +36,7 @@ namespace PelveNex
     private void ProcessingSaveForm_Load(object sender, EventArgs e)
     {
       this.Text = PelveNex.Resources.ListWare.lwPluginName;
-      pbIcon.Image = (System.Drawing.Image)System.Drawing.SystemIcons.Warning.ToBitmap();
+      pbIcon.Image = System.Drawing.SystemIcons.Warning.ToBitmap();
       // The label text loaded from resources is a format string. UseMnemonic is off, so an
       // ampersand in the workbook name is shown as typed.
       stSaveWarning2.Text = string.Format(stSaveWarning2.Text,bookName);

@@ -42,7 +42,7 @@ namespace PelveNex
     private void ProductAvailabilityForm_Load(object sender, EventArgs e)
     {
       this.Text = PelveNex.Resources.ListWare.lwPluginName;
-      pbIcon.Image = (System.Drawing.Image)System.Drawing.SystemIcons.Information.ToBitmap();
+      pbIcon.Image = System.Drawing.SystemIcons.Information.ToBitmap();
       stAvailability.Text = string.Format(stAvailability.Text, this.productName);
       llAvailability.Text = string.Format(llAvailability.Text, this.productName, this.productUrl);
       // The link range starts where the URL first appears in the formatted text and spans its

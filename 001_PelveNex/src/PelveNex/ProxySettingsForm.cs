@@ -37,7 +37,7 @@ namespace PelveNex
     private void ProxySettingsForm_Load(object sender, EventArgs e)
     {
       this.Text = PelveNex.Resources.ListWare.lwPluginName;
-      pbIcon.Image = (System.Drawing.Image)System.Drawing.SystemIcons.Question.ToBitmap();
+      pbIcon.Image = System.Drawing.SystemIcons.Question.ToBitmap();
 
       // Split always returns at least one element, so the host box is always filled. For example,
       // "host:8080" gives ["host","8080"]. When the split yields more than two parts, only the

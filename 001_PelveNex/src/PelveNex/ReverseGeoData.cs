@@ -1082,7 +1082,7 @@ namespace PelveNex
 
                 if (ReportProgress(ListWare.lwProgReadRange))
                 {
-                    Range readRange = ((Worksheet)inputSheet).get_Range(string.Format("{0}:{1}", corner, far));
+                    Range readRange = inputSheet.get_Range(string.Format("{0}:{1}", corner, far));
                     data = GetRangeValue(readRange);
                     QuadeVik.ExcelDataStore.ReleaseComObject(readRange);
                     return ReportProgress();
@@ -1226,13 +1226,13 @@ namespace PelveNex
                                     else
                                     {
                                         AddinModule.excelLogger.WriteToLog(ex);
-                                        exception = (Exception)ex;
+                                        exception = ex;
                                     }
                                 }
                                 else
                                 {
                                     AddinModule.excelLogger.WriteToLog(ex);
-                                    exception = (Exception)ex;
+                                    exception = ex;
                                 }
                                 if (ex.Response != null)
                                 {
@@ -1243,7 +1243,7 @@ namespace PelveNex
                             catch (Exception ex)
                             {
                                 AddinModule.excelLogger.WriteToLog(ex);
-                                exception = (Exception)ex;
+                                exception = ex;
                                 continue;
                             }
                             break;
@@ -1711,7 +1711,7 @@ namespace PelveNex
                     Worksheet existingReportSheet = null;
                     try
                     {
-                        existingReportSheet = ((Workbook)inputBook).Worksheets[inputSheet.Index + 1];
+                        existingReportSheet = inputBook.Worksheets[inputSheet.Index + 1];
                         string existingSheetName = existingReportSheet.Name;
                         if (existingSheetName.Length >= ListWare.rgRptSheetName.Length
                           && String.Compare(existingSheetName.Substring(0, ListWare.rgRptSheetName.Length),

@@ -688,7 +688,7 @@ namespace PelveNex
 		{
 			if (CheckProgress())
 			{
-				worker.ReportProgress((int)(processedRecords*100/Math.Max(totalRecords, 1)), (object)message);
+				worker.ReportProgress((int)(processedRecords*100/Math.Max(totalRecords, 1)), message);
 				return true;
 			}
 			return false;

@@ -12,9 +12,7 @@ namespace PelveNex
         }
         private static string GetVersionInfo()
         {
-            string ver = string.Empty;
-            ver = ((AssemblyFileVersionAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyFileVersionAttribute))).Version;
-            return ver;
+            return ((AssemblyFileVersionAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyFileVersionAttribute))).Version;
 
         }
 

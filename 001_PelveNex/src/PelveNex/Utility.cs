@@ -71,8 +71,7 @@ namespace PelveNex
                     e = linkLabel.Text.Length;
                 }
                 linkLabel.Text = text;
-                LinkArea linkAreaText = new LinkArea(s, e - s);
-                linkLabel.LinkArea = linkAreaText;
+                linkLabel.LinkArea = new LinkArea(s, e - s);
             }
         }
     }

@@ -217,8 +217,7 @@ namespace QuadeVik
    
       private long GetFileSize(string fileName)
       {
-         FileInfo f_info = new FileInfo(fileName);
-         return f_info.Length;
+         return new FileInfo(fileName).Length;
       }
            
    }
