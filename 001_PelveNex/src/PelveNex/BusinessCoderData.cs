@@ -1275,8 +1275,7 @@ namespace PelveNex
 			// write to Excel here
 			if (ReportProgress(EW.lwProgWriteRange))
 			{
-				// Thread exception are hard to catch. This is a quick fix for 
-				// now. see TFS 104451
+				// Thread exception are hard to catch, so stop while a cell is being edited.
 				if (EditWarningForm.CheckForCellEditing(excelApp, true))
 				{
 					events.Cancel = true;

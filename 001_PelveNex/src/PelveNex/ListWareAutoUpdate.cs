@@ -48,18 +48,18 @@ namespace PelveNex
         
         private static bool CheckUpdateServer()
         {
-            string curentVersion = ((AssemblyFileVersionAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyFileVersionAttribute))).Version;
+            string currentVersion = ((AssemblyFileVersionAttribute)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(AssemblyFileVersionAttribute))).Version;
 
             QueryVersionUpdate.QueryVersionUpdateResp updateResult = null;
             string versionInfo = "";
 
             if (ListWareSettings.LocalizationOverride != "" && Thread.CurrentThread.CurrentCulture.Name != ListWareSettings.LocalizationOverride)
             {
-                versionInfo = string.Format("{0}|{1}-{2}|{3}", curentVersion, Thread.CurrentThread.CurrentCulture.Name, ListWareSettings.LocalizationOverride, QuadeVik.ExcelDataStore.ExcelVersion());
+                versionInfo = string.Format("{0}|{1}-{2}|{3}", currentVersion, Thread.CurrentThread.CurrentCulture.Name, ListWareSettings.LocalizationOverride, QuadeVik.ExcelDataStore.ExcelVersion());
             }
             else
             {
-                versionInfo = string.Format("{0}|{1}|{2}", curentVersion, Thread.CurrentThread.CurrentCulture.Name, QuadeVik.ExcelDataStore.ExcelVersion());
+                versionInfo = string.Format("{0}|{1}|{2}", currentVersion, Thread.CurrentThread.CurrentCulture.Name, QuadeVik.ExcelDataStore.ExcelVersion());
             }
 
             for (int i = 0; i < ListWareSettings.Retries; i++)
@@ -81,7 +81,7 @@ namespace PelveNex
                 return false;
             }
 
-            int[] curVer = ParseVersionNumber(curentVersion);
+            int[] curVer = ParseVersionNumber(currentVersion);
             int[] newVer = ParseVersionNumber(updateResult.VersionNumber.Trim());
 
             if (curVer == null || newVer == null)
@@ -125,7 +125,7 @@ namespace PelveNex
 
                 UpdateAvailableForm updAv = new UpdateAvailableForm();
 
-                updAv.SetCurrentVersion(curentVersion);
+                updAv.SetCurrentVersion(currentVersion);
                 updAv.SetUpdateVersion(updateResult.VersionNumber.Trim(), releaseDateStr, updateResult.ChangesUrl.Trim(), updateResult.DownloadUrl.Trim());
                 updAv.SetDontShow(false, !ListWareSettings.CheckForUpdates);
                 updAv.SetSpecialUpdate(ListWareSettings.SpecialUpdatePending);

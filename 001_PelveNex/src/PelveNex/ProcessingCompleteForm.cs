@@ -24,7 +24,7 @@ namespace PelveNex
 		/// Header texts in the same order as the grid's four columns. CreateStatisticGrid indexes
 		/// this array by column position, so a fifth column would run past its end.
 		/// </summary>
-		private static string[] statisticGridColLables = new string[] 
+		private static string[] statisticGridColLabels = new string[] 
 		{
 			Resources.ListWare.procLblColOperation,
 			Resources.ListWare.procLblColRecords,
@@ -180,7 +180,7 @@ namespace PelveNex
 
 			for ( int n = 0; n < dgStatistics.Columns.Count; n++ )
 			{
-				dgStatistics.Columns[n].HeaderText = statisticGridColLables[n];
+				dgStatistics.Columns[n].HeaderText = statisticGridColLabels[n];
 			}
 
 			long total = 0;

@@ -1211,8 +1211,8 @@ namespace PelveNex
                                     if (((HttpWebResponse)ex.Response).StatusCode == (HttpStatusCode)429)
                                     {
                                         attempt--;
-                                        DateTime utcT2 = DateTime.Now;
-                                        int sleepTime = THREAD_POLL_INTERVAL - (int)((utcT2 - Utility.throttleLastGood).TotalMilliseconds);
+                                        DateTime now = DateTime.Now;
+                                        int sleepTime = THREAD_POLL_INTERVAL - (int)((now - Utility.throttleLastGood).TotalMilliseconds);
                                         if (sleepTime <= 0 || sleepTime > THREAD_POLL_INTERVAL)
                                         {
                                             Thread.Sleep(300);

@@ -1376,15 +1376,15 @@ namespace QuadeVik
 		protected string GuessFieldName(Microsoft.Office.Interop.Excel.Range range, string regexStrs, List<string> history, List<string> previousFlds)
 		{
 			// Setup a different search range for Field Name look-up
-			Microsoft.Office.Interop.Excel.Range columns1 = null;
+			Microsoft.Office.Interop.Excel.Range columns = null;
 			try
 			{
-				columns1 = range.Columns;
+				columns = range.Columns;
 
 				// Fetch the historical approach candidates
 				foreach (string candidate in history)
 				{
-					for (int i = 1; i <= columns1.Count; ++i)
+					for (int i = 1; i <= columns.Count; ++i)
 					{
 						string fieldName = GetFieldName(range, i);
 
@@ -1413,7 +1413,7 @@ namespace QuadeVik
 				foreach (string regexStr in regexStrs.Split(','))
 				{
 					Regex rex = new Regex(regexStr, RegexOptions.IgnoreCase);
-					for (int j = 1; j <= columns1.Count; ++j)
+					for (int j = 1; j <= columns.Count; ++j)
 					{
 						string fieldName = GetFieldName(range, j);
 
@@ -1442,8 +1442,8 @@ namespace QuadeVik
 			{ }
 			finally
 			{
-				if (columns1 != null)
-					ReleaseComObject(columns1);
+				if (columns != null)
+					ReleaseComObject(columns);
 			}			
 
 			// Failed to find a column for the given input field type
@@ -1574,14 +1574,14 @@ namespace QuadeVik
 
 		protected string GuessFieldNameByHistory(Microsoft.Office.Interop.Excel.Range range, List<string> history, List<string> previousFlds)
 		{
-			Microsoft.Office.Interop.Excel.Range columns1 = null;
+			Microsoft.Office.Interop.Excel.Range columns = null;
 			try
 			{
 				// Fetch the historical approach candidates
-				columns1 = range.Columns;
+				columns = range.Columns;
 				foreach (string candidate in history)
 				{
-					for (int i = 1; i <= columns1.Count; ++i)
+					for (int i = 1; i <= columns.Count; ++i)
 					{
 						string fieldName = GetFieldName(range, i);
 
@@ -1610,8 +1610,8 @@ namespace QuadeVik
 			{ }
 			finally
 			{
-				if (columns1 != null)
-					ReleaseComObject(columns1);
+				if (columns != null)
+					ReleaseComObject(columns);
 			}
 
 			// Failed to find a column for the given input field type
@@ -1622,16 +1622,16 @@ namespace QuadeVik
 		{
 			// Setup a different search range for Field Name look-up
 			string[] regexStrings = regexStrs.Split(new char[] { ',' });
-			Microsoft.Office.Interop.Excel.Range columns1 = null;
+			Microsoft.Office.Interop.Excel.Range columns = null;
 			try
 			{
-				columns1 = range.Columns;
+				columns = range.Columns;
 
 				// Analytical approach
 				foreach (string regexStr in regexStrings)
 				{
 					Regex rex = new Regex(regexStr, RegexOptions.IgnoreCase);
-					for (int j = 1; j <= columns1.Count; ++j)
+					for (int j = 1; j <= columns.Count; ++j)
 					{
 						string fieldName = GetFieldName(range, j);
 
@@ -1660,8 +1660,8 @@ namespace QuadeVik
 			{ }
 			finally
 			{
-                if (columns1 != null)
-                    ReleaseComObject(columns1); 
+                if (columns != null)
+                    ReleaseComObject(columns); 
 			}
 
 			// Failed to find a column for the given input field type
