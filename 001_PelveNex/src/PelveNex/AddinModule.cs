@@ -303,7 +303,7 @@ namespace PelveNex
 
     public static void ChangeRegion()
     {
-      AddinModule instance = (AddinModule)AddinModule.CurrentInstance;
+      AddinModule instance = AddinModule.CurrentInstance;
       Microsoft.Office.Interop.Excel._Application xlApp = instance.ExcelApp;
 
       try
@@ -685,7 +685,7 @@ namespace PelveNex
     private void ListWareEvents_OnKeyDown(object sender, ADXKeyDownEventArgs e)
     {
       // VirtualKey 112 is the F1 key
-      if (e.VirtualKey == 112)
+      if (e.VirtualKey == (int)Keys.F1)
       {
         ADXExcelTaskPanesCollectionItem[] taskPanes = new ADXExcelTaskPanesCollectionItem[] { this.tiPersonator, this.tiGlobalVerify, this.tiSmartMover, this.tiBusinessCoder, this.tiExpressEntry, this.tiReverseGeo, this.tiSettings };
         for (int ndx = 0; ndx < taskPanes.Length; ndx++)
@@ -716,12 +716,12 @@ namespace PelveNex
       public Form taskPane;
       public BackgroundWorker worker;
     
-      public PutRangeData(string book, int index, int tp, int lf, object[,] dt, ExcelDataStore.CellAnnotation[] anno, Color[] colors, Form pane, BackgroundWorker wkr)
+      public PutRangeData(string book, int index, int topRow, int leftColumn, object[,] dt, ExcelDataStore.CellAnnotation[] anno, Color[] colors, Form pane, BackgroundWorker wkr)
       {
         workBook = book;
         workSheet = index;
-        top = tp;
-        left = lf;
+        top = topRow;
+        left = leftColumn;
         data = dt;
         annotations = anno;
         annotationColors = new Color[32];

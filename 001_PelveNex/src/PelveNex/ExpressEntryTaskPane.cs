@@ -939,12 +939,12 @@ namespace PelveNex
             }
             else
             {
-                int col2 = 0;
+                int selectedColumn = 0;
                 Range selection = null;
                 try
                 {
                     selection = (Range)excelApp.Selection;
-                    col2 = selection.Column - 1;
+                    selectedColumn = selection.Column - 1;
                 }
                 catch
                 {
@@ -958,7 +958,7 @@ namespace PelveNex
                     }
                 }
 
-                string entryString = GetCellContents(inputSheet, row, col2);
+                string entryString = GetCellContents(inputSheet, row, selectedColumn);
 
                 stFfFieldName.Visible = true;
                 stFfFieldName.Text = "(N/A):";

@@ -143,7 +143,7 @@ namespace PelveNex
             }
             catch { /* ignore cell address errors when closing */ }
         }
-        private void tpAnalyze_SheeetChange(object sender, object sheet, object range)
+        private void tpAnalyze_SheetChange(object sender, object sheet, object range)
         {
             try
             {

@@ -25,7 +25,7 @@ namespace PelveNex
         Timer tiProcessWait = new Timer();
 
         Timer tiRefreshAnimation = new Timer();
-        DateTime lastRefreshClick = DateTime.Now - new TimeSpan(0, 0, 30);
+        DateTime lastRefreshClick = DateTime.Now - new TimeSpan(0, 0, REFRESH_BUTTON_LIMIT);
         string lastToken = "";
         int dgPRStatisticsTipRow = -1;
 
@@ -37,10 +37,10 @@ namespace PelveNex
             InitializeComponent();
 
             tiLicenseQuery.Tick += tiLicenseQuery_Tick;
-            tiLicenseQuery.Interval = 1000;
+            tiLicenseQuery.Interval = QUERY_TIMER_INTERVAL;
 
             tiProcessWait.Tick += tiProcessWait_Tick;
-            tiProcessWait.Interval = 1000;
+            tiProcessWait.Interval = PROCESS_WAIT_INTERVAL;
             
             tiRefreshAnimation.Tick += tiRefreshAnimation_Tick;
             tiRefreshAnimation.Interval = ANIMATION_INTERVAL;

@@ -134,7 +134,7 @@ namespace PelveNex
             }
 
             if (ListWareSettings.GlobalVerifyProcessingCap != 0 &&
-                    (int) validRange.Rows.Count > ListWareSettings.GlobalVerifyProcessingCap + 1)
+                    validRange.Rows.Count > ListWareSettings.GlobalVerifyProcessingCap + 1)
             {
                 QuadeVik.ExcelMessageBox.ShowErrorDialog(
                     PelveNex.Resources.ListWare.lwPluginName,

@@ -15,7 +15,7 @@ namespace PelveNex
         {
             if (outputField.Output && (outputField.Position >= 0))
             {
-                for (int retry = 0; retry < 5; retry++)
+                for (int retry = 0; retry < EXCEL_COM_RETRIES; retry++)
                 {
                     try
                     {
@@ -37,7 +37,7 @@ namespace PelveNex
         Color GetResultCellColor(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int leftColumn, ExcelDataStore.OutputField outputField)
         {
             if (outputField.Output && (outputField.Position >= 0))
-                for (int retry = 0; retry < 5; retry++)
+                for (int retry = 0; retry < EXCEL_COM_RETRIES; retry++)
                 {
                     try
                     {
@@ -61,7 +61,7 @@ namespace PelveNex
         Color GetTextBoxColor(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int leftColumn, ExcelDataStore.OutputField outputField)
         {
             if (outputField.Output && (outputField.Position >= 0))
-                for (int retry = 0; retry < 5; retry++)
+                for (int retry = 0; retry < EXCEL_COM_RETRIES; retry++)
                 {
                     try
                     {
@@ -84,7 +84,7 @@ namespace PelveNex
         string GetResultCellComment(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int leftColumn, ExcelDataStore.OutputField outputField)
         {
             if (outputField.Output && (outputField.Position >= 0))
-                for (int retry = 0; retry < 5; retry++)
+                for (int retry = 0; retry < EXCEL_COM_RETRIES; retry++)
                 {
                     try
                     {
@@ -105,7 +105,7 @@ namespace PelveNex
         void PutResultCell(Microsoft.Office.Interop.Excel.Worksheet sheet, int row, int leftColumn, ExcelDataStore.OutputField outputField, string value, bool stringify = false)
         {
             if (outputField.Output && (outputField.Position >= 0))
-                for (int retry = 0; retry < 5; retry++)
+                for (int retry = 0; retry < EXCEL_COM_RETRIES; retry++)
                 {
                     try
                     {

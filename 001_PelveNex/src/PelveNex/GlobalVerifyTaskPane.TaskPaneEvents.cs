@@ -182,7 +182,7 @@ namespace PelveNex
             // Only need to be concerned with changes if the user is working inside the 'Analyze' tab
             if (tcGlobalVerify.SelectedTab == tpAnalyze)
             {
-                tpAnalyze_SheeetChange(sender, sheet, range);
+                tpAnalyze_SheetChange(sender, sheet, range);
             }
 
             // All the code that follows deals with a valid input data set
@@ -199,7 +199,7 @@ namespace PelveNex
                 {
                     gvData.AdjustForInsertedColumn(inputRange, (Range)range);   //we suppose it's the first selected column ...
                     inputRangeColumns = inputRange.Columns.Count;
-                    if ((TabPage)tcGlobalVerify.SelectedTab == tpInput)
+                    if (tcGlobalVerify.SelectedTab == tpInput)
                     {
                         UpdateInputComboboxes(false);
                     }
@@ -211,13 +211,13 @@ namespace PelveNex
                 {
                     if (!gvData.AdjustForDeletedColumn(inputRange, (Range)range))
                     {
-                        if ((TabPage)tcGlobalVerify.SelectedTab == tpWelcome || (TabPage)tcGlobalVerify.SelectedTab == tpOutput)
+                        if (tcGlobalVerify.SelectedTab == tpWelcome || tcGlobalVerify.SelectedTab == tpOutput)
                             ExcelMessageBox.ShowInformationDialog(ListWare.lwPluginName,
                                         ListWare.lwCapColumnsDeleted,
                                         ListWare.lwConColumnsDeleted);
                     }
 
-                    if ((TabPage)tcGlobalVerify.SelectedTab == tpInput)
+                    if (tcGlobalVerify.SelectedTab == tpInput)
                     {
                         UpdateInputComboboxes(false);
                     }
@@ -232,7 +232,7 @@ namespace PelveNex
                         gvData.HeadingMode == ExcelDataStore.eFieldHeaderModes.FirstRangeRow && ((Range)range).Row == inputRange.Row)
                     {
                         gvData.RefreshChangedHeadings(inputSheet, inputRange);
-                        if ((TabPage)tcGlobalVerify.SelectedTab == tpInput)
+                        if (tcGlobalVerify.SelectedTab == tpInput)
                         {
                             UpdateInputComboboxes(true);
                         }
@@ -243,11 +243,11 @@ namespace PelveNex
 
         public override void SheetSelectionChange(object sender, object sheet, object range)
         {
-            if ((TabPage)tcGlobalVerify.SelectedTab == tpRange)
+            if (tcGlobalVerify.SelectedTab == tpRange)
             {
                 tpRange_SheetSelectionChange(sender, sheet, range);
             }
-            else if ((TabPage)tcGlobalVerify.SelectedTab == tpAnalyze)
+            else if (tcGlobalVerify.SelectedTab == tpAnalyze)
             {
                 tpAnalyze_SheetSelectionChange(sender, sheet, range);
             }

@@ -49,7 +49,7 @@ namespace PelveNex
         private FrameDimension aniDimension;
         private int aniFrame;
         private int aniFrames;
-        private DateTime lastRefreshClick = DateTime.Now - new TimeSpan(0, 0, 30);
+        private DateTime lastRefreshClick = DateTime.Now - new TimeSpan(0, 0, REFRESH_BUTTON_LIMIT);
         private bool toolTipCostsUpdated = false;
         private bool cbOptOperation_Checking = false;
         ResourceManager resourceManager = new ResourceManager(typeof(Resources.ListWare));
@@ -309,7 +309,7 @@ namespace PelveNex
         public MatchUpTaskPane()
         {
             // This call is required by the designer.
-            addInModule = (AddinModule)AddinModule.CurrentInstance;
+            addInModule = AddinModule.CurrentInstance;
             excelApp = addInModule.ExcelApp;
             InitializeComponent();
 
@@ -696,7 +696,7 @@ namespace PelveNex
                 this.Invoke(new Action(() => stPrProcess.Text = string.Format(ListWare.lwErrorFormat, (DateTime.Now - startTime), muData.ProcessedRecords(), muData.TotalRecords())));
                 this.Invoke(new Action(() => stPrError.Text = e.Error.Message));
                 this.Invoke(new Action(() => stPrError.Visible = true));
-                summary.SetErrorSettings((long)muData.ProcessedRecords(), e.Error.Message);
+                summary.SetErrorSettings(muData.ProcessedRecords(), e.Error.Message);
             }
             else if (e.Cancelled)
             {
@@ -704,7 +704,7 @@ namespace PelveNex
                 this.Invoke(new Action(() => SetProgressBarState(pbPrProcess, ExcelTaskPane.eProgressBarState.Warning)));
                 this.Invoke(new Action(() => pbPrProcess.Value = Math.Max(pbPrProcess.Maximum / 4, pbPrProcess.Value)));
                 this.Invoke(new Action(() => stPrProcess.Text = string.Format(ListWare.lwCancelFormat, (DateTime.Now - startTime), muData.ProcessedRecords(), muData.TotalRecords())));
-                summary.SetCancelSettings((long)muData.ProcessedRecords());
+                summary.SetCancelSettings(muData.ProcessedRecords());
             }
             else
             {
@@ -2077,9 +2077,9 @@ namespace PelveNex
         {
             // While the expandoGroup is involved, the status indicators won't update.
             exOutput.initializing = true;
-            cbOutDupeGroup.Checked = muData.OutputFields[0].Output;
-            cbOutCount.Checked     = muData.OutputFields[1].Output;
-            cbOutMatchKey.Checked  = muData.OutputFields[2].Output && ListWareSettings.MatchUp.CanOutputMatchKey;
+            cbOutDupeGroup.Checked = muData.OutputFields[(int)MatchUpData.eOutputFields.DupeGroup].Output;
+            cbOutCount.Checked     = muData.OutputFields[(int)MatchUpData.eOutputFields.DupeCount].Output;
+            cbOutMatchKey.Checked  = muData.OutputFields[(int)MatchUpData.eOutputFields.MatchKey].Output && ListWareSettings.MatchUp.CanOutputMatchKey;
 
             // Since Output Field information can be loaded from the Input worksheet, or recent field controls.
             exOutput.initializing = false;
@@ -2113,9 +2113,9 @@ namespace PelveNex
         private void bnOutNext_Click(object sender, EventArgs e)
         {
             // Update settings.
-            muData.OutputFields[0].Output = cbOutDupeGroup.Checked;
-            muData.OutputFields[1].Output = cbOutCount.Checked;
-            muData.OutputFields[2].Output = cbOutMatchKey.Checked;
+            muData.OutputFields[(int)MatchUpData.eOutputFields.DupeGroup].Output = cbOutDupeGroup.Checked;
+            muData.OutputFields[(int)MatchUpData.eOutputFields.DupeCount].Output = cbOutCount.Checked;
+            muData.OutputFields[(int)MatchUpData.eOutputFields.MatchKey].Output = cbOutMatchKey.Checked;
 
             // Set the recent field names.
             muData.UpdateLastOutputFields();

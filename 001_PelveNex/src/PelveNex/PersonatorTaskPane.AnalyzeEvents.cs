@@ -73,7 +73,7 @@ namespace PelveNex
 			}
 		}
 
-		private void tpAnalyze_SheeetChange(object sender, object sheet, object range)
+		private void tpAnalyze_SheetChange(object sender, object sheet, object range)
 		{
 			try
 			{

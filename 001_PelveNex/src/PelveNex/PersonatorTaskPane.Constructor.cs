@@ -18,7 +18,7 @@ namespace PelveNex
 		private string lastLicense = "";
 		private TokenServer.eTokenServerResult queryResult = TokenServer.eTokenServerResult.Unknown;
 		private Timer tiRefreshAnimation = new Timer();
-		private DateTime lastRefreshClick = DateTime.Now - new TimeSpan(0, 0, 30);
+		private DateTime lastRefreshClick = DateTime.Now - new TimeSpan(0, 0, REFRESH_BUTTON_LIMIT);
 		private string lastToken = "";
 		public bool TaskPaneHidden = true;
 		private Timer tiProcessWait = new Timer();
@@ -33,10 +33,10 @@ namespace PelveNex
 			#region Initialize Timers
 
 			tiLicenseQuery.Tick += new EventHandler(tiLicenseQuery_Tick);
-			tiLicenseQuery.Interval = 1000;
+			tiLicenseQuery.Interval = QUERY_TIMER_INTERVAL;
 
 			tiProcessWait.Tick += new EventHandler(tiProcessWait_Tick);
-			tiProcessWait.Interval = 1000;
+			tiProcessWait.Interval = PROCESS_WAIT_INTERVAL;
 
 			tiRefreshAnimation.Tick += new EventHandler(tiRefreshAnimation_Tick);
 			tiRefreshAnimation.Interval = ANIMATION_INTERVAL;

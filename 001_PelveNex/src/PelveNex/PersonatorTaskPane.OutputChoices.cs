@@ -596,8 +596,8 @@ namespace PelveNex
 			}
 			if (persData.InputFields[10].FieldName != "")
 			{
-				bool noPhoneOuput = !(cbOutPhone.Checked);
-				if (noPhoneOuput)
+				bool noPhoneOutput = !(cbOutPhone.Checked);
+				if (noPhoneOutput)
 				{
 					message = ListWare.persNtyWarningNoOutputForInputPhone;
 					return false;
@@ -605,8 +605,8 @@ namespace PelveNex
 			}
 			if (persData.InputFields[11].FieldName != "")
 			{
-				bool noEmailOuput = !(cbOutEmail.Checked);
-				if (noEmailOuput)
+				bool noEmailOutput = !(cbOutEmail.Checked);
+				if (noEmailOutput)
 				{
 					message = ListWare.persNtyWarningNoOutputForInputEmail;
 					return false;

@@ -16,7 +16,7 @@ namespace PelveNex
 		private string GetResultCellComment(Excel.Worksheet sheet, int row, int leftColumn, QuadeVik.ExcelDataStore.OutputField outputField)
 		{
 			if (outputField.Output && outputField.Position >= 0)
-				for (int pass = 0; pass < 5; pass++)
+				for (int pass = 0; pass < EXCEL_COM_RETRIES; pass++)
 				{
 					try
 					{
@@ -37,7 +37,7 @@ namespace PelveNex
                                    string value, bool stringify)
 		{
 			if (outputField.Output && outputField.Position >= 0)
-				for (int pass = 0; pass < 5; pass++)
+				for (int pass = 0; pass < EXCEL_COM_RETRIES; pass++)
 				{
 					try
 					{

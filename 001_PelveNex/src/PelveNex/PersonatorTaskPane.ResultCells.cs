@@ -56,13 +56,13 @@ namespace PelveNex
         {
             if (outputField.Output && (outputField.Position >= 0))
             {
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < EXCEL_COM_RETRIES; i++)
                 {
                     try
                     {
                         Range resultCell = sheet.Range[ExcelDataStore.CellString(row, leftColumn + outputField.Position)];
                         if (resultCell.Value2 != null)
-                            return (string)resultCell.Value2.ToString().Trim();
+                            return resultCell.Value2.ToString().Trim();
                         else
                             return "";
                     }
@@ -88,21 +88,21 @@ namespace PelveNex
         /// </returns>
         private Color GetResultCellColor(Worksheet sheet, int row, int leftColumn, ExcelDataStore.OutputField outputField)
         {
-            Color correction;
+            Color cellColor;
 
             if (outputField.Output && (outputField.Position >= 0))
             {
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < EXCEL_COM_RETRIES; i++)
                 {
                     try
                     {
                         Range resultCell = sheet.Range[ExcelDataStore.CellString(row, leftColumn + outputField.Position)];
                         if (resultCell.Interior != null && resultCell.Interior.Color != null)
                         {
-                            correction = ColorTranslator.FromOle((int)resultCell.Interior.Color);
+                            cellColor = ColorTranslator.FromOle((int)resultCell.Interior.Color);
                             
-                            if (correction != Color.Beige)
-                                return correction;
+                            if (cellColor != Color.Beige)
+                                return cellColor;
                         }
                         break;
                     }
@@ -131,7 +131,7 @@ namespace PelveNex
 
             if (outputField.Output && (outputField.Position >= 0))
             {
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < EXCEL_COM_RETRIES; i++)
                 {
                     try
                     {

@@ -152,7 +152,7 @@ namespace PelveNex
     public override void SheetChange(Object sender, Object sheet, Object range)
     {
       if (tcPersonator.SelectedTab == tpAnalyze) {
-        tpAnalyze_SheeetChange(sender, sheet, range);
+        tpAnalyze_SheetChange(sender, sheet, range);
       }
 
       // Bail out if there is no valid data range.

@@ -279,8 +279,7 @@ namespace PelveNex
         return;
       }
 
-      // 1713: changed fn to ...Guess to account for better handling of variable
-      // along with a partially missing header
+      // Guess the header mode, to handle variable or partly missing headers
       persData.HeadingMode = persData.GuessFieldHeaderMode (excelApp, inputSheet, usedRangeSelection,
                                                             persData.InputFields,
                                                             ListWareSettings.Personator.FieldGuessRegexes,

@@ -259,7 +259,7 @@ namespace PelveNex
         private void tpProcessWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
         }
-        private void tpProcessWorker_RunWorkerCompleted(object sneder, RunWorkerCompletedEventArgs e)
+        private void tpProcessWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
         }
         #endregion

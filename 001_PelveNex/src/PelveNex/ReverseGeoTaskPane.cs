@@ -95,7 +95,7 @@ namespace PelveNex
         public ReverseGeoTaskPane()
         {
             // Save multiple references to some objects for convenience.
-            this.addInModule = (AddinModule)AddinModule.CurrentInstance;
+            this.addInModule = AddinModule.CurrentInstance;
             this.excelApp = this.addInModule.ExcelApp;
 
             InitializeComponent();
@@ -422,7 +422,7 @@ namespace PelveNex
         /// <param name="e">The ADXBeforeTaskPaneShowEventArgs for this event</param>
         private void ReverseGeoTaskPane_ADXBeforeTaskPaneShow(object sender, AddinExpress.XL.ADXBeforeTaskPaneShowEventArgs e)
         {
-            if (!((AddinModule)AddinModule.CurrentInstance).WorkbookHasPanel()) {
+            if (!AddinModule.CurrentInstance.WorkbookHasPanel()) {
                 this.Visible = false;
                 return;
             }

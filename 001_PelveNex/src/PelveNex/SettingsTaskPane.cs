@@ -33,7 +33,7 @@ namespace PelveNex
 		QueryCustomerInfo.QueryCustomerInfoResp	queryResponse;
 		TokenServer						tokenServer = new TokenServer();
 		bool							taskPaneHidden = true;
-		DateTime						lastRefreshClick = DateTime.Now - new TimeSpan(0, 0, 30);
+		DateTime						lastRefreshClick = DateTime.Now - new TimeSpan(0, 0, REFRESH_BUTTON_LIMIT);
 		Timer							tiLicenseRefresh = new Timer();
 		Timer							tiRefreshAnimation = new Timer();
 		int								lastLanguage;
@@ -756,8 +756,8 @@ namespace PelveNex
 				}
 			
 			stAbAddInVersion.Text = String.Format(stAbAddInVersion.Text, ((System.Reflection.AssemblyFileVersionAttribute)System.Reflection.Assembly.GetExecutingAssembly().GetCustomAttribute(typeof(System.Reflection.AssemblyFileVersionAttribute))).Version, "");
-			Microsoft.Office.Interop.Excel._Application o = (Microsoft.Office.Interop.Excel._Application) ADXAddinModule.CurrentInstance.HostApplication;
-			stAbExcelVersion.Text = String.Format(stAbExcelVersion.Text, o.Version);
+			Microsoft.Office.Interop.Excel._Application hostApp = (Microsoft.Office.Interop.Excel._Application) ADXAddinModule.CurrentInstance.HostApplication;
+			stAbExcelVersion.Text = String.Format(stAbExcelVersion.Text, hostApp.Version);
 			Utility.SetLinkArea(llAbFeedback);
 			}
 		

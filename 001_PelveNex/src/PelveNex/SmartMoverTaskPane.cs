@@ -2417,7 +2417,7 @@ namespace PelveNex
 
       pbPrProcess.Value = 0;
       pbPrProcess.Maximum = 4;
-      pbPrProcess.MarqueeAnimationSpeed = 100; // Milliseconds per marquee update.
+      pbPrProcess.MarqueeAnimationSpeed = ANIMATION_INTERVAL; // Milliseconds per marquee update.
       SetProgressBarState(pbPrProcess, eProgressBarState.Normal);
 
       ResetProcessingGrid();
@@ -2734,7 +2734,7 @@ namespace PelveNex
     }
 
     // Display completion information.
-    private void tpProcessWorker_RunWorkerCompleted(Object sneder, RunWorkerCompletedEventArgs e)
+    private void tpProcessWorker_RunWorkerCompleted(Object sender, RunWorkerCompletedEventArgs e)
     {
       // Stop timer.
       tiProcessWait.Stop();
