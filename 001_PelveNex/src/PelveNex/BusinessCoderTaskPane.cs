@@ -1395,17 +1395,17 @@ namespace PelveNex
 			}
 
 			// Update selections from control
-			this.UpdateField(cbInCompany, bcData.InputFields[0]);
-			this.UpdateField(cbInAddress1, bcData.InputFields[1]);
-			this.UpdateField(cbInAddress2, bcData.InputFields[2]);
-			this.UpdateField(cbInCity, bcData.InputFields[3]);
-			this.UpdateField(cbInState, bcData.InputFields[4]);
-			this.UpdateField(cbInZipCode, bcData.InputFields[5]);
-			this.UpdateField(cbInCountry, bcData.InputFields[6]);
-			this.UpdateField(cbInPhone, bcData.InputFields[7]);
-			this.UpdateField(cbInUrl, bcData.InputFields[8]);
-			this.UpdateField(cbInStockTicker, bcData.InputFields[9]);
-			this.UpdateField(cbInMak, bcData.InputFields[10]);
+			this.UpdateField(cbInCompany, bcData.InputFields[(int)BusinessCoderData.eInputFields.Company]);
+			this.UpdateField(cbInAddress1, bcData.InputFields[(int)BusinessCoderData.eInputFields.Address1]);
+			this.UpdateField(cbInAddress2, bcData.InputFields[(int)BusinessCoderData.eInputFields.Address2]);
+			this.UpdateField(cbInCity, bcData.InputFields[(int)BusinessCoderData.eInputFields.City]);
+			this.UpdateField(cbInState, bcData.InputFields[(int)BusinessCoderData.eInputFields.State]);
+			this.UpdateField(cbInZipCode, bcData.InputFields[(int)BusinessCoderData.eInputFields.ZipCode]);
+			this.UpdateField(cbInCountry, bcData.InputFields[(int)BusinessCoderData.eInputFields.Country]);
+			this.UpdateField(cbInPhone, bcData.InputFields[(int)BusinessCoderData.eInputFields.Phone]);
+			this.UpdateField(cbInUrl, bcData.InputFields[(int)BusinessCoderData.eInputFields.Url]);
+			this.UpdateField(cbInStockTicker, bcData.InputFields[(int)BusinessCoderData.eInputFields.StockTicker]);
+			this.UpdateField(cbInMak, bcData.InputFields[(int)BusinessCoderData.eInputFields.Mak]);
 			bcData.UpdateRecentFieldNames();
 
 			// Move to tpOutput
@@ -1420,17 +1420,17 @@ namespace PelveNex
 
 		private void PopulateInputComboboxes()
 		{
-			PopulateInputCombobox(cbInCompany, bcData.InputFields[0]);
-			PopulateInputCombobox(cbInAddress1, bcData.InputFields[1]);
-			PopulateInputCombobox(cbInAddress2, bcData.InputFields[2]);
-			PopulateInputCombobox(cbInCity, bcData.InputFields[3]);
-			PopulateInputCombobox(cbInState, bcData.InputFields[4]);
-			PopulateInputCombobox(cbInZipCode, bcData.InputFields[5]);
-			PopulateInputCombobox(cbInCountry, bcData.InputFields[6]);
-			PopulateInputCombobox(cbInPhone, bcData.InputFields[7]);
-			PopulateInputCombobox(cbInUrl, bcData.InputFields[8]);
-			PopulateInputCombobox(cbInStockTicker, bcData.InputFields[9]);
-			PopulateInputCombobox(cbInMak, bcData.InputFields[10]);
+			PopulateInputCombobox(cbInCompany, bcData.InputFields[(int)BusinessCoderData.eInputFields.Company]);
+			PopulateInputCombobox(cbInAddress1, bcData.InputFields[(int)BusinessCoderData.eInputFields.Address1]);
+			PopulateInputCombobox(cbInAddress2, bcData.InputFields[(int)BusinessCoderData.eInputFields.Address2]);
+			PopulateInputCombobox(cbInCity, bcData.InputFields[(int)BusinessCoderData.eInputFields.City]);
+			PopulateInputCombobox(cbInState, bcData.InputFields[(int)BusinessCoderData.eInputFields.State]);
+			PopulateInputCombobox(cbInZipCode, bcData.InputFields[(int)BusinessCoderData.eInputFields.ZipCode]);
+			PopulateInputCombobox(cbInCountry, bcData.InputFields[(int)BusinessCoderData.eInputFields.Country]);
+			PopulateInputCombobox(cbInPhone, bcData.InputFields[(int)BusinessCoderData.eInputFields.Phone]);
+			PopulateInputCombobox(cbInUrl, bcData.InputFields[(int)BusinessCoderData.eInputFields.Url]);
+			PopulateInputCombobox(cbInStockTicker, bcData.InputFields[(int)BusinessCoderData.eInputFields.StockTicker]);
+			PopulateInputCombobox(cbInMak, bcData.InputFields[(int)BusinessCoderData.eInputFields.Mak]);
 		}
 
 		private void PopulateInputCombobox(ExcelFieldCombobox combo, ExcelDataStore.InputField field)
@@ -1607,46 +1607,46 @@ namespace PelveNex
 		{
 			exOutput.initializing = true;
 
-			cbOutCompany.Checked = bcData.OutputFields[0].Output;
-			cbOutAddress1.Checked = bcData.OutputFields[1].Output;
-			cbOutAddress2.Checked = bcData.OutputFields[2].Output;
-			cbOutCity.Checked = bcData.OutputFields[3].Output;
-			cbOutState.Checked = bcData.OutputFields[4].Output;
-			cbOutZipCode.Checked = bcData.OutputFields[5].Output;
-			cbOutDeliveryIndicator.Checked = bcData.OutputFields[6].Output;
-			cbOutPhone.Checked = bcData.OutputFields[7].Output;
+			cbOutCompany.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Company].Output;
+			cbOutAddress1.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Address1].Output;
+			cbOutAddress2.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Address2].Output;
+			cbOutCity.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.City].Output;
+			cbOutState.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.State].Output;
+			cbOutZipCode.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.ZipCode].Output;
+			cbOutDeliveryIndicator.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.DeliveryIndicator].Output;
+			cbOutPhone.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Phone].Output;
 			cbOutPhoneFormat.SelectedIndex = Math.Max(0, TagItem<BusinessCoderData.ePhoneFormats>.IndexOf(cbOutPhoneFormat.Items, bcData.PhoneFormat));
-			cbOutUrl.Checked = bcData.OutputFields[8].Output;
-			cbOutStockTicker.Checked = bcData.OutputFields[9].Output;
-			cbOutLocationType.Checked = bcData.OutputFields[10].Output;
-			cbOutEmployees.Checked = bcData.OutputFields[11].Output;
-			cbOutSales.Checked = bcData.OutputFields[12].Output;
-			cbOutSic1.Checked = bcData.OutputFields[13].Output;
-			cbOutSicDesc1.Checked = bcData.OutputFields[14].Output;
-			cbOutNaics1.Checked = bcData.OutputFields[15].Output;
-			cbOutNaicsDesc1.Checked = bcData.OutputFields[16].Output;
-			cbOutSic2.Checked = bcData.OutputFields[17].Output;
-			cbOutSicDesc2.Checked = bcData.OutputFields[18].Output;
-			cbOutNaics2.Checked = bcData.OutputFields[19].Output;
-			cbOutNaicsDesc2.Checked = bcData.OutputFields[20].Output;
-			cbOutSic3.Checked = bcData.OutputFields[21].Output;
-			cbOutSicDesc3.Checked = bcData.OutputFields[22].Output;
-			cbOutNaics3.Checked = bcData.OutputFields[23].Output;
-			cbOutNaicsDesc3.Checked = bcData.OutputFields[24].Output;
-			cbOutGeoLocation.Checked = bcData.OutputFields[25].Output || bcData.OutputFields[26].Output;
-			cbOutGeoLink.Checked = bcData.OutputFields[27].Output;
+			cbOutUrl.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Url].Output;
+			cbOutStockTicker.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.StockTicker].Output;
+			cbOutLocationType.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.LocationType].Output;
+			cbOutEmployees.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Employees].Output;
+			cbOutSales.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Sales].Output;
+			cbOutSic1.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Sic1].Output;
+			cbOutSicDesc1.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.SicDesc1].Output;
+			cbOutNaics1.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Naics1].Output;
+			cbOutNaicsDesc1.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.NaicsDesc1].Output;
+			cbOutSic2.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Sic2].Output;
+			cbOutSicDesc2.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.SicDesc2].Output;
+			cbOutNaics2.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Naics2].Output;
+			cbOutNaicsDesc2.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.NaicsDesc2].Output;
+			cbOutSic3.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Sic3].Output;
+			cbOutSicDesc3.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.SicDesc3].Output;
+			cbOutNaics3.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Naics3].Output;
+			cbOutNaicsDesc3.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.NaicsDesc3].Output;
+			cbOutGeoLocation.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Latitude].Output || bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Longitude].Output;
+			cbOutGeoLink.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.GeoLink].Output;
 			cbOutGeoLinkType.SelectedIndex = Math.Max(0, TagItem<BusinessCoderData.eGeoLinkTypes>.IndexOf(cbOutGeoLinkType.Items, bcData.GeoLinkType));
-			cbOutCountyName.Checked = bcData.OutputFields[28].Output;
+			cbOutCountyName.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CountyName].Output;
 			int censusFipsIndex = Math.Max(0, TagItem<BusinessCoderData.eFIPSTypes>.IndexOf(cbOutCensusFIPS.Items, bcData.FIPSType));
 			if (censusFipsIndex > 0)
 			{
 				cbOutFIPS.Checked = true;
 				cbOutCensusFIPS.SelectedIndex = censusFipsIndex;
 			}
-			cbOutPlaceName.Checked = bcData.OutputFields[32].Output;
-			cbOutPlaceCode.Checked = bcData.OutputFields[33].Output;
-			cbOutMak.Checked = bcData.OutputFields[34].Output;
-			cbOutMek.Checked = bcData.OutputFields[36].Output;
+			cbOutPlaceName.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.PlaceName].Output;
+			cbOutPlaceCode.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.PlaceCode].Output;
+			cbOutMak.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Mak].Output;
+			cbOutMek.Checked = bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Mek].Output;
 
 			exOutput.initializing = false;
 			exOutput.UpdateStatusTexts();
@@ -1718,66 +1718,66 @@ namespace PelveNex
 			}
 
 			// Update selections from control
-			bcData.OutputFields[0].Output = cbOutCompany.Checked;
-			bcData.OutputFields[1].Output = cbOutAddress1.Checked;
-			bcData.OutputFields[2].Output = cbOutAddress2.Checked;
-			bcData.OutputFields[3].Output = cbOutCity.Checked;
-			bcData.OutputFields[4].Output = cbOutState.Checked;
-			bcData.OutputFields[5].Output = cbOutZipCode.Checked;
-			bcData.OutputFields[6].Output = cbOutDeliveryIndicator.Checked;
-			bcData.OutputFields[7].Output = cbOutPhone.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Company].Output = cbOutCompany.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Address1].Output = cbOutAddress1.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Address2].Output = cbOutAddress2.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.City].Output = cbOutCity.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.State].Output = cbOutState.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.ZipCode].Output = cbOutZipCode.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.DeliveryIndicator].Output = cbOutDeliveryIndicator.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Phone].Output = cbOutPhone.Checked;
 			bcData.PhoneFormat = ((TagItem<BusinessCoderData.ePhoneFormats>)cbOutPhoneFormat.SelectedItem).Value();
-			bcData.OutputFields[8].Output = cbOutUrl.Checked;
-			bcData.OutputFields[9].Output = cbOutStockTicker.Checked;
-			bcData.OutputFields[10].Output = cbOutLocationType.Checked;
-			bcData.OutputFields[11].Output = cbOutEmployees.Checked;
-			bcData.OutputFields[12].Output = cbOutSales.Checked;
-			bcData.OutputFields[13].Output = cbOutSic1.Checked;
-			bcData.OutputFields[14].Output = cbOutSicDesc1.Checked;
-			bcData.OutputFields[15].Output = cbOutNaics1.Checked;
-			bcData.OutputFields[16].Output = cbOutNaicsDesc1.Checked;
-			bcData.OutputFields[17].Output = cbOutSic2.Checked;
-			bcData.OutputFields[18].Output = cbOutSicDesc2.Checked;
-			bcData.OutputFields[19].Output = cbOutNaics2.Checked;
-			bcData.OutputFields[20].Output = cbOutNaicsDesc2.Checked;
-			bcData.OutputFields[21].Output = cbOutSic3.Checked;
-			bcData.OutputFields[22].Output = cbOutSicDesc3.Checked;
-			bcData.OutputFields[23].Output = cbOutNaics3.Checked;
-			bcData.OutputFields[24].Output = cbOutNaicsDesc3.Checked;
-			bcData.OutputFields[25].Output = cbOutGeoLocation.Checked;
-			bcData.OutputFields[26].Output = cbOutGeoLocation.Checked;
-			bcData.OutputFields[27].Output = cbOutGeoLocation.Checked && cbOutGeoLink.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Url].Output = cbOutUrl.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.StockTicker].Output = cbOutStockTicker.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.LocationType].Output = cbOutLocationType.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Employees].Output = cbOutEmployees.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Sales].Output = cbOutSales.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Sic1].Output = cbOutSic1.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.SicDesc1].Output = cbOutSicDesc1.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Naics1].Output = cbOutNaics1.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.NaicsDesc1].Output = cbOutNaicsDesc1.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Sic2].Output = cbOutSic2.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.SicDesc2].Output = cbOutSicDesc2.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Naics2].Output = cbOutNaics2.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.NaicsDesc2].Output = cbOutNaicsDesc2.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Sic3].Output = cbOutSic3.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.SicDesc3].Output = cbOutSicDesc3.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Naics3].Output = cbOutNaics3.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.NaicsDesc3].Output = cbOutNaicsDesc3.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Latitude].Output = cbOutGeoLocation.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Longitude].Output = cbOutGeoLocation.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.GeoLink].Output = cbOutGeoLocation.Checked && cbOutGeoLink.Checked;
 			bcData.GeoLinkType = ((TagItem<BusinessCoderData.eGeoLinkTypes>)cbOutGeoLinkType.SelectedItem).Value();
-			bcData.OutputFields[28].Output = cbOutCountyName.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CountyName].Output = cbOutCountyName.Checked;
 			bcData.FIPSType = ((TagItem<BusinessCoderData.eFIPSTypes>)cbOutCensusFIPS.SelectedItem).Value();
 			switch (bcData.FIPSType)
 			{
 				case BusinessCoderData.eFIPSTypes.FIPS:
-					bcData.OutputFields[29].Output = true;
-					bcData.OutputFields[31].Output = false;
-					bcData.OutputFields[30].Output = false;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CountyFips].Output = true;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CensusTract].Output = false;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CensusBlock].Output = false;
 					break;
 				case BusinessCoderData.eFIPSTypes.FIPS_Tract:
-					bcData.OutputFields[29].Output = true;
-					bcData.OutputFields[31].Output = true;
-					bcData.OutputFields[30].Output = false;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CountyFips].Output = true;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CensusTract].Output = true;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CensusBlock].Output = false;
 					break;
 				case BusinessCoderData.eFIPSTypes.FIPS_Tract_Block:
-					bcData.OutputFields[29].Output = true;
-					bcData.OutputFields[31].Output = true;
-					bcData.OutputFields[30].Output = true;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CountyFips].Output = true;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CensusTract].Output = true;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CensusBlock].Output = true;
 					break;
 				default:
-					bcData.OutputFields[29].Output = false;
-					bcData.OutputFields[31].Output = false;
-					bcData.OutputFields[30].Output = false;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CountyFips].Output = false;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CensusTract].Output = false;
+					bcData.OutputFields[(int)BusinessCoderData.eOutputFields.CensusBlock].Output = false;
 					break;
 			}
-			bcData.OutputFields[32].Output = cbOutPlaceName.Checked;
-			bcData.OutputFields[33].Output = cbOutPlaceCode.Checked;
-			bcData.OutputFields[34].Output = cbOutMak.Checked;
-			bcData.OutputFields[35].Output = cbOutMak.Checked;
-			bcData.OutputFields[36].Output = cbOutMek.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.PlaceName].Output = cbOutPlaceName.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.PlaceCode].Output = cbOutPlaceCode.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Mak].Output = cbOutMak.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.BaseMak].Output = cbOutMak.Checked;
+			bcData.OutputFields[(int)BusinessCoderData.eOutputFields.Mek].Output = cbOutMek.Checked;
 			bcData.UpdateLastOutputFields();
 
 			// Adjust last processing mode based on selection of sections

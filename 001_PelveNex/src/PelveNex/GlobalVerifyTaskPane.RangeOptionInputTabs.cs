@@ -650,23 +650,23 @@ namespace PelveNex
                 return;
             }
 
-            UpdateField(cbInOrganization, gvData.InputFields[0]);
-            UpdateField(cbInAddress1, gvData.InputFields[1]);
-            UpdateField(cbInAddress2, gvData.InputFields[2]);
-            UpdateField(cbInAddress3, gvData.InputFields[3]);
-            UpdateField(cbInAddress4, gvData.InputFields[4]);
-            UpdateField(cbInAddress5, gvData.InputFields[5]);
-            UpdateField(cbInAddress6, gvData.InputFields[6]);
-            UpdateField(cbInAddress7, gvData.InputFields[7]);
-            UpdateField(cbInAddress8, gvData.InputFields[8]);
-            UpdateField(cbInDoubleDependentLocality, gvData.InputFields[9]);
-            UpdateField(cbInDependentLocality, gvData.InputFields[10]);
-            UpdateField(cbInLocality, gvData.InputFields[11]);
-            UpdateField(cbInSubAdministrativeArea, gvData.InputFields[12]);
-            UpdateField(cbInAdministrativeArea, gvData.InputFields[13]);
-            UpdateField(cbInPostalCode, gvData.InputFields[14]);
-            UpdateField(cbInSubNationalArea, gvData.InputFields[15]);
-            UpdateField(cbInCountry, gvData.InputFields[16]);
+            UpdateField(cbInOrganization, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Organization]);
+            UpdateField(cbInAddress1, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address1]);
+            UpdateField(cbInAddress2, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address2]);
+            UpdateField(cbInAddress3, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address3]);
+            UpdateField(cbInAddress4, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address4]);
+            UpdateField(cbInAddress5, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address5]);
+            UpdateField(cbInAddress6, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address6]);
+            UpdateField(cbInAddress7, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address7]);
+            UpdateField(cbInAddress8, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address8]);
+            UpdateField(cbInDoubleDependentLocality, gvData.InputFields[(int)GlobalVerifyData.eInputFields.DoubleDependentLocality]);
+            UpdateField(cbInDependentLocality, gvData.InputFields[(int)GlobalVerifyData.eInputFields.DependentLocality]);
+            UpdateField(cbInLocality, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Locality]);
+            UpdateField(cbInSubAdministrativeArea, gvData.InputFields[(int)GlobalVerifyData.eInputFields.SubAdministrativeArea]);
+            UpdateField(cbInAdministrativeArea, gvData.InputFields[(int)GlobalVerifyData.eInputFields.AdministrativeArea]);
+            UpdateField(cbInPostalCode, gvData.InputFields[(int)GlobalVerifyData.eInputFields.PostalCode]);
+            UpdateField(cbInSubNationalArea, gvData.InputFields[(int)GlobalVerifyData.eInputFields.SubNationalArea]);
+            UpdateField(cbInCountry, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Country]);
 
             gvData.UpdateRecentFieldNames();
             
@@ -680,23 +680,23 @@ namespace PelveNex
 
         private void PopulateInputComboboxes()
         {
-            PopulateInputCombobox(cbInOrganization, gvData.InputFields[0]);
-            PopulateInputCombobox(cbInAddress1, gvData.InputFields[1]);
-            PopulateInputCombobox(cbInAddress2, gvData.InputFields[2]);
-            PopulateInputCombobox(cbInAddress3, gvData.InputFields[3]);
-            PopulateInputCombobox(cbInAddress4, gvData.InputFields[4]);
-            PopulateInputCombobox(cbInAddress5, gvData.InputFields[5]);
-            PopulateInputCombobox(cbInAddress6, gvData.InputFields[6]);
-            PopulateInputCombobox(cbInAddress7, gvData.InputFields[7]);
-            PopulateInputCombobox(cbInAddress8, gvData.InputFields[8]);
-            PopulateInputCombobox(cbInDoubleDependentLocality, gvData.InputFields[9]);
-            PopulateInputCombobox(cbInDependentLocality, gvData.InputFields[10]);
-            PopulateInputCombobox(cbInLocality, gvData.InputFields[11]);
-            PopulateInputCombobox(cbInSubAdministrativeArea, gvData.InputFields[12]);
-            PopulateInputCombobox(cbInAdministrativeArea, gvData.InputFields[13]);
-            PopulateInputCombobox(cbInPostalCode, gvData.InputFields[14]);
-            PopulateInputCombobox(cbInSubNationalArea, gvData.InputFields[15]);
-            PopulateInputCombobox(cbInCountry, gvData.InputFields[16]);
+            PopulateInputCombobox(cbInOrganization, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Organization]);
+            PopulateInputCombobox(cbInAddress1, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address1]);
+            PopulateInputCombobox(cbInAddress2, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address2]);
+            PopulateInputCombobox(cbInAddress3, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address3]);
+            PopulateInputCombobox(cbInAddress4, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address4]);
+            PopulateInputCombobox(cbInAddress5, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address5]);
+            PopulateInputCombobox(cbInAddress6, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address6]);
+            PopulateInputCombobox(cbInAddress7, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address7]);
+            PopulateInputCombobox(cbInAddress8, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Address8]);
+            PopulateInputCombobox(cbInDoubleDependentLocality, gvData.InputFields[(int)GlobalVerifyData.eInputFields.DoubleDependentLocality]);
+            PopulateInputCombobox(cbInDependentLocality, gvData.InputFields[(int)GlobalVerifyData.eInputFields.DependentLocality]);
+            PopulateInputCombobox(cbInLocality, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Locality]);
+            PopulateInputCombobox(cbInSubAdministrativeArea, gvData.InputFields[(int)GlobalVerifyData.eInputFields.SubAdministrativeArea]);
+            PopulateInputCombobox(cbInAdministrativeArea, gvData.InputFields[(int)GlobalVerifyData.eInputFields.AdministrativeArea]);
+            PopulateInputCombobox(cbInPostalCode, gvData.InputFields[(int)GlobalVerifyData.eInputFields.PostalCode]);
+            PopulateInputCombobox(cbInSubNationalArea, gvData.InputFields[(int)GlobalVerifyData.eInputFields.SubNationalArea]);
+            PopulateInputCombobox(cbInCountry, gvData.InputFields[(int)GlobalVerifyData.eInputFields.Country]);
         }
 
         private void PopulateInputCombobox(QuadeVik.ExcelFieldCombobox combo, QuadeVik.ExcelDataStore.InputField field)

@@ -23,98 +23,98 @@ namespace PelveNex
         var outputFirstColumn = inputRange.Column + inputRange.Columns.Count - 1;
 
         // Display address information
-        Invoke((Action) (() => { tbAnOrganization.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[0]); }));
-        Invoke((Action) (() => { tbAnFormattedAddress.Text = LFtoCRLF(GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[1])); }));
-        Invoke((Action) (() => { tbAnAddress1.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[2]); }));
-        Invoke((Action) (() => { tbAnAddress2.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[3]); }));
-        Invoke((Action) (() => { tbAnAddress3.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[4]); }));
-        Invoke((Action) (() => { tbAnAddress4.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[5]); }));
-        Invoke((Action) (() => { tbAnAddress5.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[6]); }));
-        Invoke((Action) (() => { tbAnAddress6.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[7]); }));
-        Invoke((Action) (() => { tbAnAddress7.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[8]); }));
-        Invoke((Action) (() => { tbAnAddress8.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[9]); }));
-        Invoke((Action) (() => { tbAnDoubleDependentLocality.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[10]); }));
-        Invoke((Action) (() => { tbAnDependentLocality.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[11]); }));
-        Invoke((Action) (() => { tbAnLocality.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[12]); }));
-        Invoke((Action) (() => { tbAnSubAdministrativeArea.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[13]); }));
-        Invoke((Action) (() => { tbAnAdministrativeArea.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[14]); }));
-        Invoke((Action) (() => { tbAnPostalCode.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[15]); }));
-        Invoke((Action) (() => { tbAnSubNationalArea.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[16]); }));
-        Invoke((Action) (() => { tbAnCountry.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[17]); }));
-        Invoke((Action) (() => { tbAnCountryCode.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[18]); }));
-        Invoke((Action) (() => { tbAnLatitude.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[40]); }));
-        Invoke((Action) (() => { tbAnLongitude.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[41]); }));
+        Invoke((Action) (() => { tbAnOrganization.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Organization]); }));
+        Invoke((Action) (() => { tbAnFormattedAddress.Text = LFtoCRLF(GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.FormattedAddress])); }));
+        Invoke((Action) (() => { tbAnAddress1.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address1]); }));
+        Invoke((Action) (() => { tbAnAddress2.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address2]); }));
+        Invoke((Action) (() => { tbAnAddress3.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address3]); }));
+        Invoke((Action) (() => { tbAnAddress4.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address4]); }));
+        Invoke((Action) (() => { tbAnAddress5.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address5]); }));
+        Invoke((Action) (() => { tbAnAddress6.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address6]); }));
+        Invoke((Action) (() => { tbAnAddress7.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address7]); }));
+        Invoke((Action) (() => { tbAnAddress8.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address8]); }));
+        Invoke((Action) (() => { tbAnDoubleDependentLocality.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DoubleDependentLocality]); }));
+        Invoke((Action) (() => { tbAnDependentLocality.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DependentLocality]); }));
+        Invoke((Action) (() => { tbAnLocality.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Locality]); }));
+        Invoke((Action) (() => { tbAnSubAdministrativeArea.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubAdministrativeArea]); }));
+        Invoke((Action) (() => { tbAnAdministrativeArea.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.AdministrativeArea]); }));
+        Invoke((Action) (() => { tbAnPostalCode.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.PostalCode]); }));
+        Invoke((Action) (() => { tbAnSubNationalArea.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubNationalArea]); }));
+        Invoke((Action) (() => { tbAnCountry.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Country]); }));
+        Invoke((Action) (() => { tbAnCountryCode.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.CountryCode]); }));
+        Invoke((Action) (() => { tbAnLatitude.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Latitude]); }));
+        Invoke((Action) (() => { tbAnLongitude.Text = GetResultCell(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Longitude]); }));
 
         if (reviewTips != null)
         {
-          reviewTips[0].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[0]);
-          reviewTips[1].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[1]);
-          reviewTips[2].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[2]);
-          reviewTips[3].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[3]);
-          reviewTips[4].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[4]);
-          reviewTips[5].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[5]);
-          reviewTips[6].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[6]);
-          reviewTips[7].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[7]);
-          reviewTips[8].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[8]);
-          reviewTips[9].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[9]);
-          reviewTips[10].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[10]);
-          reviewTips[11].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[11]);
-          reviewTips[12].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[12]);
-          reviewTips[13].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[13]);
-          reviewTips[14].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[14]);
-          reviewTips[15].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[15]);
-          reviewTips[16].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[16]);
-          reviewTips[17].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[17]);
-          reviewTips[18].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[18]);
-          reviewTips[19].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[40]);
-          reviewTips[20].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[41]);
+          reviewTips[0].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Organization]);
+          reviewTips[1].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.FormattedAddress]);
+          reviewTips[2].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address1]);
+          reviewTips[3].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address2]);
+          reviewTips[4].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address3]);
+          reviewTips[5].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address4]);
+          reviewTips[6].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address5]);
+          reviewTips[7].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address6]);
+          reviewTips[8].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address7]);
+          reviewTips[9].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address8]);
+          reviewTips[10].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DoubleDependentLocality]);
+          reviewTips[11].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DependentLocality]);
+          reviewTips[12].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Locality]);
+          reviewTips[13].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubAdministrativeArea]);
+          reviewTips[14].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.AdministrativeArea]);
+          reviewTips[15].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.PostalCode]);
+          reviewTips[16].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubNationalArea]);
+          reviewTips[17].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Country]);
+          reviewTips[18].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.CountryCode]);
+          reviewTips[19].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Latitude]);
+          reviewTips[20].text = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Longitude]);
 
           // Set the color of the status bars
-          tbAnOrganization.SetIndicatorColor(reviewTips[0].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[0]));
-          tbAnFormattedAddress.SetIndicatorColor(reviewTips[1].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[1]));
-          tbAnAddress1.SetIndicatorColor(reviewTips[2].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[2]));
-          tbAnAddress2.SetIndicatorColor(reviewTips[3].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[3]));
-          tbAnAddress3.SetIndicatorColor(reviewTips[4].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[4]));
-          tbAnAddress4.SetIndicatorColor(reviewTips[5].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[5]));
-          tbAnAddress5.SetIndicatorColor(reviewTips[6].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[6]));
-          tbAnAddress6.SetIndicatorColor(reviewTips[7].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[7]));
-          tbAnAddress7.SetIndicatorColor(reviewTips[8].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[8]));
-          tbAnAddress8.SetIndicatorColor(reviewTips[9].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[9]));
-          tbAnDoubleDependentLocality.SetIndicatorColor(reviewTips[10].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[10]));
-          tbAnDependentLocality.SetIndicatorColor(reviewTips[11].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[11]));
-          tbAnLocality.SetIndicatorColor(reviewTips[12].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[12]));
-          tbAnSubAdministrativeArea.SetIndicatorColor(reviewTips[13].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[13]));
-          tbAnAdministrativeArea.SetIndicatorColor(reviewTips[14].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[14]));
-          tbAnPostalCode.SetIndicatorColor(reviewTips[15].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[15]));
-          tbAnSubNationalArea.SetIndicatorColor(reviewTips[16].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[16]));
-          tbAnCountry.SetIndicatorColor(reviewTips[17].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[17]));
-          tbAnCountryCode.SetIndicatorColor(reviewTips[18].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[18]));
-          tbAnLatitude.SetIndicatorColor(reviewTips[19].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[40]));
-          tbAnLongitude.SetIndicatorColor(reviewTips[20].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[41]));
+          tbAnOrganization.SetIndicatorColor(reviewTips[0].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Organization]));
+          tbAnFormattedAddress.SetIndicatorColor(reviewTips[1].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.FormattedAddress]));
+          tbAnAddress1.SetIndicatorColor(reviewTips[2].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address1]));
+          tbAnAddress2.SetIndicatorColor(reviewTips[3].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address2]));
+          tbAnAddress3.SetIndicatorColor(reviewTips[4].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address3]));
+          tbAnAddress4.SetIndicatorColor(reviewTips[5].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address4]));
+          tbAnAddress5.SetIndicatorColor(reviewTips[6].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address5]));
+          tbAnAddress6.SetIndicatorColor(reviewTips[7].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address6]));
+          tbAnAddress7.SetIndicatorColor(reviewTips[8].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address7]));
+          tbAnAddress8.SetIndicatorColor(reviewTips[9].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address8]));
+          tbAnDoubleDependentLocality.SetIndicatorColor(reviewTips[10].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DoubleDependentLocality]));
+          tbAnDependentLocality.SetIndicatorColor(reviewTips[11].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DependentLocality]));
+          tbAnLocality.SetIndicatorColor(reviewTips[12].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Locality]));
+          tbAnSubAdministrativeArea.SetIndicatorColor(reviewTips[13].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubAdministrativeArea]));
+          tbAnAdministrativeArea.SetIndicatorColor(reviewTips[14].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.AdministrativeArea]));
+          tbAnPostalCode.SetIndicatorColor(reviewTips[15].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.PostalCode]));
+          tbAnSubNationalArea.SetIndicatorColor(reviewTips[16].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubNationalArea]));
+          tbAnCountry.SetIndicatorColor(reviewTips[17].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Country]));
+          tbAnCountryCode.SetIndicatorColor(reviewTips[18].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.CountryCode]));
+          tbAnLatitude.SetIndicatorColor(reviewTips[19].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Latitude]));
+          tbAnLongitude.SetIndicatorColor(reviewTips[20].text == "" ? Color.Transparent : GetResultCellColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Longitude]));
         }
 
         // Set the edit box background colors
-        Invoke((Action) (() => { tbAnOrganization.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[0]); }));
-        Invoke((Action) (() => { tbAnFormattedAddress.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[1]); }));
-        Invoke((Action) (() => { tbAnAddress1.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[2]); }));
-        Invoke((Action) (() => { tbAnAddress2.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[3]); }));
-        Invoke((Action) (() => { tbAnAddress3.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[4]); }));
-        Invoke((Action) (() => { tbAnAddress4.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[5]); }));
-        Invoke((Action) (() => { tbAnAddress5.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[6]); }));
-        Invoke((Action) (() => { tbAnAddress6.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[7]); }));
-        Invoke((Action) (() => { tbAnAddress7.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[8]); }));
-        Invoke((Action) (() => { tbAnAddress8.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[9]); }));
-        Invoke((Action) (() => { tbAnDoubleDependentLocality.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[10]); }));
-        Invoke((Action) (() => { tbAnDependentLocality.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[11]); }));
-        Invoke((Action) (() => { tbAnLocality.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[12]); }));
-        Invoke((Action) (() => { tbAnSubAdministrativeArea.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[13]); }));
-        Invoke((Action) (() => { tbAnAdministrativeArea.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[14]); }));
-        Invoke((Action) (() => { tbAnPostalCode.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[15]); }));
-        Invoke((Action) (() => { tbAnSubNationalArea.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[16]); }));
-        Invoke((Action) (() => { tbAnCountry.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[17]); }));
-        Invoke((Action) (() => { tbAnCountryCode.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[18]); }));
-        Invoke((Action) (() => { tbAnLatitude.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[40]); }));
-        Invoke((Action) (() => { tbAnLongitude.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[41]); }));
+        Invoke((Action) (() => { tbAnOrganization.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Organization]); }));
+        Invoke((Action) (() => { tbAnFormattedAddress.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.FormattedAddress]); }));
+        Invoke((Action) (() => { tbAnAddress1.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address1]); }));
+        Invoke((Action) (() => { tbAnAddress2.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address2]); }));
+        Invoke((Action) (() => { tbAnAddress3.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address3]); }));
+        Invoke((Action) (() => { tbAnAddress4.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address4]); }));
+        Invoke((Action) (() => { tbAnAddress5.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address5]); }));
+        Invoke((Action) (() => { tbAnAddress6.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address6]); }));
+        Invoke((Action) (() => { tbAnAddress7.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address7]); }));
+        Invoke((Action) (() => { tbAnAddress8.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Address8]); }));
+        Invoke((Action) (() => { tbAnDoubleDependentLocality.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DoubleDependentLocality]); }));
+        Invoke((Action) (() => { tbAnDependentLocality.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.DependentLocality]); }));
+        Invoke((Action) (() => { tbAnLocality.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Locality]); }));
+        Invoke((Action) (() => { tbAnSubAdministrativeArea.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubAdministrativeArea]); }));
+        Invoke((Action) (() => { tbAnAdministrativeArea.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.AdministrativeArea]); }));
+        Invoke((Action) (() => { tbAnPostalCode.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.PostalCode]); }));
+        Invoke((Action) (() => { tbAnSubNationalArea.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.SubNationalArea]); }));
+        Invoke((Action) (() => { tbAnCountry.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Country]); }));
+        Invoke((Action) (() => { tbAnCountryCode.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.CountryCode]); }));
+        Invoke((Action) (() => { tbAnLatitude.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Latitude]); }));
+        Invoke((Action) (() => { tbAnLongitude.BackColor = GetTextBoxColor(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Longitude]); }));
       }
     }
 
@@ -128,7 +128,7 @@ namespace PelveNex
       {
         // For Single & Many Results fields we get the error text from
         // the Result field.
-        errorText = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[43]);       // Result field
+        errorText = GetResultCellComment(sheet, row, outputFirstColumn, gvData.OutputFields[(int)GlobalVerifyData.eOutputFields.Results]);       // Result field
       }
       else
       {

@@ -106,10 +106,10 @@ namespace PelveNex
         {
             if ((mode & TokenServer.eProcessingModes.USCheck) != 0)
             {
-                if (column == eProcessingGridColumns.Name && (inputTypes & PersonatorData.eProcessingTypes.Name) != 0 && (persData.OutputFields[0].Output || persData.OutputFields[2].Output || persData.OutputFields[4].Output)) return true;
-                if (column == eProcessingGridColumns.Address && (inputTypes & PersonatorData.eProcessingTypes.Address) != 0 && (persData.OutputFields[16].Output || persData.OutputFields[17].Output)) return true;
-                if (column == eProcessingGridColumns.Phone && (inputTypes & PersonatorData.eProcessingTypes.Phone) != 0 && persData.OutputFields[28].Output) return true;
-                if (column == eProcessingGridColumns.Email && (inputTypes & PersonatorData.eProcessingTypes.Email) != 0 && persData.OutputFields[29].Output) return true;
+                if (column == eProcessingGridColumns.Name && (inputTypes & PersonatorData.eProcessingTypes.Name) != 0 && (persData.OutputFields[(int)PersonatorData.eOutputFields.FullName1].Output || persData.OutputFields[(int)PersonatorData.eOutputFields.FirstName1].Output || persData.OutputFields[(int)PersonatorData.eOutputFields.LastName1].Output)) return true;
+                if (column == eProcessingGridColumns.Address && (inputTypes & PersonatorData.eProcessingTypes.Address) != 0 && (persData.OutputFields[(int)PersonatorData.eOutputFields.Address1].Output || persData.OutputFields[(int)PersonatorData.eOutputFields.Address2].Output)) return true;
+                if (column == eProcessingGridColumns.Phone && (inputTypes & PersonatorData.eProcessingTypes.Phone) != 0 && persData.OutputFields[(int)PersonatorData.eOutputFields.Phone].Output) return true;
+                if (column == eProcessingGridColumns.Email && (inputTypes & PersonatorData.eProcessingTypes.Email) != 0 && persData.OutputFields[(int)PersonatorData.eOutputFields.Email].Output) return true;
                 return false;
             }
             return false;
@@ -119,11 +119,11 @@ namespace PelveNex
         {
             if ((mode & TokenServer.eProcessingModes.USVerify) != 0)
             {
-                if (column == eProcessingGridColumns.Name && ((inputTypes & PersonatorData.eProcessingTypes.Name) != 0 || persData.OutputFields[0].Output || persData.OutputFields[2].Output || persData.OutputFields[4].Output)) return true;
-                if (column == eProcessingGridColumns.Company && ((inputTypes & PersonatorData.eProcessingTypes.Company) != 0 || persData.OutputFields[15].Output)) return true;
-                if (column == eProcessingGridColumns.Address && ((inputTypes & PersonatorData.eProcessingTypes.Address) != 0 || persData.OutputFields[16].Output || persData.OutputFields[17].Output)) return true;
-                if (column == eProcessingGridColumns.Phone && ((inputTypes & PersonatorData.eProcessingTypes.Phone) != 0 || persData.OutputFields[28].Output)) return true;
-                if (column == eProcessingGridColumns.Email && ((inputTypes & PersonatorData.eProcessingTypes.Email) != 0 || persData.OutputFields[29].Output)) return true;
+                if (column == eProcessingGridColumns.Name && ((inputTypes & PersonatorData.eProcessingTypes.Name) != 0 || persData.OutputFields[(int)PersonatorData.eOutputFields.FullName1].Output || persData.OutputFields[(int)PersonatorData.eOutputFields.FirstName1].Output || persData.OutputFields[(int)PersonatorData.eOutputFields.LastName1].Output)) return true;
+                if (column == eProcessingGridColumns.Company && ((inputTypes & PersonatorData.eProcessingTypes.Company) != 0 || persData.OutputFields[(int)PersonatorData.eOutputFields.Company].Output)) return true;
+                if (column == eProcessingGridColumns.Address && ((inputTypes & PersonatorData.eProcessingTypes.Address) != 0 || persData.OutputFields[(int)PersonatorData.eOutputFields.Address1].Output || persData.OutputFields[(int)PersonatorData.eOutputFields.Address2].Output)) return true;
+                if (column == eProcessingGridColumns.Phone && ((inputTypes & PersonatorData.eProcessingTypes.Phone) != 0 || persData.OutputFields[(int)PersonatorData.eOutputFields.Phone].Output)) return true;
+                if (column == eProcessingGridColumns.Email && ((inputTypes & PersonatorData.eProcessingTypes.Email) != 0 || persData.OutputFields[(int)PersonatorData.eOutputFields.Email].Output)) return true;
                 return false;
             }
             return false;
@@ -141,11 +141,11 @@ namespace PelveNex
 
         private bool DisplayAppendedStatistic(eProcessingGridColumns column, TokenServer.eProcessingModes mode)
         {
-            if (column == eProcessingGridColumns.Name && (mode & TokenServer.eProcessingModes.USAppendName) != 0 && (persData.OutputFields[0].Output || persData.OutputFields[2].Output || persData.OutputFields[4].Output)) return true;
-            if (column == eProcessingGridColumns.Company && (mode & TokenServer.eProcessingModes.USAppendName) != 0 && persData.OutputFields[15].Output) return true;
-            if (column == eProcessingGridColumns.Address && (mode & TokenServer.eProcessingModes.USAppendAddress) != 0 && (persData.OutputFields[16].Output || persData.OutputFields[17].Output)) return true;
-            if (column == eProcessingGridColumns.Phone && (mode & TokenServer.eProcessingModes.USAppendPhone) != 0 && persData.OutputFields[28].Output) return true;
-            if (column == eProcessingGridColumns.Email && (mode & TokenServer.eProcessingModes.USAppendEmail) != 0 && persData.OutputFields[29].Output) return true;
+            if (column == eProcessingGridColumns.Name && (mode & TokenServer.eProcessingModes.USAppendName) != 0 && (persData.OutputFields[(int)PersonatorData.eOutputFields.FullName1].Output || persData.OutputFields[(int)PersonatorData.eOutputFields.FirstName1].Output || persData.OutputFields[(int)PersonatorData.eOutputFields.LastName1].Output)) return true;
+            if (column == eProcessingGridColumns.Company && (mode & TokenServer.eProcessingModes.USAppendName) != 0 && persData.OutputFields[(int)PersonatorData.eOutputFields.Company].Output) return true;
+            if (column == eProcessingGridColumns.Address && (mode & TokenServer.eProcessingModes.USAppendAddress) != 0 && (persData.OutputFields[(int)PersonatorData.eOutputFields.Address1].Output || persData.OutputFields[(int)PersonatorData.eOutputFields.Address2].Output)) return true;
+            if (column == eProcessingGridColumns.Phone && (mode & TokenServer.eProcessingModes.USAppendPhone) != 0 && persData.OutputFields[(int)PersonatorData.eOutputFields.Phone].Output) return true;
+            if (column == eProcessingGridColumns.Email && (mode & TokenServer.eProcessingModes.USAppendEmail) != 0 && persData.OutputFields[(int)PersonatorData.eOutputFields.Email].Output) return true;
             return false;
         }
 

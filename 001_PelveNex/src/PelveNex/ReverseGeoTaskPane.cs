@@ -1601,8 +1601,8 @@ namespace PelveNex
                 return;
             }
 
-            UpdateField(cbInLatitude, rgData.InputFields[0]);
-            UpdateField(cbInLongitude, rgData.InputFields[1]);
+            UpdateField(cbInLatitude, rgData.InputFields[(int)ReverseGeoData.eInputFields.Latitude]);
+            UpdateField(cbInLongitude, rgData.InputFields[(int)ReverseGeoData.eInputFields.Longitude]);
 
             rgData.UpdateRecentFieldNames();
 
@@ -1620,8 +1620,8 @@ namespace PelveNex
 
         private void PopulateInputComboboxes()
         {
-            PopulateInputCombobox(this.cbInLatitude, rgData.InputFields[0]);
-            PopulateInputCombobox(this.cbInLongitude, rgData.InputFields[1]);
+            PopulateInputCombobox(this.cbInLatitude, rgData.InputFields[(int)ReverseGeoData.eInputFields.Latitude]);
+            PopulateInputCombobox(this.cbInLongitude, rgData.InputFields[(int)ReverseGeoData.eInputFields.Longitude]);
         }
 
         private void PopulateInputCombobox(ExcelFieldCombobox combo, ExcelDataStore.InputField field)
@@ -1777,26 +1777,26 @@ namespace PelveNex
             // Set checkbox state from settings.
             //
             cbOutAddress1.Checked =
-                rgData.OutputFields[0].Output;
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.Address1].Output;
             cbOutSuiteName.Checked =
-                rgData.OutputFields[1].Output;
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.SuiteName].Output;
             cbOutSuiteCount.Checked =
-                rgData.OutputFields[2].Output;
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.SuiteCount].Output;
             cbOutCity.Checked =
-                rgData.OutputFields[3].Output;
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.City].Output;
             cbOutState.Checked =
-                rgData.OutputFields[4].Output;
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.State].Output;
             cbOutZipCode.Checked =
-                rgData.OutputFields[5].Output;
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.ZipCode].Output;
             cbOutDistance.Checked =
-                rgData.OutputFields[6].Output;
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.Distance].Output;
 
             
             cbOutGeoLocation.Checked =
-                rgData.OutputFields[7].Output ||
-                rgData.OutputFields[8].Output;
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.Latitude].Output ||
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.Longitude].Output;
             cbOutGeoLink.Checked =
-                rgData.OutputFields[9].Output;
+                rgData.OutputFields[(int)ReverseGeoData.eOutputFields.GeoLink].Output;
 
             cbOutGeoLinkType.SelectedIndex =
                 Math.Max(0, TagItem < ReverseGeoData.eGeoLinkTypes >
@@ -1804,7 +1804,7 @@ namespace PelveNex
                                                     rgData.GeoLinkType));
            
             cbOutAddressKey.Checked =
-                    rgData.OutputFields[10].Output;
+                    rgData.OutputFields[(int)ReverseGeoData.eOutputFields.AddressKey].Output;
 
             exOutput.initializing = false;
 
