@@ -514,7 +514,6 @@ namespace PelveNex
 		{
 			try
 			{
-				Image oldImage = button.Image;
 				if (queryResult == TokenServer.eTokenServerResult.Unknown)
 				{
 					// The image is retrieved as a copy so we can select the current frame without 
@@ -538,8 +537,6 @@ namespace PelveNex
 						button.Enabled = false;
 					}
 				}
-				if (oldImage != null && oldImage != button.Image)
-					oldImage.Dispose();
 			}
 			catch { }
 		}

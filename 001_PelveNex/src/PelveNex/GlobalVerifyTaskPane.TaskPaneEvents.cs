@@ -85,7 +85,6 @@ namespace PelveNex
         {
             try
             {
-                Image oldImage = button.Image;
                 if (queryResult == TokenServer.eTokenServerResult.Unknown)
                 {
                     button.Image = Properties.Resources.loading;
@@ -105,8 +104,6 @@ namespace PelveNex
                     button.Image = Properties.Resources.Refresh;
                     button.Enabled = false;
                 }
-                if (oldImage != null && oldImage != button.Image)
-                    oldImage.Dispose();
             }
             catch
             {

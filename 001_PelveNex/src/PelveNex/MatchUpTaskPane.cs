@@ -462,7 +462,6 @@ namespace PelveNex
         {
             try
             {
-                Image oldImage = button.Image;
                 if (queryResult == TokenServer.eTokenServerResult.Unknown)
                 {
                     // Animate the refresh button.
@@ -482,8 +481,6 @@ namespace PelveNex
                     button.Image = Properties.Resources.Refresh;
                     button.Enabled = false;
                 }
-                if (oldImage != null && oldImage != button.Image)
-                    oldImage.Dispose();
             }
             catch {}
         }

@@ -69,7 +69,6 @@ namespace PelveNex
     private void UpdateAnimation(Button button)
     {
       try {
-        Image oldImage = button.Image;
         if (queryResult == TokenServer.eTokenServerResult.Unknown) {
           button.Image = PelveNex.Properties.Resources.loading;
           button.Image.SelectActiveFrame(aniDimension, aniFrame);
@@ -86,9 +85,6 @@ namespace PelveNex
             button.Image = PelveNex.Properties.Resources.Refresh;
             button.Enabled = false;
           }
-        }
-        if (oldImage != null && oldImage != button.Image) {
-          oldImage.Dispose();
         }
       }
       catch { }

@@ -376,7 +376,6 @@ namespace PelveNex
         private void UpdateAnimation(Button button)
         {
             try {
-                Image oldImage = button.Image;
                 if (queryResult == TokenServer.eTokenServerResult.Unknown) {
                     button.Image = global::PelveNex.Properties.Resources.loading;
                     button.Image.SelectActiveFrame(this.aniDimension, this.aniFrame);
@@ -393,9 +392,6 @@ namespace PelveNex
                 else {
                     button.Image = global::PelveNex.Properties.Resources.Refresh;
                     button.Enabled = false;
-                }
-                if (oldImage != null && oldImage != button.Image) {
-                    oldImage.Dispose();
                 }
             }
             catch {

@@ -512,7 +512,6 @@ namespace PelveNex
 			{
 			try
 				{
-				Image oldImage = bnLicRefresh.Image;
 				if (queryResult == TokenServer.eTokenServerResult.Unknown)
 					{
 					// show loading animation and disable
@@ -534,8 +533,6 @@ namespace PelveNex
 					bnLicRefresh.Image = Properties.Resources.Refresh;
 					bnLicRefresh.Enabled = false;
 					}
-				if (oldImage != null && oldImage != bnLicRefresh.Image)
-					oldImage.Dispose();
 				}
 			catch { }
 			}

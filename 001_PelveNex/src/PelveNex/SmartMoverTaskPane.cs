@@ -529,7 +529,6 @@ namespace PelveNex
     {
       try
       {
-        Image oldImage = button.Image;
         if (queryResult == TokenServer.eTokenServerResult.Unknown)
         {
           button.Image = PelveNex.Properties.Resources.loading;
@@ -548,8 +547,6 @@ namespace PelveNex
           button.Image = PelveNex.Properties.Resources.Refresh;
           button.Enabled = false;
         }
-        if (oldImage != null && oldImage != button.Image)
-          oldImage.Dispose();
       }
       catch
       {
