@@ -216,7 +216,7 @@ namespace PelveNex.Tests
             Assert.Equal(-1, run.Data.CreditsConsumed());
             // The report's processing results give each count beside its own label.
             Worksheet report = AddinHost.OnUi(() => (Worksheet)run.Book.Worksheets[2]);
-            int empty = Enumerable.Range(1, 200).First(r => Cell(report, r, 1) == EW.bcLblRowEmpty);
+            int empty = AddinHost.OnUi(() => { int row; return ExcelReporting.ScanForHeading(report, 1, EW.bcLblRowEmpty, out row) ? row : 0; });
             Assert.Equal("1", Cell(report, empty, 2));
             Assert.Equal(EW.bcLblRowCorrected, Cell(report, empty + 1, 1));
             Assert.Equal("0", Cell(report, empty + 1, 2));

@@ -203,7 +203,7 @@ namespace PelveNex.Tests
             Assert.False(again.OutputFields[(int)F.Organization].Output);
             // A report without its output section still gives the countries of its settings section.
             Worksheet report = AddinHost.OnUi(() => (Worksheet)run.Book.Worksheets[run.Sheet.Index + 1]);
-            int output = Enumerable.Range(1, 200).First(r => Cell(report, r, 1) == Resources.ListWare.gvRptSettingsOutputColumns);
+            int output = AddinHost.OnUi(() => { int row; return ExcelReporting.ScanForHeading(report, 1, Resources.ListWare.gvRptSettingsOutputColumns, out row) ? row : 0; });
             AddinHost.OnUi(() => ExcelDataStore.SetCellValue(report, output, 1, ""));
             try
             {
