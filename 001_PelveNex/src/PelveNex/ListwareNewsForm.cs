@@ -241,6 +241,7 @@ namespace PelveNex
                 dlg.ShowDialog();
 
                 ListWareSettings.DisplayNews = !dlg.GetDontShow();
+                dlg.Dispose();
                 ListWareSettings.Save();
             }
         }
@@ -280,6 +281,7 @@ namespace PelveNex
                         dlg.ShowDialog();
 
                         ListWareSettings.DisplayNews = !dlg.GetDontShow();
+                        dlg.Dispose();
                     }
                     catch (Exception ex)
                     {
@@ -312,6 +314,7 @@ namespace PelveNex
                         dlg.ShowDialog();
 
                         ListWareSettings.DisplayNews = !dlg.GetDontShow();
+                        dlg.Dispose();
                     }
                     catch (Exception ex)
                     {
