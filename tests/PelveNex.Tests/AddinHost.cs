@@ -52,6 +52,9 @@ namespace PelveNex.Tests
             thread.Start();
             ready.WaitOne();
             if (failure != null) throw failure;
+            // Mono unloads the test domain while the message loop still runs the panes' timers, whose web requests
+            // can then wait for ever on a thread pool that no longer runs: the loop ends first.
+            AppDomain.CurrentDomain.DomainUnload += (sender, e) => { OnUi(System.Windows.Forms.Application.ExitThread); thread.Join(10000); };
         }
 
         private static int FreePort()
