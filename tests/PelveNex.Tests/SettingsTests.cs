@@ -73,6 +73,32 @@ namespace PelveNex.Tests
         }
 
         [Fact]
+        public void TemplatesInTheSettingsFileKeepTheirNamesAndTheSettingsAfterThem()
+        {
+            string mappingUrl = ListWareSettings.ExcelMappingURL;
+            int count = ListWareSettings.GlobalVerify.Templates.Count;
+            ListWareSettings.Template plain = null;
+            string loadedUrl = null;
+            // Settings missing from the file keep their values; the mapping URL comes after the templates.
+            bool loaded = AddinHost.OnUi(() =>
+            {
+                File.WriteAllText(ConfigFile, "<ListWare><GlobalVerifyTemplates><!-- site templates --><Plain><Description>Lines only</Description>" +
+                    "<InputColumns>Address1</InputColumns><OutputColumns>Address1=true</OutputColumns></Plain></GlobalVerifyTemplates>" +
+                    "<ExcelMappingURL>http://mapping.test/</ExcelMappingURL></ListWare>");
+                bool read = ListWareSettings.Load();
+                loadedUrl = ListWareSettings.ExcelMappingURL;
+                ListWareSettings.ExcelMappingURL = mappingUrl;
+                plain = ListWareSettings.GlobalVerify.Templates.Last();
+                ListWareSettings.GlobalVerify.Templates.RemoveRange(count, ListWareSettings.GlobalVerify.Templates.Count - count);
+                return read;
+            });
+            Assert.True(loaded);
+            Assert.Equal("http://mapping.test/", loadedUrl);
+            Assert.Equal("Plain", plain.GetName());
+            Assert.Equal("Lines only", plain.GetDescription());
+        }
+
+        [Fact]
         public void ResetMessagesShowsEveryWelcomePageAgain()
         {
             Form pane = AddinHost.ShowPane<SettingsTaskPane>("bnSettings");
