@@ -142,6 +142,30 @@ namespace PelveNex.Tests
         }
 
         [Fact]
+        public void SettingsCancelledAfterOkRefusedNoActiveFieldKeepTheFields()
+        {
+            Worksheet sheet = Open();
+            Form refused = null;
+            var watcher = new Thread(() =>
+            {
+                Form form = null;
+                AddinHost.WaitFor(() => (form = AddinHost.OnUi(() => System.Windows.Forms.Application.OpenForms.OfType<ExpressEntrySettingsForm>().SingleOrDefault(f => f.Visible))) != null, 20000);
+                // A click steps the all/none box from Checked to Indeterminate, which clears every field when all are active.
+                AddinHost.OnUi(() => ((CheckBox)form.Controls.Find("cbAllNone", true).Single()).CheckState = CheckState.Indeterminate);
+                refused = AddinHost.RunWithDialog(() => ((Button)form.Controls.Find("bnOK", true).Single()).PerformClick(), DialogResult.OK);
+                AddinHost.OnUi(() => ((Button)form.Controls.Find("bnCancel", true).Single()).PerformClick());
+            }) { IsBackground = true };
+            watcher.Start();
+            AddinHost.OnUi(() => Find<Button>("bnFfSettings").PerformClick());
+            watcher.Join();
+            Assert.Contains(ListWare.eeCapNoFieldsActive, AddinHost.Texts[refused]);
+
+            string[] suggestions = Type(sheet, "B3", "12 main st, springfield il 62701");
+            Pick();
+            Assert.Equal(new[] { "", "12 MAIN ST", "SPRINGFIELD", "IL", suggestions[0].Split(' ').Last(), "" }, Row(sheet, 3));
+        }
+
+        [Fact]
         public void OnlyPicksWithZipPlus4AreCountedForBilling()
         {
             Worksheet sheet = Open();

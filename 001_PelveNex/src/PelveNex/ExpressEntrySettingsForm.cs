@@ -234,10 +234,6 @@ namespace PelveNex
                 if (field.Active)
                     ++activeFields;
 
-            // Assigned before the active count is checked, so the data object already holds the
-            // edited list when the error is shown and the dialog stays open.
-            entryData.EntryFields = entryFields;
-
             // At least one field must be active; returning without a DialogResult keeps the dialog
             // open.
             if (activeFields == 0)
@@ -247,6 +243,8 @@ namespace PelveNex
             }
             else
             {
+                entryData.EntryFields = entryFields;
+
                 // If neither radio button is checked, the previous entry method is kept.
                 if (rbFreeform.Checked)
                     entryData.EntryMethod = ExpressEntryData.eEntryMethod.Freeform;
@@ -259,8 +257,7 @@ namespace PelveNex
 
         private void bnCancel_Click(object sender, EventArgs e)
         {
-            // The clones in entryFields are discarded; the data object keeps its fields unless an
-            // earlier OK attempt assigned them.
+            // The clones in entryFields are discarded; the data object keeps its fields.
             DialogResult = DialogResult.Cancel;
         }
 
