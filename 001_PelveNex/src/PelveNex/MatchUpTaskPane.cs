@@ -1594,7 +1594,7 @@ namespace PelveNex
 
         private void cbOptMatchcode_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cbOptMatchcode.SelectedItem.GetType() == typeof(TagItem<zalviRel.Matchcode>))
+            if (cbOptMatchcode.SelectedItem is TagItem<zalviRel.Matchcode>)
             {
                 stOptMatchcodeDesc.Text = ((TagItem<zalviRel.Matchcode>)cbOptMatchcode.SelectedItem).Value().Description;
             }
