@@ -2,8 +2,9 @@
  * Shows a borderless progress dialog while ExcelDataStore.CreateOutputColumns runs on a
  * BackgroundWorker, then reports the outcome through DialogResult. Load starts the timer and the
  * worker. DoWork stores the worker's bool result in columnsCreated, and RunWorkerCompleted reads
- * it back on the UI thread. That handler either returns OK or shows CreateColumnsMessageForm and
- * passes on its Yes/No answer. FormClosing stops the timer.
+ * it back on the UI thread. That handler shows the error and returns Cancel if the work threw, else
+ * either returns OK or shows CreateColumnsMessageForm and passes on its Yes/No answer. FormClosing
+ * stops the timer.
  */
 using System;
 using System.Drawing;
@@ -111,7 +112,13 @@ namespace PelveNex
 
 		private void tpWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
 		{
-			if (!columnsCreated)
+			if (e.Error != null)
+			{
+				// The columns may be half made, so the caller stops instead of processing into them.
+				MessageBox.Show(e.Error.Message, Resources.ListWare.lwPluginName);
+				this.DialogResult = DialogResult.Cancel;
+			}
+			else if (!columnsCreated)
 			{
 				// Display message
 				CreateColumnsMessageForm cmsg;
